@@ -1,0 +1,12 @@
+namespace Sellaro.MotionAnalyzer.InertiaCalculator.Inertia2DRenderControl
+{
+    public enum RENDEREVENTS
+    {
+        /// <summary>
+        /// Raised when a different model becomes the selected one.
+        /// </summary>
+        CHANGE_SELECTED_MODEL,
+        RESIZE_MODEL,
+        RELOCATE_MODEL
+    }
+}

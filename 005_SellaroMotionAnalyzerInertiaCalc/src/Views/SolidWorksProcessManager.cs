@@ -1,0 +1,42 @@
+using System;
+using System.Diagnostics;
+using System.Windows.Forms;
+
+namespace Sellaro.MotionAnalyzer.InertiaCalculator.Views
+{
+    public class SolidWorksProcessManager
+    {
+        public bool isSolidWorksInstalled()
+        {
+            // A null type means the ProgID has no COM registration on this machine.
+            Type SolidWordsType = Type.GetTypeFromProgID("SldWorks.Application");
+
+            if (SolidWordsType == null)
+            {
+                return false;
+            }
+            return true;
+        }
+
+        public bool isSolidWorksRunning()
+        {
+            int retVal;
+            Process[] p = Process.GetProcesses();
+
+            for (int i = 0; i < p.Length; i++)
+            {
+                retVal = -1;
+                // Case-insensitive compare against the bare process name, which carries no ".exe"
+                // suffix; the first match ends the scan, so several instances count the same as
+                // one.
+                retVal = String.Compare(p[i].ProcessName, "sldworks", true);
+                if (retVal == 0)
+                {
+                    return true;
+                }
+            }
+           
+            return false;
+        }
+    }
+}

@@ -1,0 +1,16 @@
+using System.Collections.Generic;
+using Sellaro.MotionAnalyzer.Parameters;
+
+namespace Sellaro.MotionAnalyzer.InertiaCalculator.InertiaData
+{
+    /// <summary>
+    /// Lets views read elements and the assembly-level parameters from the data store.
+    /// </summary>
+    public interface IDataManager
+    {
+        int GetElementCount();
+        List<Element> GetElements(int startElement, int endElement);
+        int GetComponentEditor();
+        IParameter GetAssemblyParams(string paramName);
+    }
+}
