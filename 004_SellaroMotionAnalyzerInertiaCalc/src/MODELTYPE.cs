@@ -9,5 +9,7 @@ namespace Sellaro.MotionAnalyzer.InertiaCalculator.Inertia2DRenderControl
         HOLLOWCYLINDER,
         CUBOID,
         PRISM,
+        CYLINDER = SOLIDCYLINDER,
+        HOLLOW_CYLINDER = HOLLOWCYLINDER,
     }
 }

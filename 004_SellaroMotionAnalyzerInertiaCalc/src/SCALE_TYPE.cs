@@ -7,6 +7,9 @@ namespace Sellaro.MotionAnalyzer.InertiaCalculator.Inertia2DRenderControl
     {
         AUTO_SCALE,
         MANUAL_SCALE,
-        INPUT_SCALE
+        INPUT_SCALE,
+        AUTO = AUTO_SCALE,
+        MANUAL = MANUAL_SCALE,
+        INPUT_IMAGE = INPUT_SCALE
     }
 }

@@ -718,7 +718,7 @@ namespace Sellaro.MotionAnalyzer.InertiaCalculator
             FreezePainting = false;
             SetUIText();
             // Vadiate and Calculate Inertia Data, and send initializing view event
-            _inertiaController.ValidateElements();
+            ValidateAndShowErrors();
             UpdateViews(Views.Events.InertiaEvents.INITIALIZED, null);
         }
 
@@ -818,7 +818,7 @@ namespace Sellaro.MotionAnalyzer.InertiaCalculator
 
                 case Sellaro.MotionAnalyzer.InertiaCalculator.Views.Events.InertiaEvents.DELETE_ELEMENT:
                     {
-                        maResult = _inertiaController.DeleteElement(param._selElementNumber);
+                        maResult = _inertiaController.DeleteElement(_inertiaController.GetSelectedElementNo());
                     }
                     break;
 
@@ -2225,6 +2225,7 @@ namespace Sellaro.MotionAnalyzer.InertiaCalculator
             // This follows the same order as opening a file: mode change first for views and
             // layout, then INITIALIZED.
             UpdateViews(Views.Events.InertiaEvents.CHANGE_INERTIA_MODE, null);
+            ValidateAndShowErrors();
             UpdateViews(Views.Events.InertiaEvents.INITIALIZED, null);
             // The button state is set after the updates, replacing what the mode-change
             // notification set.
@@ -2240,6 +2241,19 @@ namespace Sellaro.MotionAnalyzer.InertiaCalculator
 
 
         #region Error Management
+        /// <summary>
+        /// Validates the model, which also computes the totals, and shows the errors found in the
+        /// error list; they are then cleared from the controller so they are reported once.
+        /// </summary>
+        private void ValidateAndShowErrors()
+        {
+            if (_inertiaController.ValidateElements() == MARESULT.MARESULT_EXCEPTIONRETURNED)
+            {
+                AppendExceptionList(_inertiaController.GetExceptionList());
+                _inertiaController.ClearException();
+            }
+        }
+
         /// <summary>
         /// Checks the Exception List Error state
         /// </summary>

@@ -4,7 +4,6 @@ using Sellaro.MotionAnalyzer.Parameters;
 using Sellaro.MotionAnalyzer.InertiaCalculator.Exceptions;
 using System.Windows.Forms;
 using System.Xml.Serialization;
-using Sellaro.MotionAnalyzer.Units;
 
 
 namespace Sellaro.MotionAnalyzer.InertiaCalculator
@@ -251,9 +250,9 @@ namespace Sellaro.MotionAnalyzer.InertiaCalculator
                 AddException(exception);
                 return MARESULT.ERROR;
             }
-            // When the last element is deleted while selected, the selection moves back onto the
-            // new last element.
-            if (index == _nCurrentElement && _nCurrentElement == _inertiaDataManager.GetElementCount())
+            // Deleting an element before the selected one, or the selected last one, moves the
+            // selection back by one, so it stays on the same element or the new last one.
+            if (index < _nCurrentElement || (index == _nCurrentElement && _nCurrentElement == _inertiaDataManager.GetElementCount()))
                 _nCurrentElement--;
 
             if (_bCutElement)
@@ -318,7 +317,8 @@ namespace Sellaro.MotionAnalyzer.InertiaCalculator
         public bool GetCopyState()
         {
 
-            IDataObject transferObject = Clipboard.GetDataObject();
+            // An empty clipboard gives an empty data object on Windows but null under Mono.
+            IDataObject transferObject = Clipboard.GetDataObject() ?? new DataObject();
             ElementDataFormat treeNode;
             if (transferObject.GetDataPresent(ElementDataFormat.Format.Name))
             {
@@ -340,7 +340,8 @@ namespace Sellaro.MotionAnalyzer.InertiaCalculator
                 return MARESULT.INVALID;
             }
             
-            IDataObject transferObject = Clipboard.GetDataObject();
+            // An empty clipboard gives an empty data object on Windows but null under Mono.
+            IDataObject transferObject = Clipboard.GetDataObject() ?? new DataObject();
             ElementDataFormat elementInfo;
             if (transferObject.GetDataPresent(ElementDataFormat.Format.Name))
             {
@@ -453,8 +454,9 @@ namespace Sellaro.MotionAnalyzer.InertiaCalculator
         }
         public MARESULT UpdateSelectedElement(Element element)
         {
-            //Update element in body
+            //Update element in body; the element now holds the user's edits
 
+            element.IsDataChanged = true;
             InertiaException exception = _inertiaDataManager.UpdateElement(_nCurrentElement, element);
             
             if (exception != null)

@@ -25,6 +25,18 @@ namespace Sellaro.MotionAnalyzer.NumericTextBoxLibrary
         /// OP Mode is String
         /// </summary>
         TextValue = 2,
+        // Other spellings the designers use for the same three modes; NONE marks read-only boxes,
+        // whose text needs no checking.
+        Integer = IntegerValue,
+        INTEGERONLY = IntegerValue,
+        Double = DoubleValue,
+        DOUBLEONLY = DoubleValue,
+        Distance = DoubleValue,
+        RealNumber = DoubleValue,
+        NumericText = DoubleValue,
+        String = TextValue,
+        ALPHABETSONLY = TextValue,
+        NONE = TextValue,
     }
 
     /// <summary>
@@ -42,6 +54,15 @@ namespace Sellaro.MotionAnalyzer.NumericTextBoxLibrary
         /// Leaving the box only updates the error marker and never blocks the focus change.
         /// </summary>
         On_Lose_Focus = 1,
+        // Other spellings the designers use: the range checks run on change, and read-only or
+        // unchecked boxes never hold the focus.
+        Range = On_Change,
+        RangeValidation = On_Change,
+        RestrictPartially = On_Change,
+        OnLostFocus = On_Lose_Focus,
+        None = On_Lose_Focus,
+        NONE = On_Lose_Focus,
+        Disabled = On_Lose_Focus,
     }
 
     /// <summary>

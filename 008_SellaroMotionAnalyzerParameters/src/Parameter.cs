@@ -35,6 +35,28 @@ namespace Sellaro.MotionAnalyzer.Parameters
         public const int STRING = 1;
         public const int NUMERIC = 2;
 
+        /// <summary>
+        /// Entity ids by the kind of value a parameter holds (UnitConst's ids); a count has no
+        /// entity.
+        /// </summary>
+        public enum PARAMETER_TYPE
+        {
+            LENGTH = UnitConst.LINEAR_DISTANCE,
+            MASS = UnitConst.MASS,
+            DENSITY = UnitConst.DENSITY,
+            ROTATIONAL_INERTIA = UnitConst.INERTIA,
+            DIMENSION = UnitConst.DIAMETER,
+            INTEGER = UnitConst.NO_UNIT
+        }
+
+        /// <summary>
+        /// Unit system whose default unit new parameters are stored in.
+        /// </summary>
+        public enum PRECISION_MODE
+        {
+            SCIENTIFIC_SIX_DIGITS = UnitConst.SI_SYSTEM
+        }
+
         //control variables
         [XmlIgnore]
         private double _numericValue;

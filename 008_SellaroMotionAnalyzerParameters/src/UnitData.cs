@@ -13,6 +13,22 @@ namespace Sellaro.MotionAnalyzer.Parameters
     /// </summary>
     public static class UnitData
     {
+        #region Entity ids
+        // Other spellings the element classes use for UnitConst's entity ids; a count has no
+        // entity (NO_UNIT).
+        public enum BASIC_UNITS_INDEX
+        {
+            LENGTH = UnitConst.LINEAR_DISTANCE,
+            MASS = UnitConst.MASS,
+            MASS_DENSITY = UnitConst.DENSITY,
+            MASS_INERTIA = UnitConst.INERTIA
+        }
+        public const int LENGTH = UnitConst.LINEAR_DISTANCE;
+        public const int MASS = UnitConst.MASS;
+        public const int MASS_DENSITY = UnitConst.DENSITY;
+        public const int MOMENT_OF_INERTIA = UnitConst.INERTIA;
+        public const int NUMERIC = UnitConst.NO_UNIT;
+        #endregion
 
         private static int _mediaType;      
         private static string _mediaPath;       //physical path to where the data are. 
@@ -59,7 +75,7 @@ namespace Sellaro.MotionAnalyzer.Parameters
             string[] mdbFiles = Directory.GetFiles(database_Path + @"\", "*.mdb");
 
             bool isFound = false;
-            if (mdbFiles != null && mdbFiles.GetUpperBound(0) > 0)
+            if (mdbFiles != null && mdbFiles.Length > 0)
             {
                 foreach (string fName in mdbFiles)
                 {

@@ -284,9 +284,10 @@ namespace Sellaro.MotionAnalyzer.InertiaCalculator.ElementPropertiesViews
 
         /// <summary>
         /// Writes every field back to the element, including the fields hidden by the current entry
-        /// mode, then raises UPDATE_ELEMENT. Any single edit therefore resends the whole element.
+        /// mode, then raises UPDATE_ELEMENT, or the event given. Any single edit therefore resends
+        /// the whole element.
         /// </summary>
-        private void PerformValidation()
+        private void PerformValidation(InertiaEvents eventID = InertiaEvents.UPDATE_ELEMENT)
         {
             // One scratch parameter serves name, quantity, material and mode in turn. Each use
             // starts with EqualTo on the stored parameter, then sets only the string or SI value.
@@ -351,7 +352,7 @@ namespace Sellaro.MotionAnalyzer.InertiaCalculator.ElementPropertiesViews
             SelectionParameter.param._selectedElement = _selElement;
             if (InertiaEvent != null)
             {
-                InertiaEvent(this, InertiaEvents.UPDATE_ELEMENT, SelectionParameter.param);
+                InertiaEvent(this, eventID, SelectionParameter.param);
             }
 
         }
@@ -547,8 +548,8 @@ namespace Sellaro.MotionAnalyzer.InertiaCalculator.ElementPropertiesViews
             }
             _selElement.SetParam("ENTRY_MODE_TYPE", parameter);
 
-            // call set method
-            PerformValidation();
+            // call set method; the change of entry mode also switches the component picture
+            PerformValidation(InertiaEvents.CHANGE_ENTRY_MODE);
 
             // update tool tip and view UI
             UpdateLayout();
@@ -976,13 +977,13 @@ namespace Sellaro.MotionAnalyzer.InertiaCalculator.ElementPropertiesViews
         {
             if (_selElement.TraceObject.IsTraceMode)
             {
-                // The width field is traced as TRACEPOINT.LENGTH and the height field as
+                // The width field is traced as TRACEPOINT.CUBOID_WIDTH and the height field as
                 // TRACEPOINT.WIDTH. UpdateTraceControls highlights by the same pairing.
-                if (_selElement.TraceObject.TracePoint != TRACEPOINT.LENGTH)
+                if (_selElement.TraceObject.TracePoint != TRACEPOINT.CUBOID_WIDTH)
                 {
                     ResetEditComboTextBoxBackColor();
                     _editComboWidth.TextBoxBackColor = _traceColor;
-                    _selElement.TraceObject.TracePoint = TRACEPOINT.LENGTH;
+                    _selElement.TraceObject.TracePoint = TRACEPOINT.CUBOID_WIDTH;
 
                     SelectionParameter.param._selectedElement = _selElement;
                     if (InertiaEvent != null)
@@ -1074,7 +1075,7 @@ namespace Sellaro.MotionAnalyzer.InertiaCalculator.ElementPropertiesViews
                     _editComboWidth.TextBoxBackColor = SystemColors.Window;
                     _editComboHeight.TextBoxBackColor = SystemColors.Window;
                 }
-                else if (traceObj.TracePoint == TRACEPOINT.LENGTH)
+                else if (traceObj.TracePoint == TRACEPOINT.CUBOID_WIDTH)
                 {
                     _editComboCGX.TextBoxBackColor = SystemColors.Window;
                     _editComboCGY.TextBoxBackColor = SystemColors.Window;
@@ -1176,7 +1177,7 @@ namespace Sellaro.MotionAnalyzer.InertiaCalculator.ElementPropertiesViews
 
         private void _editComboMass_OnInvalidValue()
         {
-            if (_editComboMass.Text == "")
+            if (_editComboMass.TextBox.Text == "")
             {
                 var ex = new InertiaException();
                 ex.AddException(ExceptionType.INVALID_CG_VALUE,

@@ -416,48 +416,48 @@ namespace Sellaro.MotionAnalyzer.InertiaCalculator.ElementPropertiesViews
             // element's own settings.
             Parameter param = new Parameter("Dummy Varaible");
 
-            param.EqualTo(_selElement.GetParam(InertiaData.AttributeCollection.AttributeDefNames.ELEMENT_NAME));
+            param.EqualTo(_selElement.GetParam(PrismElement.ELEMENT_NAME));
             param.StringValue = _textBoxName.Text;
-            _selElement.SetParam(InertiaData.AttributeCollection.AttributeDefNames.ELEMENT_NAME, param);
+            _selElement.SetParam(PrismElement.ELEMENT_NAME, param);
 
-            _selElement.SetParam(InertiaData.AttributeCollection.AttributeDefNames.X1, _editComboX1.GetParameter());
-            _selElement.SetParam(InertiaData.AttributeCollection.AttributeDefNames.X2, _editComboX2.GetParameter());
+            _selElement.SetParam(PrismElement.X1, _editComboX1.GetParameter());
+            _selElement.SetParam(PrismElement.X2, _editComboX2.GetParameter());
             
-            _selElement.SetParam(InertiaData.AttributeCollection.AttributeDefNames.Y1, _editComboY1.GetParameter());                      
-            _selElement.SetParam(InertiaData.AttributeCollection.AttributeDefNames.Y2, _editComboY2.GetParameter());
+            _selElement.SetParam(PrismElement.Y1, _editComboY1.GetParameter());                      
+            _selElement.SetParam(PrismElement.Y2, _editComboY2.GetParameter());
 		
-            _selElement.SetParam(InertiaData.AttributeCollection.AttributeDefNames.X3, _editComboX3.GetParameter());                      
-            _selElement.SetParam(InertiaData.AttributeCollection.AttributeDefNames.Y3, _editComboY3.GetParameter());
-            _selElement.SetParam(InertiaData.AttributeCollection.AttributeDefNames.LENGTH, _editComboLength.GetParameter());
+            _selElement.SetParam(PrismElement.X3, _editComboX3.GetParameter());                      
+            _selElement.SetParam(PrismElement.Y3, _editComboY3.GetParameter());
+            _selElement.SetParam(PrismElement.LENGTH, _editComboLength.GetParameter());
 
             double dblQty;
             // Text that does not parse, such as an empty field, leaves the stored quantity
             // unchanged. The other fields are still written.
             if (double.TryParse(_textBoxQuantity.Text, out dblQty))
             {
-                param.EqualTo(_selElement.GetParam(InertiaData.AttributeCollection.AttributeDefNames.QUANTITY));
+                param.EqualTo(_selElement.GetParam(PrismElement.QUANTITY));
                 param.SIValue = dblQty;
-                _selElement.SetParam(InertiaData.AttributeCollection.AttributeDefNames.QUANTITY, param);
+                _selElement.SetParam(PrismElement.QUANTITY, param);
             }
 
-            param.EqualTo(_selElement.GetParam(InertiaData.AttributeCollection.AttributeDefNames.MATERIAL));
+            param.EqualTo(_selElement.GetParam(PrismElement.MATERIAL));
             param.StringValue = ((ComboItem)_comboBoxMaterial.SelectedItem).Text;
-            _selElement.SetParam(InertiaData.AttributeCollection.AttributeDefNames.MATERIAL, param);
+            _selElement.SetParam(PrismElement.MATERIAL, param);
 
-             param.EqualTo(_selElement.GetParam(InertiaData.AttributeCollection.AttributeDefNames.CALCULATION_MODE));
+             param.EqualTo(_selElement.GetParam(PrismElement.CALCULATION_MODE));
              // Only the value of the chosen mode is written: mass mode writes UNIT_MASS and
              // density mode writes DENSITY. The other value keeps what the element already holds.
              if (_radioMass.Checked)
              {
                  param.StringValue = Element.CALCULATION_MODE_MASS;
-                 _selElement.SetParam(InertiaData.AttributeCollection.AttributeDefNames.UNIT_MASS, _editComboMass.GetParameter());
+                 _selElement.SetParam(PrismElement.UNIT_MASS, _editComboMass.GetParameter());
              }
              else
              {
                  param.StringValue = Element.CALCULATION_MODE_DENSITY;
-                 _selElement.SetParam(InertiaData.AttributeCollection.AttributeDefNames.DENSITY, _editComboDensity.GetParameter());
+                 _selElement.SetParam(PrismElement.DENSITY, _editComboDensity.GetParameter());
              }
-             _selElement.SetParam(InertiaData.AttributeCollection.AttributeDefNames.CALCULATION_MODE, param);
+             _selElement.SetParam(PrismElement.CALCULATION_MODE, param);
 
             // The event carries SelectionParameter.param, so its selected element is set to this
             // element before the event is raised. The handlers below follow the same order.
@@ -474,19 +474,19 @@ namespace Sellaro.MotionAnalyzer.InertiaCalculator.ElementPropertiesViews
         /// </summary>       
         private void UpdateControls()
         {
-            _textBoxName.Text = _selElement.GetParam(InertiaData.AttributeCollection.AttributeDefNames.ELEMENT_NAME).StringValue;
-            _editComboMass.SetSIValue(_selElement.GetParam(InertiaData.AttributeCollection.AttributeDefNames.UNIT_MASS).SIValue);
-            _editComboDensity.SetSIValue(_selElement.GetParam(InertiaData.AttributeCollection.AttributeDefNames.DENSITY).SIValue);
-            _editComboLength.SetSIValue(_selElement.GetParam(InertiaData.AttributeCollection.AttributeDefNames.LENGTH).SIValue);
-            _editComboX2.SetSIValue(_selElement.GetParam(InertiaData.AttributeCollection.AttributeDefNames.X2).SIValue);
-            _editComboX1.SetSIValue(_selElement.GetParam(InertiaData.AttributeCollection.AttributeDefNames.X1).SIValue);
-            _editComboY1.SetSIValue(_selElement.GetParam(InertiaData.AttributeCollection.AttributeDefNames.Y1).SIValue);
-            _editComboY2.SetSIValue(_selElement.GetParam(InertiaData.AttributeCollection.AttributeDefNames.Y2).SIValue);
+            _textBoxName.Text = _selElement.GetParam(PrismElement.ELEMENT_NAME).StringValue;
+            _editComboMass.SetSIValue(_selElement.GetParam(PrismElement.UNIT_MASS).SIValue);
+            _editComboDensity.SetSIValue(_selElement.GetParam(PrismElement.DENSITY).SIValue);
+            _editComboLength.SetSIValue(_selElement.GetParam(PrismElement.LENGTH).SIValue);
+            _editComboX2.SetSIValue(_selElement.GetParam(PrismElement.X2).SIValue);
+            _editComboX1.SetSIValue(_selElement.GetParam(PrismElement.X1).SIValue);
+            _editComboY1.SetSIValue(_selElement.GetParam(PrismElement.Y1).SIValue);
+            _editComboY2.SetSIValue(_selElement.GetParam(PrismElement.Y2).SIValue);
 
-            _editComboX3.SetSIValue(_selElement.GetParam(InertiaData.AttributeCollection.AttributeDefNames.X3).SIValue);
-            _editComboY3.SetSIValue(_selElement.GetParam(InertiaData.AttributeCollection.AttributeDefNames.Y3).SIValue);
+            _editComboX3.SetSIValue(_selElement.GetParam(PrismElement.X3).SIValue);
+            _editComboY3.SetSIValue(_selElement.GetParam(PrismElement.Y3).SIValue);
 
-            string strMaterial = _selElement.GetParam(InertiaData.AttributeCollection.AttributeDefNames.MATERIAL).StringValue;
+            string strMaterial = _selElement.GetParam(PrismElement.MATERIAL).StringValue;
             for (int nIndex = 0; nIndex < _comboBoxMaterial.Items.Count; nIndex++)
             {
                 if (((ComboItem)_comboBoxMaterial.Items[nIndex]).Text == strMaterial)
@@ -502,7 +502,7 @@ namespace Sellaro.MotionAnalyzer.InertiaCalculator.ElementPropertiesViews
             }
 
             // The stored quantity is cast to int for display, so 2.7 shows as "2".
-            _textBoxQuantity.Text = ((int)_selElement.GetParam(InertiaData.AttributeCollection.AttributeDefNames.QUANTITY).SIValue).ToString();
+            _textBoxQuantity.Text = ((int)_selElement.GetParam(PrismElement.QUANTITY).SIValue).ToString();
 
             // PerformValidation casts SelectedItem, so the combo must hold a selection. When it
             // holds none, the last item, "Other", is chosen under the same flag.
@@ -530,7 +530,7 @@ namespace Sellaro.MotionAnalyzer.InertiaCalculator.ElementPropertiesViews
             // In mass mode, mass is the only editable value of these: material is disabled, and
             // density and length are read-only. Density mode leaves density's read-only state to
             // the material check above.
-            if (_selElement.GetParam(InertiaData.AttributeCollection.AttributeDefNames.CALCULATION_MODE).StringValue == Element.CALCULATION_MODE_MASS)
+            if (_selElement.GetParam(PrismElement.CALCULATION_MODE).StringValue == Element.CALCULATION_MODE_MASS)
             {
                 _radioMass.Checked = true;
                 _editComboMass.ReadOnly = false;
@@ -885,7 +885,7 @@ namespace Sellaro.MotionAnalyzer.InertiaCalculator.ElementPropertiesViews
         /// </summary>
         void _editComboMass_OnInvalidValue()
         {
-            if (_editComboMass.Text == "")
+            if (_editComboMass.TextBox.Text == "")
             {
                 InertiaException ex1 = new InertiaException();
                 ex1.AddException(ExceptionType.ExceptionInvalidValue,

@@ -112,11 +112,11 @@ namespace Sellaro.MotionAnalyzer.InertiaCalculator.Views
 					{
 						if (_selElement.GetParam("ENTRY_MODE_TYPE").StringValue ==	"ENTRY_MODE_COORDINATE")
 						{
-							BackgroundImage = Image.FromFile(Application.StartupPath + @"\Resources\Images\CuboidComponentView_Coordinate.png");
+							BackgroundImage = Image.FromFile(Application.StartupPath + @"/Resources/Images/CuboidComponentView_Coordinate.png");
 						}
 						else
 						{
-							BackgroundImage = Image.FromFile(Application.StartupPath + @"\Resources\Images\CuboidComponentView_Parametric.png");
+							BackgroundImage = Image.FromFile(Application.StartupPath + @"/Resources/Images/CuboidComponentView_Parametric.png");
 						}
 					}
 					break;
@@ -132,26 +132,26 @@ namespace Sellaro.MotionAnalyzer.InertiaCalculator.Views
             switch (_selElement.GetParam("ELEMENT_TYPE").StringValue)
             {
                 case "SOLIDWORKS_ELEMENT":
-                    BackgroundImage = Image.FromFile(Application.StartupPath + @"\Resources\Images\SolidWorksComponentViewImage.PNG");
+                    BackgroundImage = Image.FromFile(Application.StartupPath + @"/Resources/Images/SolidWorksComponentViewImage.PNG");
                     break;
                 case "SOLID_CYLINDER_ELEMENT":
-                    BackgroundImage = Image.FromFile(Application.StartupPath + @"\Resources\Images\SolidCylinderComponentView.PNG");
+                    BackgroundImage = Image.FromFile(Application.StartupPath + @"/Resources/Images/SolidCylinderComponentView.PNG");
                     break;
                 case "HOLLOW_CYLINDER_ELEMENT":
-                    BackgroundImage = Image.FromFile(Application.StartupPath + @"\Resources\Images\HollowCylinderComponentView.PNG");
+                    BackgroundImage = Image.FromFile(Application.StartupPath + @"/Resources/Images/HollowCylinderComponentView.PNG");
                     break;
                 case "CUBOID_ELEMENT":
                     if (_selElement.GetParam("ENTRY_MODE_TYPE").StringValue == "ENTRY_MODE_COORDINATE")
                     {
-                        BackgroundImage = Image.FromFile(Application.StartupPath + @"\Resources\Images\CuboidComponentView_Coordinate.png");
+                        BackgroundImage = Image.FromFile(Application.StartupPath + @"/Resources/Images/CuboidComponentView_Coordinate.png");
                     }
                     else
                     {
-                        BackgroundImage = Image.FromFile(Application.StartupPath + @"\Resources\Images\CuboidComponentView_Parametric.png");
+                        BackgroundImage = Image.FromFile(Application.StartupPath + @"/Resources/Images/CuboidComponentView_Parametric.png");
                     }
                     break;
                 case "PRISM_ELEMENT":
-                    BackgroundImage = Image.FromFile(Application.StartupPath + @"\Resources\Images\PrismComponentView.PNG");
+                    BackgroundImage = Image.FromFile(Application.StartupPath + @"/Resources/Images/PrismComponentView.PNG");
                     break;
             }
         }
@@ -162,7 +162,7 @@ namespace Sellaro.MotionAnalyzer.InertiaCalculator.Views
             {
                 case "SOLIDWORKS_ELEMENT":
 
-                    const string filePath = @"\Resources\Images\ImportedSolidWorksImage.PNG";
+                    const string filePath = @"/Resources/Images/ImportedSolidWorksImage.PNG";
                     // Without an imported model image, the generic SolidWorks picture is shown
                     // instead.
                     if (File.Exists(Application.StartupPath + filePath))
@@ -182,7 +182,7 @@ namespace Sellaro.MotionAnalyzer.InertiaCalculator.Views
                     else
                     {
                         BackgroundImage =
-                            Image.FromFile(Application.StartupPath + @"\Resources\Images\SolidWorksComponentViewImage.PNG");
+                            Image.FromFile(Application.StartupPath + @"/Resources/Images/SolidWorksComponentViewImage.PNG");
                     }
                     break;
                 case "SOLID_CYLINDER_ELEMENT":

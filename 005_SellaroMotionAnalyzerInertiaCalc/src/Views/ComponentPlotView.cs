@@ -280,6 +280,8 @@ namespace Sellaro.MotionAnalyzer.InertiaCalculator.Views
 
             _selElement = eventParameter._objSelectedElement;
             _inertiaDataManager = eventParameter._dataManager;
+            // The element selected when the event was raised, e.g. the target of a paste.
+            int previousElementNo = _selElementNo;
             _selElementNo = eventParameter._selectedElementNo;
             // The trace follows the trace settings of the currently selected element.
             SetTrace();
@@ -347,7 +349,8 @@ namespace Sellaro.MotionAnalyzer.InertiaCalculator.Views
                             // The model ID is the element's index in the data manager's list, and
                             // only the element at _selectedElementNo is drawn as selected.
                             _models[i] = this.ConvertElementDataToModel(_elements[i],i);
-                            if (i == eventParameter._selectedElementNo)
+                            // An imported CAD part has no shape to draw.
+                            if (i == eventParameter._selectedElementNo && _models[i] != null)
                                 _models[i].IsSelected = true;
                             inertia2DRenderControl1.AddModel(_models[i]);
                             
@@ -366,6 +369,9 @@ namespace Sellaro.MotionAnalyzer.InertiaCalculator.Views
                         break;
                     case InertiaEvents.EDIT_ELEMENT_TYPE:
                         ModelData _edata = this.ConvertElementDataToModel(this._selElement, eventParameter._selectedElementNo);
+                        // An imported CAD part has no shape, so its old shape goes by redrawing all.
+                        if (_edata == null)
+                            goto case InertiaEvents.DELETE_ELEMENT;
                         _edata.IsSelected = true;
                         inertia2DRenderControl1.EditModelType(_edata);
                         break;
@@ -373,14 +379,24 @@ namespace Sellaro.MotionAnalyzer.InertiaCalculator.Views
                         inertia2DRenderControl1.ChangeSelection(eventParameter._selectedElementNo);
                         break;
                     case InertiaEvents.PASTE_ELEMENT:
+                        // Pasting a cut element onto itself only cancels the cut, so the drawing
+                        // stays as it is.
+                        if (_isCutEnabled == true && _modelToCut == previousElementNo)
+                        {
+                            _isCutEnabled = false;
+                            break;
+                        }
                         // A paste following a cut first removes the model at the remembered cut
                         // index. COPY_ELEMENT clears the flag, so a paste after a copy keeps the
-                        // original.
+                        // original. A cut is pasted once.
                         if (_isCutEnabled == true)
                         {
                             inertia2DRenderControl1.DeleteModel(_modelToCut);
+                            _isCutEnabled = false;
                         }
                         ModelData _adata = this.ConvertElementDataToModel(this._selElement, eventParameter._selectedElementNo);
+                        if (_adata == null)
+                            goto case InertiaEvents.DELETE_ELEMENT;
                         _adata.IsSelected = true;
                         inertia2DRenderControl1.EditModelType(_adata);
                         break;
@@ -399,7 +415,7 @@ namespace Sellaro.MotionAnalyzer.InertiaCalculator.Views
                         {
 
                             _xModels[i] = this.ConvertElementDataToModel(_xElements[i], i);
-                            if (i == eventParameter._selectedElementNo)
+                            if (i == eventParameter._selectedElementNo && _xModels[i] != null)
                                 _xModels[i].IsSelected = true;
                             inertia2DRenderControl1.AddModel(_xModels[i]);
 
@@ -731,53 +747,9 @@ namespace Sellaro.MotionAnalyzer.InertiaCalculator.Views
         public void SetTrace()
         {
           Trace _trace=  _selElement.TraceObject;
-          // Maps the element's trace point onto the render control's own enum. A value not listed
-          // here leaves the trace unchanged, but the plot is still refreshed.
-          switch (_trace.TracePoint)
-          {
-              case TRACEPOINT.COG:
-                  inertia2DRenderControl1.SetTrace(_trace.IsTraceMode, TRACE_POINT.COG);
-                  break;
-              case TRACEPOINT.ELEMENT:
-                  inertia2DRenderControl1.SetTrace(_trace.IsTraceMode, TRACE_POINT.CEL);
-                  break;
-              case TRACEPOINT.SHAPE1:
-                  inertia2DRenderControl1.SetTrace(_trace.IsTraceMode, TRACE_POINT.CS1);
-                  break;
-              case TRACEPOINT.SHAPE2:
-                  inertia2DRenderControl1.SetTrace(_trace.IsTraceMode, TRACE_POINT.CS2);
-                  break;
-              case TRACEPOINT.SHAPE3:
-                  inertia2DRenderControl1.SetTrace(_trace.IsTraceMode, TRACE_POINT.CS3);
-                  break;
-              case TRACEPOINT.SHAPE4:
-                  inertia2DRenderControl1.SetTrace(_trace.IsTraceMode, TRACE_POINT.CS4);
-                  break;
-              case TRACEPOINT.SHAPE5:
-                  inertia2DRenderControl1.SetTrace(_trace.IsTraceMode, TRACE_POINT.CS5);
-                  break;
-              case TRACEPOINT.SHAPE6:
-                  inertia2DRenderControl1.SetTrace(_trace.IsTraceMode, TRACE_POINT.CS6);
-                  break;
-              case TRACEPOINT.SHAPE7:
-                  inertia2DRenderControl1.SetTrace(_trace.IsTraceMode, TRACE_POINT.CS7);
-                  break;
-              case TRACEPOINT.SHAPE8:
-                  inertia2DRenderControl1.SetTrace(_trace.IsTraceMode, TRACE_POINT.CS8);
-                  break;
-              case TRACEPOINT.SHAPE9:
-                  inertia2DRenderControl1.SetTrace(_trace.IsTraceMode, TRACE_POINT.CS9);
-                  break;
-              case TRACEPOINT.SHAPE10:
-                  inertia2DRenderControl1.SetTrace(_trace.IsTraceMode, TRACE_POINT.CS10);
-                  break;
-              case TRACEPOINT.SHAPE11:
-                  inertia2DRenderControl1.SetTrace(_trace.IsTraceMode, TRACE_POINT.CS11);
-                  break;
-              case TRACEPOINT.SHAPE12:
-                  inertia2DRenderControl1.SetTrace(_trace.IsTraceMode, TRACE_POINT.CS12);
-                  break;
-          }
+          // The element's trace points and the render control's have the same members in the
+          // same order, so the value maps across unchanged.
+          inertia2DRenderControl1.SetTrace(_trace.IsTraceMode, (TRACE_POINT)(int)_trace.TracePoint);
           inertia2DRenderControl1.Refresh();
         }
         #endregion

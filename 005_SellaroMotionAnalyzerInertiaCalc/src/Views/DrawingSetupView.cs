@@ -5,7 +5,6 @@ using System.Windows.Forms;
 using System.Text;
 using DevComponents.DotNetBar;
 using Sellaro.MotionAnalyzer.Parameters;
-using Sellaro.MotionAnalyzer.ScaleControl;
 using Sellaro.MotionAnalyzer.InertiaCalculator.ImageScaleWizard;
 namespace Sellaro.MotionAnalyzer.InertiaCalculator.Views
 {
@@ -72,9 +71,9 @@ namespace Sellaro.MotionAnalyzer.InertiaCalculator.Views
             SetUIText();
 
             _buttonZoomIn.Image = Image.FromFile(System.Windows.Forms.Application.StartupPath 
-                + "\\Resources\\Images\\Zoom_In.png");
+                + "/Resources/Images/Zoom_In.png");
             _buttonZoomOut.Image = Image.FromFile(System.Windows.Forms.Application.StartupPath 
-                + "\\Resources\\Images\\Zoom_Out.png");
+                + "/Resources/Images/Zoom_Out.png");
         }
         
         #region Mehods
@@ -159,7 +158,7 @@ namespace Sellaro.MotionAnalyzer.InertiaCalculator.Views
                     {
                         _buttonScaleType.Text = (((ButtonItem)sender).Text);
                         _buttonScaleType.Image = Image.FromFile(System.Windows.Forms.Application.StartupPath 
-                            + "\\Resources\\Images\\InputScale.png");
+                            + "/Resources/Images/InputScale.png");
 
                         // The wizard's origin, pixel scale, image and pixel origin are only
                         // applied when it returns OK. On any other result the code still reaches
@@ -194,7 +193,7 @@ namespace Sellaro.MotionAnalyzer.InertiaCalculator.Views
             {
                 _buttonScaleType.Text = ((ButtonItem)sender).Text;
                 _buttonScaleType.Image = Image.FromFile(System.Windows.Forms.Application.StartupPath 
-                    + "\\Resources\\Images\\ManualScale.png");
+                    + "/Resources/Images/ManualScale.png");
 
                 _scaleType = SCALETYPE.MANUAL_SCALE;
             }
@@ -202,7 +201,7 @@ namespace Sellaro.MotionAnalyzer.InertiaCalculator.Views
             {
                 _buttonScaleType.Text = ((ButtonItem)sender).Text;
                 _buttonScaleType.Image = Image.FromFile(System.Windows.Forms.Application.StartupPath 
-                    + "\\Resources\\Images\\AutoScale.png");
+                    + "/Resources/Images/AutoScale.png");
 
                 _scaleType = SCALETYPE.AUTO_SCALE;
             }
@@ -239,12 +238,12 @@ namespace Sellaro.MotionAnalyzer.InertiaCalculator.Views
                     if (_buttonBestFit.Checked)
                     {
                         _buttonBestFit.Image = Image.FromFile(System.Windows.Forms.Application.StartupPath
-                            + "\\Resources\\Images\\BestFit.png");
+                            + "/Resources/Images/BestFit.png");
                     }
                     else
                     {
                         _buttonBestFit.Image = Image.FromFile(System.Windows.Forms.Application.StartupPath 
-                            + "\\Resources\\Images\\BestFitGray.png"); 
+                            + "/Resources/Images/BestFitGray.png"); 
                     }
                     break;
                 case SCALETYPE.MANUAL_SCALE:
@@ -253,7 +252,7 @@ namespace Sellaro.MotionAnalyzer.InertiaCalculator.Views
                     _buttonZoomIn.Enabled = true;
                     _buttonZoomOut.Enabled = true;
                     _buttonBestFit.Image = Image.FromFile(System.Windows.Forms.Application.StartupPath 
-                        + "\\Resources\\Images\\BestFit.png");
+                        + "/Resources/Images/BestFit.png");
                     if (_buttonBestFit.Checked)
                     {
                         _buttonBestFit.Checked = false;
@@ -265,7 +264,7 @@ namespace Sellaro.MotionAnalyzer.InertiaCalculator.Views
                     _buttonZoomIn.Enabled = false;
                     _buttonZoomOut.Enabled = false;
                     _buttonBestFit.Image = Image.FromFile(System.Windows.Forms.Application.StartupPath
-                        +"\\Resources\\Images\\BestFit.png");
+                        +"/Resources/Images/BestFit.png");
                     if (_buttonBestFit.Checked)
                     {
                         _buttonBestFit.Checked = false;
@@ -601,7 +600,7 @@ namespace Sellaro.MotionAnalyzer.InertiaCalculator.Views
                 _buttonBestFit.Checked = false;
 
                 _buttonBestFit.Image = Image.FromFile(System.Windows.Forms.Application.StartupPath
-                    +"\\Resources\\Images\\BestFitGray.png");
+                    +"/Resources/Images/BestFitGray.png");
             }
             
             if (ZoomEvent != null)
@@ -623,7 +622,7 @@ namespace Sellaro.MotionAnalyzer.InertiaCalculator.Views
                 _buttonBestFit.Checked = false;
 
                 _buttonBestFit.Image = Image.FromFile(System.Windows.Forms.Application.StartupPath
-                    + "\\Resources\\Images\\BestFitGray.png");
+                    + "/Resources/Images/BestFitGray.png");
             }
             
             if (ZoomEvent != null)
@@ -643,7 +642,7 @@ namespace Sellaro.MotionAnalyzer.InertiaCalculator.Views
                 if (_buttonBestFit.Checked)
                 {
                     _buttonBestFit.Image = Image.FromFile(System.Windows.Forms.Application.StartupPath
-                        + "\\Resources\\Images\\BestFit.png");
+                        + "/Resources/Images/BestFit.png");
                     if (ZoomEvent != null)
                     {
                         ZoomEvent(ZOOM_EVENT.SET_BEST_FIT);
@@ -652,7 +651,7 @@ namespace Sellaro.MotionAnalyzer.InertiaCalculator.Views
                 else
                 {
                     _buttonBestFit.Image = Image.FromFile(System.Windows.Forms.Application.StartupPath
-                        + "\\Resources\\Images\\BestFitGray.png");
+                        + "/Resources/Images/BestFitGray.png");
                     if (ZoomEvent != null)
                     {
                         ZoomEvent(ZOOM_EVENT.RESET_BEST_FIT);

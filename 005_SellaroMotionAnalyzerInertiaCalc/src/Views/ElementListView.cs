@@ -4,10 +4,8 @@ using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
 
-using Sellaro.MotionAnalyzer.GlobalizedString;
 using Sellaro.MotionAnalyzer.InertiaCalculator.Exceptions;
 using Sellaro.MotionAnalyzer.InertiaCalculator.InertiaData;
-using Sellaro.MotionAnalyzer.InertiaCalculator.Presenters.Events;
 using Sellaro.MotionAnalyzer.InertiaCalculator.Views.Events;
 using Sellaro.MotionAnalyzer.Parameters;
 

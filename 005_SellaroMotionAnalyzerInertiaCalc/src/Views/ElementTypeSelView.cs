@@ -10,7 +10,6 @@ using System.Reflection;
 
 using DevComponents.DotNetBar;
 
-using Parameter;
 using Sellaro.MotionAnalyzer.InertiaCalculator.InertiaData;
 using Sellaro.MotionAnalyzer.InertiaCalculator.Exceptions;
 
@@ -330,39 +329,39 @@ namespace Sellaro.MotionAnalyzer.InertiaCalculator.Views
             // events just keep the new element.
             switch (eventID)
             {
-                case Sellaro.MotionAnalyzer.InertiaCalculator.Events.InertiaEvents.CHANGE_SELECTED_ELEMENT:
+                case Sellaro.MotionAnalyzer.InertiaCalculator.Views.Events.InertiaEvents.CHANGE_SELECTED_ELEMENT:
                     {
                         UpdateControls();
                     }
                     break;
 
-                case Sellaro.MotionAnalyzer.InertiaCalculator.Events.InertiaEvents.ADD_ELEMENT:
+                case Sellaro.MotionAnalyzer.InertiaCalculator.Views.Events.InertiaEvents.ADD_ELEMENT:
                     {
                         UpdateControls();
                     }
                     break;
 
-                case Sellaro.MotionAnalyzer.InertiaCalculator.Events.InertiaEvents.INITIALIZED:
+                case Sellaro.MotionAnalyzer.InertiaCalculator.Views.Events.InertiaEvents.INITIALIZED:
                     {
                         UpdateControls();
                     }
                     break;
 
 
-                case Sellaro.MotionAnalyzer.InertiaCalculator.Events.InertiaEvents.EDIT_ELEMENT_TYPE:
+                case Sellaro.MotionAnalyzer.InertiaCalculator.Views.Events.InertiaEvents.EDIT_ELEMENT_TYPE:
                     {
                         UpdateControls();
                     }
                     break;
-                case Sellaro.MotionAnalyzer.InertiaCalculator.Events.InertiaEvents.INSERT_ELEMENT: break;
-                case Sellaro.MotionAnalyzer.InertiaCalculator.Events.InertiaEvents.UPDATE_ELEMENT: break;
-                case Sellaro.MotionAnalyzer.InertiaCalculator.Events.InertiaEvents.DELETE_ELEMENT: break;
-                case Sellaro.MotionAnalyzer.InertiaCalculator.Events.InertiaEvents.CUT_ELEMENT: break;
-                case Sellaro.MotionAnalyzer.InertiaCalculator.Events.InertiaEvents.COPY_ELEMENT: break;
-                case Sellaro.MotionAnalyzer.InertiaCalculator.Events.InertiaEvents.PASTE_ELEMENT: break;
-                case Sellaro.MotionAnalyzer.InertiaCalculator.Events.InertiaEvents.DELETE_ALL_ELEMENT: break;
-                case Sellaro.MotionAnalyzer.InertiaCalculator.Events.InertiaEvents.CHANGE_INERTIA_MODE: break;
-                case Sellaro.MotionAnalyzer.InertiaCalculator.Events.InertiaEvents.CHANGE_ENTRY_MODE: break;
+                case Sellaro.MotionAnalyzer.InertiaCalculator.Views.Events.InertiaEvents.INSERT_ELEMENT: break;
+                case Sellaro.MotionAnalyzer.InertiaCalculator.Views.Events.InertiaEvents.UPDATE_ELEMENT: break;
+                case Sellaro.MotionAnalyzer.InertiaCalculator.Views.Events.InertiaEvents.DELETE_ELEMENT: break;
+                case Sellaro.MotionAnalyzer.InertiaCalculator.Views.Events.InertiaEvents.CUT_ELEMENT: break;
+                case Sellaro.MotionAnalyzer.InertiaCalculator.Views.Events.InertiaEvents.COPY_ELEMENT: break;
+                case Sellaro.MotionAnalyzer.InertiaCalculator.Views.Events.InertiaEvents.PASTE_ELEMENT: break;
+                case Sellaro.MotionAnalyzer.InertiaCalculator.Views.Events.InertiaEvents.DELETE_ALL_ELEMENT: break;
+                case Sellaro.MotionAnalyzer.InertiaCalculator.Views.Events.InertiaEvents.CHANGE_INERTIA_MODE: break;
+                case Sellaro.MotionAnalyzer.InertiaCalculator.Views.Events.InertiaEvents.CHANGE_ENTRY_MODE: break;
                 default: break;
             }
         }
@@ -539,7 +538,7 @@ namespace Sellaro.MotionAnalyzer.InertiaCalculator.Views
             // SelectionParameter.param, now holding the new _elementType, goes to the host as
             // EDIT_ELEMENT_TYPE.
             if (_inertiaEvent != null)
-                _inertiaEvent(this, Sellaro.MotionAnalyzer.InertiaCalculator.Events.InertiaEvents.EDIT_ELEMENT_TYPE, SelectionParameter.param);
+                _inertiaEvent(this, Sellaro.MotionAnalyzer.InertiaCalculator.Views.Events.InertiaEvents.EDIT_ELEMENT_TYPE, SelectionParameter.param);
 
         }
 
@@ -608,7 +607,7 @@ namespace Sellaro.MotionAnalyzer.InertiaCalculator.Views
                 }
             }
             if (_inertiaEvent != null)
-                _inertiaEvent(this, Sellaro.MotionAnalyzer.InertiaCalculator.Events.InertiaEvents.EDIT_ELEMENT_TYPE, SelectionParameter.param);
+                _inertiaEvent(this, Sellaro.MotionAnalyzer.InertiaCalculator.Views.Events.InertiaEvents.EDIT_ELEMENT_TYPE, SelectionParameter.param);
         }
 
         /// <summary>

@@ -1,12 +1,10 @@
 using System;
 using System.Collections.Generic;
 using System.Windows.Forms;
-using Sellaro.MotionAnalyzer.InertiaCalculator.Documents;
 using Sellaro.MotionAnalyzer.InertiaCalculator.Exceptions;
 using DevComponents.DotNetBar.Controls;
 using Sellaro.MotionAnalyzer.InertiaCalculator.Views.Events;
 using System.Drawing;
-using Sellaro.MotionAnalyzer.InertiaCalculator.Views.Controls.DataGrid;
 
 namespace Sellaro.MotionAnalyzer.InertiaCalculator.Views
 {
@@ -19,9 +17,9 @@ namespace Sellaro.MotionAnalyzer.InertiaCalculator.Views
         /// The icons are read from disk when the view is built, so a missing file makes
         /// construction fail.
         /// </summary>
-        private Bitmap _warningBmp = new Bitmap(Application.StartupPath + @"\Resources\Images\warnings.png");
-        private Bitmap _errorBmp = new Bitmap(Application.StartupPath + @"\Resources\Images\errors.png");
-        private Bitmap _messageBmp = new Bitmap(Application.StartupPath + @"\Resources\Images\messages.png");
+        private Bitmap _warningBmp = new Bitmap(Application.StartupPath + @"/Resources/Images/warnings.png");
+        private Bitmap _errorBmp = new Bitmap(Application.StartupPath + @"/Resources/Images/errors.png");
+        private Bitmap _messageBmp = new Bitmap(Application.StartupPath + @"/Resources/Images/messages.png");
 
         protected List<InertiaException> _exceptionList = new List<InertiaException>();
 
@@ -60,7 +58,7 @@ namespace Sellaro.MotionAnalyzer.InertiaCalculator.Views
         {
             get
             {
-                string path = Application.StartupPath + @"\Resources\Images\ErrorList_tab.png";
+                string path = Application.StartupPath + @"/Resources/Images/ErrorList_tab.png";
                 // Each read loads a new Image from disk.
                 return Image.FromFile(path);
             }

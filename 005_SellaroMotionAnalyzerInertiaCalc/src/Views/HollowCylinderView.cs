@@ -643,17 +643,17 @@ namespace Sellaro.MotionAnalyzer.InertiaCalculator.Views
             }
         }
         /// <summary>
-        /// The outer diameter field is tied to TRACEPOINT.LENGTH, and UpdateTraceControls maps
-        /// LENGTH back to this field, so both places must change together.
+        /// The outer diameter field is tied to TRACEPOINT.HOLLOWCYLINDER_OUTERIDA, and UpdateTraceControls maps
+        /// that point back to this field, so both places must change together.
         /// </summary>
         private void _editComboOuterDia_EditCombo_TextBoxMouseDownEvent()
         {
-            if (_selElement.TraceObject.IsTraceMode == true && _selElement.TraceObject.TracePoint != TRACEPOINT.LENGTH)
+            if (_selElement.TraceObject.IsTraceMode == true && _selElement.TraceObject.TracePoint != TRACEPOINT.HOLLOWCYLINDER_OUTERIDA)
             {
                 ResetEditComboTextBoxBackColor();
                 _editComboOuterDia.TextBoxBackColor = _traceColor;
 
-                _selElement.TraceObject.TracePoint = TRACEPOINT.LENGTH;
+                _selElement.TraceObject.TracePoint = TRACEPOINT.HOLLOWCYLINDER_OUTERIDA;
 
                 SelectionParameter.param._selectedElement = _selElement;
                 if (InertiaEvent != null)
@@ -704,7 +704,7 @@ namespace Sellaro.MotionAnalyzer.InertiaCalculator.Views
                     _editComboInnerDia.TextBoxBackColor = _traceColor;
                     _editComboOuterDia.TextBoxBackColor = SystemColors.Window;
                 }
-                else if (trace.TracePoint == TRACEPOINT.LENGTH)
+                else if (trace.TracePoint == TRACEPOINT.HOLLOWCYLINDER_OUTERIDA)
                 {
                     _editComboCGX.TextBoxBackColor = SystemColors.Window;
                     _editComboCGY.TextBoxBackColor = SystemColors.Window;
@@ -761,7 +761,7 @@ namespace Sellaro.MotionAnalyzer.InertiaCalculator.Views
 
         private void _editComboMass_OnInvalidValue()
         {
-            if (_editComboMass.Text == "")
+            if (_editComboMass.TextBox.Text == "")
             {
                 InertiaException exceptions = new InertiaException();
                 exceptions.AddException(ExceptionType.ValueRequired, "", "Hollow Cylinder Element View",

@@ -79,7 +79,7 @@ namespace Sellaro.MotionAnalyzer.InertiaCalculator.Views
             this._editComboCGY.InitializeParameter(0, (int)MEASURE.MEASURE_LENGTH, UnitData.GetEntity((int)MEASURE.MEASURE_LENGTH).GetDefaultUnitID((int)TYPE.INERTIA));
             this._editComboDiameter.InitializeParameter(0, (int)MEASURE.DIAMETER, UnitData.GetEntity((int)MEASURE.DIAMETER).GetDefaultUnitID((int)TYPE.INERTIA));
             this._editComboDensity.InitializeParameter(0, (int)MEASURE.MEASURE_DENSITY, UnitData.GetEntity((int)MEASURE.MEASURE_DENSITY).GetDefaultUnitID((int)TYPE.INERTIA));
-            this._editComboMass.InitializeParameter(0, (int)MEASURE.MEASURE_MOMENT_OF_INERTIA_BASIC, UnitData.GetEntity((int)MEASURE.MEASURE_MOMENT_OF_INERTIA_BASIC).GetDefaultUnitID((int)TYPE.INERTIA));
+            this._editComboMass.InitializeParameter(0, UnitConst.MASS, UnitData.GetEntity(UnitConst.MASS).GetDefaultUnitID((int)TYPE.INERTIA));
 
             // These run after InitializeComponent and narrow CG X, CG Y and diameter to the float
             // range, replacing the double limits set in the designer. Length, density and mass
@@ -799,7 +799,7 @@ namespace Sellaro.MotionAnalyzer.InertiaCalculator.Views
 
         private void _editComboMass_OnInvalidValue()
         {
-            if (_editComboMass.Text == "")
+            if (_editComboMass.TextBox.Text == "")
             {
                 InertiaException ex = new InertiaException();
                 ex.AddException(

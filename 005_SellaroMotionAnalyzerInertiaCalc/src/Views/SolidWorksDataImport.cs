@@ -1323,7 +1323,7 @@ namespace Sellaro.MotionAnalyzer.InertiaCalculator.Views
             {
                 // Everything after this is late bound. Each call on the returned object goes
                 // through InvokeMember by name.
-                Type typeFromProgID = Type.GetTypeFromProgID("SldWorks.Application");
+                Type typeFromProgID = SolidWorksProcessManager.GetTypeFromProgID("SldWorks.Application");
                 this._solidWorksObject = Activator.CreateInstance(typeFromProgID);
                 if (this._solidWorksObject == null)
                 {
@@ -1543,19 +1543,19 @@ namespace Sellaro.MotionAnalyzer.InertiaCalculator.Views
         {
             try
             {
-                string text = Environment.GetEnvironmentVariable("TEMP") + "\\InertiaCalculatorTemp\\";
+                string text = Environment.GetEnvironmentVariable("TEMP") + "/InertiaCalculatorTemp/";
                 if (!Directory.Exists(text))
                 {
                     Directory.CreateDirectory(text);
                 }
                 // Removed first so a failed save cannot leave the previous model's bitmap to be
                 // shown.
-                if (File.Exists(text + "\\SolidWorksBitmap.bmp"))
+                if (File.Exists(text + "/SolidWorksBitmap.bmp"))
                 {
-                    File.Delete(text + "\\SolidWorksBitmap.bmp");
+                    File.Delete(text + "/SolidWorksBitmap.bmp");
                 }
                 object[] array = new object[3];
-                array[0] = text + "\\SolidWorksBitmap.bmp";
+                array[0] = text + "/SolidWorksBitmap.bmp";
                 array[1] = 259;
                 array[2] = 179;
                 this._activeDocObject.GetType().InvokeMember("SaveBMP", BindingFlags.InvokeMethod, null, this._activeDocObject, array, new ParameterModifier[]
@@ -1566,14 +1566,14 @@ namespace Sellaro.MotionAnalyzer.InertiaCalculator.Views
                 // which releases the file lock so OnFormClosing can delete it. GDI+ needs the
                 // stream kept open for as long as the panel's image lives, so it is not disposed
                 // here.
-                Image image = Image.FromFile(text + "\\SolidWorksBitmap.bmp");
+                Image image = Image.FromFile(text + "/SolidWorksBitmap.bmp");
                 MemoryStream memoryStream = new MemoryStream();
                 image.Save(memoryStream, System.Drawing.Imaging.ImageFormat.Bmp);
                 image.Dispose();
                 this._panelImagePreview.BackgroundImage = Image.FromStream(memoryStream);
                 // Deleted and rewritten on every read. It is not removed on close, unlike the temp
                 // bitmap.
-                text = Application.StartupPath + "\\Resources\\Images\\ImportedSolidWorksImage.PNG";
+                text = Application.StartupPath + "/Resources/Images/ImportedSolidWorksImage.PNG";
                 if (File.Exists(text))
                 {
                     File.Delete(text);

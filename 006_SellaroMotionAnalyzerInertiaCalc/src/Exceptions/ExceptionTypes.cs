@@ -8,16 +8,12 @@ namespace Sellaro.MotionAnalyzer.InertiaCalculator.Exceptions
         ERROR,
         WARNING,
         MESSAGE,
-    }
-
-    /// <summary>
-    /// ERROR is 1, so the default zero value of this type is not a defined member.
-    /// </summary>
-    public enum ExceptionType
-    {
-        ERROR = 0x01,
-        WARNING,
-        MESSAGE,
+        SUCCESS = OK,
+        INVALID = FALSE,
+        MARESULT_OK = OK,
+        MARESULT_EXCEPTIONRETURNED = ERROR,
+        MARESULT_OK_NODIALOGS = WARNING,
+        MARESULT_DATACHANGED = MESSAGE,
     }
 
     /// <summary>

@@ -12,7 +12,11 @@ namespace Sellaro.MotionAnalyzer.InertiaCalculator.Exceptions
         ERROR,
         WARNING,
         MESSAGE,
-        FUNCOMPLETE
+        FUNCOMPLETE,
+        CORE = ERROR,
+        ValueRequired = ERROR,
+        INVALID_CG_VALUE = ERROR,
+        ExceptionInvalidValue = ERROR
     }
     #endregion
 

@@ -264,9 +264,8 @@ namespace Sellaro.MotionAnalyzer.InertiaCalculator.InertiaData
                 double vX2 = vCX + (vWidth / 2.0);
                 double vY2 = vCY + (vHeight / 2.0);
 
-                // Width and height are not checked in parametric mode, unlike coordinate mode.
-                // Only Validate reports a width or height that is not positive.
-                if (vQty <= 0 || (vCalMode == CALCULATION_MODE_DENSITY && vDensity <= 0) || (vCalMode == CALCULATION_MODE_MASS && vUnitMass <= 0))
+                // A width or height that is not positive is rejected as in coordinate mode.
+                if (vWidth <= 0 || vHeight <= 0 || vQty <= 0 || (vCalMode == CALCULATION_MODE_DENSITY && vDensity <= 0) || (vCalMode == CALCULATION_MODE_MASS && vUnitMass <= 0))
                 {
                     _isValid = false;
 

@@ -10,7 +10,6 @@ namespace Sellaro.MotionAnalyzer.InertiaCalculator.InertiaData
     {
         int GetElementCount();
         List<Element> GetElements(int startElement, int endElement);
-        int GetComponentEditor();
         IParameter GetAssemblyParams(string paramName);
     }
 }

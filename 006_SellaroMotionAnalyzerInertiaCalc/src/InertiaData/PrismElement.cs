@@ -242,6 +242,12 @@ namespace Sellaro.MotionAnalyzer.InertiaCalculator.InertiaData
                 // the base.
                 C = L2 * Math.Sin(thetaT);
                 X = L2 * Math.Cos(thetaT);
+                // The folded angle is the one between the lines. When the angle at P1 is obtuse,
+                // P3 projects behind P1 and X is negative.
+                if ((X3 - X1) * (X2 - X1) + (Y3 - Y1) * (Y2 - Y1) < 0)
+                {
+                    X = -X;
+                }
 
                 // This is the prism volume (base × height / 2 × length), not yet a mass. For
                 // example, legs of 3 and 4 with length 2 give a volume of 12.

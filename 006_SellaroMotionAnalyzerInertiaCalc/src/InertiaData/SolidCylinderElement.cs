@@ -36,17 +36,17 @@ namespace Sellaro.MotionAnalyzer.InertiaCalculator.InertiaData
 
             // Every numeric parameter is stored with the default unit of its type for six-digit
             // scientific precision, so values here are SI plus a display unit.
-            unitID = UnitData.GetEntity((Int64)Parameter.PARAMETER_TYPE.MASS).GetDefaultUnitID((int)Parameter.PRECISION_MODE.SCIENTIFIC_SIX_DIGITS);
-            _paramCollection.Add(MASS, new Parameter(0d, (Int64)Parameter.PARAMETER_TYPE.MASS, unitID));
+            unitID = UnitData.GetEntity((int)Parameter.PARAMETER_TYPE.MASS).GetDefaultUnitID((int)Parameter.PRECISION_MODE.SCIENTIFIC_SIX_DIGITS);
+            _paramCollection.Add(MASS, new Parameter(0d, (int)Parameter.PARAMETER_TYPE.MASS, unitID));
 
-            unitID = UnitData.GetEntity((Int64)Parameter.PARAMETER_TYPE.LENGTH).GetDefaultUnitID((int)Parameter.PRECISION_MODE.SCIENTIFIC_SIX_DIGITS);
-            _paramCollection.Add(CG_X, new Parameter(0d, (Int64)Parameter.PARAMETER_TYPE.LENGTH, unitID));
+            unitID = UnitData.GetEntity((int)Parameter.PARAMETER_TYPE.LENGTH).GetDefaultUnitID((int)Parameter.PRECISION_MODE.SCIENTIFIC_SIX_DIGITS);
+            _paramCollection.Add(CG_X, new Parameter(0d, (int)Parameter.PARAMETER_TYPE.LENGTH, unitID));
 
-            unitID = UnitData.GetEntity((Int64)Parameter.PARAMETER_TYPE.LENGTH).GetDefaultUnitID((int)Parameter.PRECISION_MODE.SCIENTIFIC_SIX_DIGITS);
-            _paramCollection.Add(CG_Y, new Parameter(0d, (Int64)Parameter.PARAMETER_TYPE.LENGTH, unitID));
+            unitID = UnitData.GetEntity((int)Parameter.PARAMETER_TYPE.LENGTH).GetDefaultUnitID((int)Parameter.PRECISION_MODE.SCIENTIFIC_SIX_DIGITS);
+            _paramCollection.Add(CG_Y, new Parameter(0d, (int)Parameter.PARAMETER_TYPE.LENGTH, unitID));
 
-            unitID = UnitData.GetEntity((Int64)Parameter.PARAMETER_TYPE.LENGTH).GetDefaultUnitID((int)Parameter.PRECISION_MODE.SCIENTIFIC_SIX_DIGITS);
-            _paramCollection.Add(CG_Z, new Parameter(0d, (Int64)Parameter.PARAMETER_TYPE.LENGTH, unitID));
+            unitID = UnitData.GetEntity((int)Parameter.PARAMETER_TYPE.LENGTH).GetDefaultUnitID((int)Parameter.PRECISION_MODE.SCIENTIFIC_SIX_DIGITS);
+            _paramCollection.Add(CG_Z, new Parameter(0d, (int)Parameter.PARAMETER_TYPE.LENGTH, unitID));
 
             Material mat = new Material();
             Dictionary<string, double> materialCollection = mat.GetMaterialDensityCollection();
@@ -64,8 +64,8 @@ namespace Sellaro.MotionAnalyzer.InertiaCalculator.InertiaData
             }
             _paramCollection.Add(MATERIAL, new Parameter(defaultMaterialName));
 
-            unitID = UnitData.GetEntity((Int64)Parameter.PARAMETER_TYPE.DENSITY).GetDefaultUnitID((int)Parameter.PRECISION_MODE.SCIENTIFIC_SIX_DIGITS);
-            _paramCollection.Add(DENSITY, new Parameter(0d, (Int64)Parameter.PARAMETER_TYPE.DENSITY, unitID));
+            unitID = UnitData.GetEntity((int)Parameter.PARAMETER_TYPE.DENSITY).GetDefaultUnitID((int)Parameter.PRECISION_MODE.SCIENTIFIC_SIX_DIGITS);
+            _paramCollection.Add(DENSITY, new Parameter(0d, (int)Parameter.PARAMETER_TYPE.DENSITY, unitID));
 
             // The density parameter is rebuilt through a copy so that its SI value can be set
             // after taking the type and unit of the placeholder added above.
@@ -74,30 +74,30 @@ namespace Sellaro.MotionAnalyzer.InertiaCalculator.InertiaData
             pr.SIValue = defaultMaterialValue;
             _paramCollection[DENSITY] = pr;
 
-            unitID = UnitData.GetEntity((Int64)Parameter.PARAMETER_TYPE.ROTATIONAL_INERTIA).GetDefaultUnitID((int)Parameter.PRECISION_MODE.SCIENTIFIC_SIX_DIGITS);
-            _paramCollection.Add(ELEMENT_PRIMARY_INERTIA, new Parameter(0d, (Int64)Parameter.PARAMETER_TYPE.ROTATIONAL_INERTIA, unitID));
+            unitID = UnitData.GetEntity((int)Parameter.PARAMETER_TYPE.ROTATIONAL_INERTIA).GetDefaultUnitID((int)Parameter.PRECISION_MODE.SCIENTIFIC_SIX_DIGITS);
+            _paramCollection.Add(ELEMENT_PRIMARY_INERTIA, new Parameter(0d, (int)Parameter.PARAMETER_TYPE.ROTATIONAL_INERTIA, unitID));
 
-            _paramCollection.Add(ELEMENT_SECONDARY_INERTIA, new Parameter(0d, (Int64)Parameter.PARAMETER_TYPE.ROTATIONAL_INERTIA, unitID));
+            _paramCollection.Add(ELEMENT_SECONDARY_INERTIA, new Parameter(0d, (int)Parameter.PARAMETER_TYPE.ROTATIONAL_INERTIA, unitID));
 
             _paramCollection.Add(ELEMENT_TYPE, new Parameter(SOLID_CYLINDER_ELEMENT));
             _paramCollection.Add(ELEMENT_NAME, new Parameter("SolidCylinderElement"));
 
             // Quantity is an integer count with no unit, so the unit ID is -1.
             unitID = -1;
-            _paramCollection.Add(QUANTITY, new Parameter(1.0, (Int64)Parameter.PARAMETER_TYPE.INTEGER, unitID));
+            _paramCollection.Add(QUANTITY, new Parameter(1.0, (int)Parameter.PARAMETER_TYPE.INTEGER, unitID));
 
             _paramCollection.Add(ENTRY_MODE_TYPE, new Parameter(ENTRY_MODE_PARAMETRIC));
 
-            unitID = UnitData.GetEntity((Int64)Parameter.PARAMETER_TYPE.MASS).GetDefaultUnitID((int)Parameter.PRECISION_MODE.SCIENTIFIC_SIX_DIGITS);
-            _paramCollection.Add(UNIT_MASS, new Parameter(0d, (Int64)Parameter.PARAMETER_TYPE.MASS, unitID));
+            unitID = UnitData.GetEntity((int)Parameter.PARAMETER_TYPE.MASS).GetDefaultUnitID((int)Parameter.PRECISION_MODE.SCIENTIFIC_SIX_DIGITS);
+            _paramCollection.Add(UNIT_MASS, new Parameter(0d, (int)Parameter.PARAMETER_TYPE.MASS, unitID));
 
             _paramCollection.Add(CALCULATION_MODE, new Parameter(CALCULATION_MODE_DENSITY));
 
-            unitID = UnitData.GetEntity((Int64)Parameter.PARAMETER_TYPE.LENGTH).GetDefaultUnitID((int)Parameter.PRECISION_MODE.SCIENTIFIC_SIX_DIGITS);
-            _paramCollection.Add(LENGTH, new Parameter(1.0, (Int64)Parameter.PARAMETER_TYPE.LENGTH, unitID));
+            unitID = UnitData.GetEntity((int)Parameter.PARAMETER_TYPE.LENGTH).GetDefaultUnitID((int)Parameter.PRECISION_MODE.SCIENTIFIC_SIX_DIGITS);
+            _paramCollection.Add(LENGTH, new Parameter(1.0, (int)Parameter.PARAMETER_TYPE.LENGTH, unitID));
 
-            unitID = UnitData.GetEntity((Int64)Parameter.PARAMETER_TYPE.DIMENSION).GetDefaultUnitID((int)Parameter.PRECISION_MODE.SCIENTIFIC_SIX_DIGITS);
-            _paramCollection.Add(DIAMETER, new Parameter(1.0, (Int64)Parameter.PARAMETER_TYPE.DIMENSION, unitID));
+            unitID = UnitData.GetEntity((int)Parameter.PARAMETER_TYPE.DIMENSION).GetDefaultUnitID((int)Parameter.PRECISION_MODE.SCIENTIFIC_SIX_DIGITS);
+            _paramCollection.Add(DIAMETER, new Parameter(1.0, (int)Parameter.PARAMETER_TYPE.DIMENSION, unitID));
         }
 
         /// <summary>
@@ -218,8 +218,8 @@ namespace Sellaro.MotionAnalyzer.InertiaCalculator.InertiaData
             }
             else
             {
-                int unitID = UnitData.GetEntity((Int64)Parameter.PARAMETER_TYPE.MASS).GetDefaultUnitID((int)Parameter.PRECISION_MODE.SCIENTIFIC_SIX_DIGITS);
-                _paramCollection.Add(UNIT_MASS, new Parameter(0d, (Int64)Parameter.PARAMETER_TYPE.MASS, unitID));
+                int unitID = UnitData.GetEntity((int)Parameter.PARAMETER_TYPE.MASS).GetDefaultUnitID((int)Parameter.PRECISION_MODE.SCIENTIFIC_SIX_DIGITS);
+                _paramCollection.Add(UNIT_MASS, new Parameter(0d, (int)Parameter.PARAMETER_TYPE.MASS, unitID));
                 computeValues = true;
             }
             if (v._paramCollection.ContainsKey(CALCULATION_MODE))

@@ -24,6 +24,7 @@ namespace Sellaro.MotionAnalyzer.InertiaCalculator.InertiaData
 			// Marks the element as adding to the assembly totals rather than subtracting from
 			// them.
 			_isAdditive = true;
+			_trace = new Trace();
 
 			// Each quantity gets its default unit from the IPS mass unit system; the value starts
 			// at zero and is converted through SIValue when summed.
@@ -55,6 +56,9 @@ namespace Sellaro.MotionAnalyzer.InertiaCalculator.InertiaData
 			_paramCollection.Add(ELEMENT_TYPE,                   new Parameter(SOLIDWORKS_ELEMENT));               // 8
 
 			_paramCollection.Add(ELEMENT_NAME,                   new Parameter("SolidWorksElement"));        // 9
+
+			// One imported part; a count has no unit.
+			_paramCollection.Add(QUANTITY,                       new Parameter(1.0, UnitConst.NO_UNIT, -1));
 
 			unitID = UnitData.GetEntity(0).GetDefaultUnitID((Int32)(UnitSystem.IPS_MASS));
 			_paramCollection.Add(LENGTH,		new Parameter(0.0, 0, unitID));
@@ -100,6 +104,7 @@ namespace Sellaro.MotionAnalyzer.InertiaCalculator.InertiaData
 			_paramCollection.Add(LENGTH, new Parameter((Parameter)v._paramCollection[LENGTH]));
 			_paramCollection.Add(VOLUME, new Parameter((Parameter)v._paramCollection[VOLUME]));
 			_paramCollection.Add(SURFACE_AREA, new Parameter((Parameter)v._paramCollection[SURFACE_AREA]));
+			_paramCollection.Add(QUANTITY, v._paramCollection.ContainsKey(QUANTITY) ? new Parameter((Parameter)v._paramCollection[QUANTITY]) : new Parameter(1.0, UnitConst.NO_UNIT, -1));
 
 			// Data loaded from older saves may lack this key; adding a default keeps later lookups
 			// by this key from failing.
@@ -109,8 +114,9 @@ namespace Sellaro.MotionAnalyzer.InertiaCalculator.InertiaData
 			}
 			else
 			{
-				// Need to prevent assertion exception being thrown for old files.
-				_paramCollection.Add(SOLIDWORKS_FILE_PATH, new Parameter(SOLIDWORKS_FILE_PATH));
+				// Need to prevent assertion exception being thrown for old files. No file is
+				// linked then.
+				_paramCollection.Add(SOLIDWORKS_FILE_PATH, new Parameter(""));
 			}
 
 			if (v._paramCollection.ContainsKey(SELECTED_AXIS))

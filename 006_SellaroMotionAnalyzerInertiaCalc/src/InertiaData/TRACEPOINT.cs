@@ -23,7 +23,21 @@ namespace Sellaro.MotionAnalyzer.InertiaCalculator.InertiaData
 
         HOLLOWCYLINDER_CENTER,
         HOLLOWCYLINDER_INNERDIA,
-        HOLLOWCYLINDER_OUTERIDA
-        
+        HOLLOWCYLINDER_OUTERIDA,
+
+        // Other spellings the property views use for the points above.
+        None = NONE,
+        TRACE_NONE = NONE,
+        CENTERPOINT = CUBOID_CENTER,
+        RADIUS = CUBOID_TOPRIGHT,
+        ANGLE = CUBOID_BOTTOMLEFT,
+        WIDTH = CUBOID_HEIGHT,
+        TRACE_P1 = PRISM_POINT1,
+        TRACE_P2 = PRISM_POINT2,
+        TRACE_P3 = PRISM_POINT3,
+        CENTER_OF_GRAVITY = SOLIDCYLINDER_CENTER,
+        DIAMETER = SOLIDCYLINDER_DIAMETER,
+        CG = HOLLOWCYLINDER_CENTER,
+        INTERNAL_DIA = HOLLOWCYLINDER_INNERDIA
     }
 }
