@@ -22,6 +22,8 @@ namespace DataGridViewCustom
             // Setting the header type makes HeaderCell a DataGridCustomColumnHeaderCell, which the
             // casts below depend on.
             base.DefaultHeaderCellType = typeof(DataGridCustomColumnHeaderCell);
+            // Mono creates the header cell in the base constructor, before the type is set.
+            HeaderCell = new DataGridCustomColumnHeaderCell();
             // Sorting is disabled because values are stored as strings.
             SortMode = DataGridViewColumnSortMode.NotSortable;
 
