@@ -369,11 +369,13 @@ namespace Sellaro.MotionAnalyzer.InertiaCalculator.Views
                         break;
                     case InertiaEvents.EDIT_ELEMENT_TYPE:
                         ModelData _edata = this.ConvertElementDataToModel(this._selElement, eventParameter._selectedElementNo);
-                        // An imported CAD part has no shape, so its old shape goes by redrawing all.
+                        // An imported CAD part has no shape, so when one comes or goes the
+                        // drawing is redrawn whole.
                         if (_edata == null)
                             goto case InertiaEvents.DELETE_ELEMENT;
                         _edata.IsSelected = true;
-                        inertia2DRenderControl1.EditModelType(_edata);
+                        if (!inertia2DRenderControl1.EditModelType(_edata))
+                            goto case InertiaEvents.DELETE_ELEMENT;
                         break;
                     case InertiaEvents.CHANGE_SELECTED_ELEMENT:
                         inertia2DRenderControl1.ChangeSelection(eventParameter._selectedElementNo);
@@ -398,7 +400,8 @@ namespace Sellaro.MotionAnalyzer.InertiaCalculator.Views
                         if (_adata == null)
                             goto case InertiaEvents.DELETE_ELEMENT;
                         _adata.IsSelected = true;
-                        inertia2DRenderControl1.EditModelType(_adata);
+                        if (!inertia2DRenderControl1.EditModelType(_adata))
+                            goto case InertiaEvents.DELETE_ELEMENT;
                         break;
                     case InertiaEvents.DELETE_ELEMENT:
                         // Deleting renumbers the elements. Model IDs are list positions, so the

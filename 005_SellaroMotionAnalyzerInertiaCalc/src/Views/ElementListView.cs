@@ -224,7 +224,8 @@ namespace Sellaro.MotionAnalyzer.InertiaCalculator.Views
 
         private void DataGridViewX_SelectionChanged(object sender, EventArgs e)
         {
-            if (_isUpdate) return;
+            // Mono also raises this while the grid is disposed, with no row selected.
+            if (_isUpdate || _dataGridViewX.SelectedRows.Count == 0) return;
 
             // A row index equals the element number because UpdateRows adds rows in data-manager
             // order.

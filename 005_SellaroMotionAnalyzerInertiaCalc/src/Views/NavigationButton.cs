@@ -129,7 +129,7 @@ namespace Sellaro.MotionAnalyzer.InertiaCalculator.Views
             }
 
 
-            if (selectedElement > 0)
+            if (selectedElement > 1)
             {
                 selectedElement--;
                 this.lblSelectedSegNo.Text = selectedElement.ToString();

@@ -1,0 +1,207 @@
+using System;
+using System.Collections;
+using System.Collections.Generic;
+using System.Drawing;
+using System.Windows.Forms;
+using DevComponents.DotNetBar;
+using Sellaro.MotionAnalyzer.InertiaCalculator.InertiaData;
+using Sellaro.MotionAnalyzer.InertiaCalculator.Inertia2DRenderControl;
+using Sellaro.MotionAnalyzer.InertiaCalculator;
+using Sellaro.MotionAnalyzer.InertiaCalculator.Views;
+using Sellaro.MotionAnalyzer.InertiaCalculator.Views.Events;
+using Xunit;
+using static InertiaCalculator.Tests.Helpers;
+
+namespace InertiaCalculator.Tests
+{
+    /// <summary>
+    /// Jobs driven through the main window as its views and bars drive it.
+    /// </summary>
+    public class WindowTests : IDisposable
+    {
+        private InertiaCalcWindow _window = new InertiaCalcWindow();
+
+        public void Dispose()
+        {
+            _window.Dispose();
+        }
+
+        private InertiaController Controller
+        {
+            get { return Field<InertiaController>(_window, "_inertiaController"); }
+        }
+
+        private Dictionary<string, IView> Views
+        {
+            get { return Field<Dictionary<string, IView>>(_window, "_viewsDictionary"); }
+        }
+
+        private void SwitchToAdvancedMode()
+        {
+            Call(_window, "OnInertiaModeButtonClick", _window, EventArgs.Empty);
+        }
+
+        private void ClickToolbar(string itemName)
+        {
+            CustomToolbar toolbar = Field<CustomToolbar>(_window, "_CustomToolbar");
+            Call(toolbar, "ToolbarItem_Click", Field<Dictionary<string, ButtonItem>>(toolbar, "_toolbarItemsDictionary")[itemName], EventArgs.Empty);
+        }
+
+        /// <summary>
+        /// Raises an event as the element properties view does.
+        /// </summary>
+        private void RaiseFromProperties(InertiaEvents eventID, Element element)
+        {
+            SelectionParameter.param._selectedElement = element;
+            _window.InertiaEventHandler(Views["ELEMENTPROPERTIESVIEW"], eventID, SelectionParameter.param);
+        }
+
+        private Inertia2DRenderControl Drawing
+        {
+            get { return Field<Inertia2DRenderControl>(Views["COMPONENTPLOTVIEW"], "inertia2DRenderControl1"); }
+        }
+
+        private int DrawnModelCount
+        {
+            get { return Field<CollectionBase>(Drawing, "_modelCollection").Count; }
+        }
+
+        [Fact]
+        public void StartShowsTheDefaultCylinderAndItsResults()
+        {
+            Assert.Equal(1, Controller.InertiaDataManagerObject.GetElementCount());
+            Assert.True(Near(6181.08355, Total(Controller, "TOTAL_MASS")));
+            foreach (string slot in new[] { "TOOLBAR", "MENUBAR", "RESULTVIEW", "ELEMENTTYPESELECTIONVIEW", "ELEMENTPROPERTIESVIEW", "COMPONENTIMAGEVIEW", "ERRORLISTVIEW" })
+            {
+                Assert.True(Views.ContainsKey(slot), slot);
+            }
+            Control resultMass = Field<Control>(Views["RESULTVIEW"], "_editComboMass");
+            Assert.Equal("6181.08355", Field<TextBox>(resultMass, "_textBoxValue").Text);
+        }
+
+        [Fact]
+        public void AdvancedModeShowsTheListAndTheDrawing()
+        {
+            SwitchToAdvancedMode();
+
+            Assert.Equal("ADVANCED_MODE", Controller.InertiaDataManagerObject.GetAssemblyParams("VIEW_MODE_TYPE").StringValue);
+            Assert.True(Views.ContainsKey("ELEMENTLISTVIEW"));
+            Assert.True(Views.ContainsKey("COMPONENTPLOTVIEW"));
+            Assert.False(Views.ContainsKey("ELEMENTTYPESELECTIONVIEW"));
+        }
+    
+        [Fact]
+        public void TheToolbarAddsAndTheMenuDeletesTheSelectedElement()
+        {
+            SwitchToAdvancedMode();
+            SelectionParameter.param._selElementNumber = 0;
+            ClickToolbar("toolTipAddCuboidDesc");
+            Assert.Equal(2, Controller.InertiaDataManagerObject.GetElementCount());
+            Assert.Equal("CUBOID_ELEMENT", Controller.GetElementType());
+
+            CustomMenubar menubar = Field<CustomMenubar>(_window, "_CustomMenubar");
+            Call(menubar, "MenuItem_Click", Field<Dictionary<string, ButtonItem>>(menubar, "_menuItemsDictionary")["mnuEditDelete"], EventArgs.Empty);
+
+            Assert.Equal(1, Controller.InertiaDataManagerObject.GetElementCount());
+            Assert.Equal("SOLID_CYLINDER_ELEMENT", Controller.GetElementType());
+            Assert.Equal(1, DrawnModelCount);
+        }
+
+        [Fact]
+        public void NewStartsOverWithOneCylinderAndItsResults()
+        {
+            InertiaController controller = Controller;
+            _window.ViewEventHandler(Views["MENUBAR"], ViewEvents.NEW, SelectionParameter.param);
+
+            Assert.NotSame(Controller, controller);
+            Assert.Equal(1, Controller.InertiaDataManagerObject.GetElementCount());
+            Assert.True(Near(6181.08355, Total(Controller, "TOTAL_MASS")));
+        }
+
+        [Fact]
+        public void AnInvalidValueIsListedOnceUntilItIsMended()
+        {
+            DataGridView errorGrid = Field<DataGridView>(Views["ERRORLISTVIEW"], "_dataGridErrorList");
+            Element element = Controller.GetSelectedElement();
+            SetSI(element, "DIAMETER", 0.0);
+            RaiseFromProperties(InertiaEvents.UPDATE_ELEMENT, element);
+            RaiseFromProperties(InertiaEvents.UPDATE_ELEMENT, element);
+
+            Assert.Equal(1, errorGrid.Rows.Count);
+            Assert.Equal(new MsgFor("ID1004").Text, errorGrid.Rows[0].Cells[2].Value);
+
+            SetSI(element, "DIAMETER", 0.5);
+            RaiseFromProperties(InertiaEvents.UPDATE_ELEMENT, element);
+            Assert.Equal(0, errorGrid.Rows.Count);
+        }
+
+        [Fact]
+        public void PastingACutElementOntoItselfKeepsItsShape()
+        {
+            SwitchToAdvancedMode();
+            ClickToolbar("toolTipAddHollowCylinderDesc");
+            IView list = Views["ELEMENTLISTVIEW"];
+
+            _window.InertiaEventHandler(list, InertiaEvents.CUT_ELEMENT, SelectionParameter.param);
+            _window.InertiaEventHandler(list, InertiaEvents.PASTE_ELEMENT, SelectionParameter.param);
+
+            Assert.Equal(2, Controller.InertiaDataManagerObject.GetElementCount());
+            Assert.Equal(2, DrawnModelCount);
+        }
+
+        [Fact]
+        public void AnImportedPartIsListedAndHasNoShape()
+        {
+            SwitchToAdvancedMode();
+            ClickToolbar("toolTipAddCuboidDesc");
+            SelectionParameter.param._elementType = "SOLIDWORKS_ELEMENT";
+            RaiseFromProperties(InertiaEvents.EDIT_ELEMENT_TYPE, Controller.GetSelectedElement());
+
+            Assert.Equal(2, Field<DataGridView>(Views["ELEMENTLISTVIEW"], "_dataGridViewX").Rows.Count);
+            Assert.Equal(1, DrawnModelCount);
+
+            SelectionParameter.param._elementType = "PRISM_ELEMENT";
+            RaiseFromProperties(InertiaEvents.EDIT_ELEMENT_TYPE, Controller.GetSelectedElement());
+            Assert.Equal(2, DrawnModelCount);
+        }
+
+        [Fact]
+        public void AClickInTheDrawingSetsTheTracedDimension()
+        {
+            SwitchToAdvancedMode();
+            ClickToolbar("toolTipAddCuboidDesc");
+            Element cuboid = Controller.GetSelectedElement();
+            cuboid.TraceObject = new Trace(true, TRACEPOINT.CUBOID_WIDTH);
+            RaiseFromProperties(InertiaEvents.UPDATE_ELEMENT, cuboid);
+            Assert.Equal(TRACE_POINT.CUBOID_WIDTH, Field<TRACE_POINT>(Drawing, "_tracePoint"));
+
+            double centreX = Value(Controller, 1, "CG_X") * 1000;
+            double centreY = Value(Controller, 1, "CG_Y") * 1000;
+            Call(Drawing, "ApplyTrace", new PointF((float)(centreX + 30), (float)centreY));
+
+            Assert.True(Near(0.06, Value(Controller, 1, "WIDTH")));
+        }
+
+        [Fact]
+        public void RotatingTheDrawingMovesTheStartAngle()
+        {
+            SwitchToAdvancedMode();
+            Call(Views["COMPONENTPLOTVIEW"], "drawingSetupView1_RotateEvent", ROTATE_EVENTS.ROTATE, 10f);
+
+            Assert.True(Near(10 * Math.PI / 180, Total(Controller, "START_ANGLE")));
+        }
+    }
+
+    /// <summary>
+    /// A message of the exception table by ID, as the error list shows it.
+    /// </summary>
+    class MsgFor
+    {
+        public string Text;
+        public MsgFor(string id)
+        {
+            Text = new Sellaro.MotionAnalyzer.InertiaCalculator.Exceptions.InertiaException(
+                Sellaro.MotionAnalyzer.InertiaCalculator.Exceptions.ExceptionType.ERROR, "", "", id, "1").Message;
+        }
+    }
+}
