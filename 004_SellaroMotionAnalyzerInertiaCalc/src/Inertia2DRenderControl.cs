@@ -545,8 +545,9 @@ namespace Sellaro.MotionAnalyzer.InertiaCalculator.Inertia2DRenderControl
 
         /// <summary>
         /// Returns the bounds, in client pixels, of all parts plus the COG after the full plot
-        /// transform, joined with the origin. Going through a Region gives the axis-aligned box of
-        /// the rotated rectangle. Returns Empty when there are no parts.
+        /// transform, joined with the origin. Going through a path gives the axis-aligned box of
+        /// the rotated rectangle (Mono's Region returns a negative height for the flipped Y axis).
+        /// Returns Empty when there are no parts.
         /// </summary>
         private RectangleF GetPlotRectangle()
         {
@@ -561,11 +562,10 @@ namespace Sellaro.MotionAnalyzer.InertiaCalculator.Inertia2DRenderControl
             RectangleF COGRect = new RectangleF(this._COG, SizeF.Empty);
             plotRect = RectangleF.Union(plotRect, COGRect);
 
-            Region _plot = new Region(plotRect);
+            GraphicsPath _plot = new GraphicsPath();
+            _plot.AddRectangle(plotRect);
             _plot.Transform(Plot.GetTransformationMatrix());
-            Graphics gfx = this.CreateGraphics();
-            plotRect = _plot.GetBounds(gfx);
-            gfx.Dispose();
+            plotRect = _plot.GetBounds();
 
             RectangleF originRect = new RectangleF(Plot._origin, SizeF.Empty);
             plotRect = RectangleF.Union(plotRect, originRect);

@@ -50,6 +50,32 @@ namespace DevComponents.DotNetBar
         }
 
         #endregion
+
+        #region Painting
+
+        /// <summary>
+        /// Draws the panel's Text, aligned across by the normal style and centred up and down,
+        /// unless a child fills the panel and so covers it.
+        /// </summary>
+        protected override void OnPaint(PaintEventArgs e)
+        {
+            base.OnPaint(e);
+            foreach (Control child in Controls)
+            {
+                if (child.Visible && child.Dock == DockStyle.Fill)
+                {
+                    return;
+                }
+            }
+            using (StringFormat format = new StringFormat())
+            {
+                format.Alignment = _style.Alignment;
+                format.LineAlignment = StringAlignment.Center;
+                e.Graphics.DrawString(Text, Font, SystemBrushes.ControlText, ClientRectangle, format);
+            }
+        }
+
+        #endregion
     }
 
     /// <summary>

@@ -73,7 +73,7 @@ namespace Sellaro.MotionAnalyzer.InertiaCalculator.ElementPropertiesViews
             this._tableLayoutCuboid.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Absolute, 95F));
             this._tableLayoutCuboid.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Percent, 100F));
             this._tableLayoutCuboid.Controls.Add(this._editComboMass, 1, 12);
-            this._tableLayoutCuboid.Controls.Add(this._textBoxQuantity, 0, 11);
+            this._tableLayoutCuboid.Controls.Add(this._textBoxQuantity, 1, 11);
             this._tableLayoutCuboid.Controls.Add(this._editComboCGY, 1, 3);
             this._tableLayoutCuboid.Controls.Add(this._labelName, 0, 0);
             this._tableLayoutCuboid.Controls.Add(this._labelCGX, 0, 2);

@@ -68,7 +68,7 @@ namespace Sellaro.MotionAnalyzer.InertiaCalculator.Views
             this._tableLayoutCylinder.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Absolute, 95F));
             this._tableLayoutCylinder.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Percent, 100F));
             this._tableLayoutCylinder.Controls.Add(this._editComboMass, 1, 8);
-            this._tableLayoutCylinder.Controls.Add(this._textBoxQuantity, 0, 7);
+            this._tableLayoutCylinder.Controls.Add(this._textBoxQuantity, 1, 7);
             this._tableLayoutCylinder.Controls.Add(this._labelName, 0, 0);
             this._tableLayoutCylinder.Controls.Add(this._textBoxName, 1, 0);
             this._tableLayoutCylinder.Controls.Add(this._labelCGX, 0, 2);
