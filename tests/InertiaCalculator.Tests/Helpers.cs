@@ -83,6 +83,20 @@ namespace InertiaCalculator.Tests
             throw new System.MissingFieldException(name);
         }
 
+        public static void SetField(object target, string name, object value)
+        {
+            for (System.Type type = target.GetType(); type != null; type = type.BaseType)
+            {
+                FieldInfo field = type.GetField(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public);
+                if (field != null)
+                {
+                    field.SetValue(target, value);
+                    return;
+                }
+            }
+            throw new System.MissingFieldException(name);
+        }
+
         public static object Call(object target, string name, params object[] args)
         {
             for (System.Type type = target.GetType(); type != null; type = type.BaseType)

@@ -6,6 +6,9 @@ using System.Windows.Forms;
 using DevComponents.DotNetBar;
 using Sellaro.MotionAnalyzer.InertiaCalculator.InertiaData;
 using Sellaro.MotionAnalyzer.InertiaCalculator.Inertia2DRenderControl;
+using Sellaro.MotionAnalyzer.InertiaCalculator.ElementPropertiesViews;
+using Sellaro.MotionAnalyzer.EditComboControl;
+using Sellaro.MotionAnalyzer.Parameters;
 using Sellaro.MotionAnalyzer.InertiaCalculator;
 using Sellaro.MotionAnalyzer.InertiaCalculator.Views;
 using Sellaro.MotionAnalyzer.InertiaCalculator.Views.Events;
@@ -189,6 +192,66 @@ namespace InertiaCalculator.Tests
             Call(Views["COMPONENTPLOTVIEW"], "drawingSetupView1_RotateEvent", ROTATE_EVENTS.ROTATE, 10f);
 
             Assert.True(Near(10 * Math.PI / 180, Total(Controller, "START_ANGLE")));
+        }
+
+        [Fact]
+        public void ThePropertiesViewEditsTypeEntryModeHoleAndSelection()
+        {
+            SwitchToAdvancedMode();
+            ClickToolbar("toolTipAddSolidCylinderDesc");
+            IView properties = Views["ELEMENTPROPERTIESVIEW"];
+            double totalMass = Total(Controller, "TOTAL_MASS");
+
+            Field<ComboBox>(properties, "_comboBoxElementType").SelectedIndex = 2;
+            Assert.Equal("CUBOID_ELEMENT", Controller.GetElementType());
+            Assert.IsType<CuboidView>(Field<IView>(properties, "_shownEditor"));
+
+            Image parametricPicture = ((Control)Views["COMPONENTIMAGEVIEW"]).BackgroundImage;
+            Field<ComboBox>(properties, "_comboBoxEntryMode").SelectedIndex = 1;
+            Assert.Equal("ENTRY_MODE_COORDINATE", Controller.GetSelectedElement().GetParam("ENTRY_MODE_TYPE").StringValue);
+            Assert.NotSame(parametricPicture, ((Control)Views["COMPONENTIMAGEVIEW"]).BackgroundImage);
+
+            Field<CheckBox>(properties, "_checkBoxHole").Checked = true;
+            Assert.False(Controller.GetSelectedElement().IsAdditive);
+            Assert.True(Total(Controller, "TOTAL_MASS") < 6181.08355);
+
+            Call(Field<NavigationButton>(properties, "_navigationButton"), "LeftArrow_Click", null, EventArgs.Empty);
+            Assert.Equal(0, Controller.GetSelectedElementNo());
+            Assert.IsType<SolidCylinderView>(Field<IView>(properties, "_shownEditor"));
+        }
+
+        [Fact]
+        public void TheDrawingFitsAutomaticallyAndZoomsInManualScale()
+        {
+            SwitchToAdvancedMode();
+            Assert.True(Drawing.Scale * 1000 <= Drawing.ClientSize.Height);
+
+            // Choosing manual scale keeps the fitted scale; a typed scale then applies.
+            Call(Views["COMPONENTPLOTVIEW"], "drawingSetupView1_ScaleEvent", 100.0, SCALETYPE.MANUAL_SCALE);
+            Call(Views["COMPONENTPLOTVIEW"], "drawingSetupView1_ScaleEvent", 200.0, SCALETYPE.MANUAL_SCALE);
+            Assert.True(Near(0.2, Drawing.Scale));
+            Call(Views["COMPONENTPLOTVIEW"], "drawingSetupView1_ZoomEvent", ZOOM_EVENT.ZOOM_IN);
+            Assert.True(Near(0.22, Drawing.Scale));
+        }
+
+        [Fact]
+        public void AValueShownInAnotherUnitKeepsItsSIValue()
+        {
+            EditComboControl resultMass = Field<EditComboControl>(Views["RESULTVIEW"], "_editComboMass");
+            UnitEntity massUnits = UnitData.GetEntity(UnitConst.MASS);
+            int pound = -1;
+            for (int i = 0; i < massUnits.GetCount(); i++)
+            {
+                if (massUnits.GetUnitAtIndex(i).UnitName == "lb")
+                {
+                    pound = massUnits.GetUnitAtIndex(i).UnitID;
+                }
+            }
+
+            resultMass.SetComboBoxUnit(pound);
+
+            Assert.Equal("13626.95661", resultMass.TextBox.Text);
+            Assert.True(Near(6181.08355, resultMass.GetParameter().SIValue));
         }
     }
 
