@@ -40,6 +40,8 @@ namespace SplashScreen
             {
                 _splashScreen = new SplashScreen();
                 _splashScreen.Show();
+                // The window is built before the message loop runs, so the screen paints now.
+                Application.DoEvents();
                 _splashScreen.Refresh();
             }
         }
