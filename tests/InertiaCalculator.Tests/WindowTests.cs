@@ -253,6 +253,28 @@ namespace InertiaCalculator.Tests
             Assert.Equal("13626.95661", resultMass.TextBox.Text);
             Assert.True(Near(6181.08355, resultMass.GetParameter().SIValue));
         }
+
+        [Fact]
+        public void AModelHandedOverByTheParentProgramReplacesTheDefaultOne()
+        {
+            InertiaController model = NewModel("HOLLOW_CYLINDER_ELEMENT");
+            model.AddElement("PRISM_ELEMENT");
+            CustomXmlSerializer serializer = new CustomXmlSerializer();
+            serializer.IncludeClassNameAttribute = true;
+            serializer.Method = SerializationMethod.Deep;
+            string xml = "<MA><MAData><MAWinHandle>4711</MAWinHandle><ModelAxisData><AxisName>Axis 1</AxisName>"
+                + "<ComponentName>Lead screw</ComponentName><MechanismName>Mechanism 1</MechanismName><InertiaMode>Secondary</InertiaMode>"
+                + "</ModelAxisData></MAData><SerializedData>" + serializer.WriteString(model) + "</SerializedData></MA>";
+
+            Assert.True((bool)Call(_window, "ReadIPCXML", xml));
+
+            Assert.Equal(new IntPtr(4711), _window._MAWndHandle);
+            Assert.Equal(2, Controller.InertiaDataManagerObject.GetElementCount());
+            Assert.Equal("PRISM_ELEMENT", Controller.GetElementType());
+            Assert.Equal("Lead screw", Controller.InertiaDataManagerObject.GetAssemblyParams("COMPONENT_NAME").StringValue);
+            Assert.Equal("SECONDARY_INERTIA_MODE", Controller.InertiaDataManagerObject.GetAssemblyParams("INERTIA_MODE").StringValue);
+            _window._MAWndHandle = IntPtr.Zero;
+        }
     }
 
     /// <summary>
