@@ -4,14 +4,14 @@ using System;
 using System.IO;
 using System.Runtime.InteropServices;
 
-namespace SolidWorks.Interop.sldworks
+namespace CadStandIn
 {
     /// <summary>
     /// The application object the import dialog creates from the ProgID. Its only member is
     /// ActiveDoc; the sldworks-open script beside this file names the active document.
     /// </summary>
     [ProgId("SldWorks.Application")]
-    public class SldWorks
+    public class CadApplication
     {
         #region Members
 
@@ -40,7 +40,7 @@ namespace SolidWorks.Interop.sldworks
             {
                 return null;
             }
-            return new ModelDoc2(pathName);
+            return new CadDocument(pathName);
         }
 
         #endregion

@@ -6,7 +6,7 @@ using System.Drawing.Imaging;
 using System.Globalization;
 using System.IO;
 
-namespace SolidWorks.Interop.sldworks
+namespace CadStandIn
 {
     /// <summary>
     /// A part or assembly read from a stand-in part file: an executable text file whose first
@@ -17,7 +17,7 @@ namespace SolidWorks.Interop.sldworks
     /// principalaxis0/1/2 (direction cosines). Numbers are separated by blanks and use '.' as
     /// the decimal point.
     /// </summary>
-    public class ModelDoc2
+    public class CadDocument
     {
         #region Members
 
@@ -35,7 +35,7 @@ namespace SolidWorks.Interop.sldworks
         /// <summary>
         /// Reads the part file at pathName; a missing key throws FormatException.
         /// </summary>
-        public ModelDoc2(string pathName)
+        public CadDocument(string pathName)
         {
             _pathName = pathName;
             _principalAxes = new double[3][];
@@ -99,9 +99,9 @@ namespace SolidWorks.Interop.sldworks
             return _pathName;
         }
 
-        public ModelDocExtension Extension()
+        public CadDocumentExtension Extension()
         {
-            return new ModelDocExtension(_massProperties, _principalMoments, _principalAxes);
+            return new CadDocumentExtension(_massProperties, _principalMoments, _principalAxes);
         }
 
         /// <summary>

@@ -2,13 +2,13 @@
 // the principal moments and axes of a stand-in part file.
 using System;
 
-namespace SolidWorks.Interop.sldworks
+namespace CadStandIn
 {
     /// <summary>
     /// Principal moments and axes of inertia of one document (the member names keep the CAD
     /// program's "Principle" spelling the callers use).
     /// </summary>
-    public class MassProperty
+    public class CadMassProperty
     {
         #region Members
 
@@ -19,7 +19,7 @@ namespace SolidWorks.Interop.sldworks
 
         #region Constructor
 
-        public MassProperty(double[] principalMoments, double[][] principalAxes)
+        public CadMassProperty(double[] principalMoments, double[][] principalAxes)
         {
             _principalMoments = principalMoments;
             _principalAxes = principalAxes;

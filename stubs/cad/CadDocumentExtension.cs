@@ -2,12 +2,12 @@
 // the mass properties of a stand-in part file.
 using System;
 
-namespace SolidWorks.Interop.sldworks
+namespace CadStandIn
 {
     /// <summary>
     /// Mass properties of one document, as read from its part file.
     /// </summary>
-    public class ModelDocExtension
+    public class CadDocumentExtension
     {
         #region Members
 
@@ -19,7 +19,7 @@ namespace SolidWorks.Interop.sldworks
 
         #region Constructor
 
-        public ModelDocExtension(double[] massProperties, double[] principalMoments, double[][] principalAxes)
+        public CadDocumentExtension(double[] massProperties, double[] principalMoments, double[][] principalAxes)
         {
             _massProperties = massProperties;
             _principalMoments = principalMoments;
@@ -40,9 +40,9 @@ namespace SolidWorks.Interop.sldworks
             return (double[])_massProperties.Clone();
         }
 
-        public MassProperty CreateMassProperty()
+        public CadMassProperty CreateMassProperty()
         {
-            return new MassProperty(_principalMoments, _principalAxes);
+            return new CadMassProperty(_principalMoments, _principalAxes);
         }
 
         #endregion
