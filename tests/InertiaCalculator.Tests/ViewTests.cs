@@ -33,12 +33,12 @@ namespace InertiaCalculator.Tests
             menubar.ViewEvent += (view, eventID, param) => { raised.Add(eventID.ToString()); return true; };
             Dictionary<string, ButtonItem> items = Field<Dictionary<string, ButtonItem>>(menubar, "_menuItemsDictionary");
 
-            foreach (string name in new[] { "mnuFileNew", "mnuFileOpen", "mnuFileSave", "mnuFileExit", "mnuEditCut", "mnuEditCopy", "mnuEditPaste", "mnuEditDelete" })
+            foreach (string name in new[] { "mnuFileNew", "mnuFileOpen", "mnuFileSave", "mnuFileExit" })
             {
                 Call(menubar, "MenuItem_Click", items[name], EventArgs.Empty);
             }
 
-            Assert.Equal(new[] { "NEW", "OPEN", "SAVE", "EXIT", "CUT_ELEMENT", "COPY_ELEMENT", "PASTE_ELEMENT", "DELETE_ELEMENT" }, raised);
+            Assert.Equal(new[] { "NEW", "OPEN", "SAVE", "EXIT" }, raised);
             Assert.Equal("New", items["mnuFileNew"].Text);
         }
 

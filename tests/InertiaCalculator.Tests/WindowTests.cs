@@ -94,7 +94,7 @@ namespace InertiaCalculator.Tests
         }
     
         [Fact]
-        public void TheToolbarAddsAndTheMenuDeletesTheSelectedElement()
+        public void TheToolbarAddsAndDeletesTheSelectedElement()
         {
             SwitchToAdvancedMode();
             SelectionParameter.param._selElementNumber = 0;
@@ -102,12 +102,25 @@ namespace InertiaCalculator.Tests
             Assert.Equal(2, Controller.InertiaDataManagerObject.GetElementCount());
             Assert.Equal("CUBOID_ELEMENT", Controller.GetElementType());
 
-            CustomMenubar menubar = Field<CustomMenubar>(_window, "_CustomMenubar");
-            Call(menubar, "MenuItem_Click", Field<Dictionary<string, ButtonItem>>(menubar, "_menuItemsDictionary")["mnuEditDelete"], EventArgs.Empty);
+            ClickToolbar("ToolbarBtnDelete");
 
             Assert.Equal(1, Controller.InertiaDataManagerObject.GetElementCount());
             Assert.Equal("SOLID_CYLINDER_ELEMENT", Controller.GetElementType());
             Assert.Equal(1, DrawnModelCount);
+        }
+
+        [Fact]
+        public void EditingKeysLeaveTheOnlyElementInPlace()
+        {
+            SwitchToAdvancedMode();
+
+            foreach (Keys key in new[] { Keys.Delete, Keys.Control | Keys.X, Keys.Control | Keys.C })
+            {
+                Call(_window, "ProcessCmdKey", new Message(), key);
+            }
+
+            Assert.Equal(1, Controller.InertiaDataManagerObject.GetElementCount());
+            Assert.True(Near(6181.08355, Total(Controller, "TOTAL_MASS")));
         }
 
         [Fact]
