@@ -268,6 +268,38 @@ namespace InertiaCalculator.Tests
         }
 
         [Fact]
+        public void ARadioOfTheTypeViewChangesTheType()
+        {
+            Field<RadioButton>(Views["ELEMENTTYPESELECTIONVIEW"], "_radioHollowCylinder").PerformClick();
+
+            Assert.Equal("HOLLOW_CYLINDER_ELEMENT", Controller.GetElementType());
+            Assert.True(Near(4635.81266, Total(Controller, "TOTAL_MASS")));
+            Assert.False(Field<RadioButton>(Views["ELEMENTTYPESELECTIONVIEW"], "_radioSolidCylinder").Checked);
+        }
+
+        [Fact]
+        public void RowsAddedToTheListAreShownInTheHeaderUnit()
+        {
+            SwitchToAdvancedMode();
+            DataGridViewColumn massColumn = Field<DataGridViewColumn>(Views["ELEMENTLISTVIEW"], "_columnMass");
+            EditComboControl massUnit = Field<EditComboControl>(massColumn.HeaderCell, "_comboControl");
+            UnitEntity massUnits = UnitData.GetEntity(UnitConst.MASS);
+            for (int i = 0; i < massUnits.GetCount(); i++)
+            {
+                if (massUnits.GetUnitAtIndex(i).UnitName == "g")
+                {
+                    massUnit.SetComboBoxUnit(massUnits.GetUnitAtIndex(i).UnitID);
+                }
+            }
+
+            ClickToolbar("toolTipAddSolidCylinderDesc");
+
+            DataGridView grid = massColumn.DataGridView;
+            Assert.True(Near(6181083.55, double.Parse(grid.Rows[0].Cells[massColumn.Index].Value.ToString())));
+            Assert.True(Near(6181083.55, double.Parse(grid.Rows[1].Cells[massColumn.Index].Value.ToString())));
+        }
+
+        [Fact]
         public void AModelHandedOverByTheParentProgramReplacesTheDefaultOne()
         {
             InertiaController model = NewModel("HOLLOW_CYLINDER_ELEMENT");

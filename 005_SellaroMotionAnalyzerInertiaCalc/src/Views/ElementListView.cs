@@ -100,7 +100,11 @@ namespace Sellaro.MotionAnalyzer.InertiaCalculator.Views
             List<Element> elements = eventParameter._dataManager.GetElements(0, eventParameter._dataManager.GetElementCount() - 1);
             for (int i = 0; i < elements.Count; i++)
             {
-                _dataGridViewX.Rows.Add(GetRow(i, elements[i]));
+                // The row is handed over holding its values: from Rows.Add(object[]) Mono raises
+                // RowsAdded before the values are in the cells.
+                DataGridViewRow row = (DataGridViewRow)_dataGridViewX.RowTemplate.Clone();
+                row.CreateCells(_dataGridViewX, GetRow(i, elements[i]));
+                _dataGridViewX.Rows.Add(row);
             }
 
             // Runs while _isUpdate is still set, so moving the current cell here raises no

@@ -550,7 +550,12 @@ namespace Sellaro.MotionAnalyzer.InertiaCalculator.Views
         private void OnRadioClick(object sender, EventArgs e)
         {
             // The radios have AutoCheck off, so a click does not check the radio by itself. That
-            // lets a declined warning leave the current selection untouched.
+            // lets a declined warning leave the current selection untouched. Mono's RadioButton
+            // toggles Checked before Click even so; that toggle is undone here.
+            if (Type.GetType("Mono.Runtime") != null)
+            {
+                ((RadioButton)sender).Checked = !((RadioButton)sender).Checked;
+            }
             if (((RadioButton)sender).Name == _radioHollowCylinder.Name)
             {
                 if (_radioHollowCylinder.Checked == false)
