@@ -1188,6 +1188,7 @@ namespace Sellaro.MotionAnalyzer.InertiaCalculator.Inertia2DRenderControl
                         break;
                 }
                 this._isResetingRotation = false;
+                this.Invalidate();
                 this._notification = NOTIFICATION.ROTATION_RESET;
                 this.ShowNotification();
             }
@@ -2213,6 +2214,9 @@ namespace Sellaro.MotionAnalyzer.InertiaCalculator.Inertia2DRenderControl
                     }
                     if (this._isShowingNotification)
                         this.CloseNotification();
+                    // The control repaints itself: under Mono the window's Refresh does not
+                    // reach a control nested this deep.
+                    this.Invalidate();
                     if (RenderRotateEvent != null)
                         RenderRotateEvent();
                 }

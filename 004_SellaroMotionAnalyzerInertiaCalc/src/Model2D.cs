@@ -355,7 +355,9 @@ namespace Sellaro.MotionAnalyzer.InertiaCalculator.Inertia2DRenderControl
                 RectangleF _rect = new RectangleF
                                 (p.X - _hitPointWidth / (2 * Plot._scale), p.Y - _hitPointWidth / (2 * Plot._scale),
                                 _hitPointWidth / Plot._scale, _hitPointWidth / Plot._scale);
-                Region _region = new Region(_rect);
+                // A path, as Mono's Region gets a negative height from the flipped Y axis.
+                GraphicsPath _region = new GraphicsPath();
+                _region.AddRectangle(_rect);
                 // The region goes through the full matrix, so the mouse point must be in device
                 // coordinates.
                 _region.Transform(Plot.GetTransformationMatrix());
@@ -386,7 +388,8 @@ namespace Sellaro.MotionAnalyzer.InertiaCalculator.Inertia2DRenderControl
                 RectangleF _rect = new RectangleF
                                 (p.X - _hitPointWidth / (2 * Plot._scale), p.Y - _hitPointWidth / (2 * Plot._scale),
                                 _hitPointWidth / Plot._scale, _hitPointWidth / Plot._scale);
-                Region _region = new Region(_rect);
+                GraphicsPath _region = new GraphicsPath();
+                _region.AddRectangle(_rect);
                 _region.Transform(Plot.GetTransformationMatrix());
                 if (_region.IsVisible(point))
                 {

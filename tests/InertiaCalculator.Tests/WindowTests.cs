@@ -199,12 +199,55 @@ namespace InertiaCalculator.Tests
         }
 
         [Fact]
-        public void RotatingTheDrawingMovesTheStartAngle()
+        public void RotatingTheDrawingMovesTheStartAngleAndRepaintsIt()
+        {
+            // Large enough that the turned drawing needs no new scroll area, as in the window.
+            _window.Size = new Size(1390, 990);
+            _window.Show();
+            SwitchToAdvancedMode();
+            Element cylinder = Controller.GetSelectedElement();
+            SetSI(cylinder, "DIAMETER", 0.2);
+            SetSI(cylinder, "CG_X", 0.1);
+            RaiseFromProperties(InertiaEvents.UPDATE_ELEMENT, cylinder);
+            Call(Views["COMPONENTPLOTVIEW"], "drawingSetupView1_ScaleEvent", 100.0, SCALETYPE.MANUAL_SCALE);
+            Call(Views["COMPONENTPLOTVIEW"], "drawingSetupView1_ScaleEvent", 200.0, SCALETYPE.MANUAL_SCALE);
+            Application.DoEvents();
+            double startAngle = Total(Controller, "START_ANGLE");
+            float paintedAngle = float.NaN;
+            Drawing.Paint += (sender, e) =>
+            {
+                if (e.ClipRectangle.Contains(Drawing.ClientRectangle))
+                {
+                    paintedAngle = Drawing.RotationAngle;
+                }
+            };
+
+            Call(Views["COMPONENTPLOTVIEW"], "drawingSetupView1_RotateEvent", ROTATE_EVENTS.ROTATE, 10f);
+            Application.DoEvents();
+            Assert.True(Near(startAngle + 10 * Math.PI / 180, Total(Controller, "START_ANGLE")));
+            Assert.Equal(Drawing.RotationAngle, paintedAngle);
+
+            Call(Views["COMPONENTPLOTVIEW"], "drawingSetupView1_RotateEvent", ROTATE_EVENTS.RESET, 0f);
+            Application.DoEvents();
+            Assert.Equal(0f, paintedAngle);
+        }
+
+        [Fact]
+        public void DraggingAResizeHandleChangesTheDiameter()
         {
             SwitchToAdvancedMode();
-            Call(Views["COMPONENTPLOTVIEW"], "drawingSetupView1_RotateEvent", ROTATE_EVENTS.ROTATE, 10f);
+            Call(Views["COMPONENTPLOTVIEW"], "drawingSetupView1_ScaleEvent", 100.0, SCALETYPE.MANUAL_SCALE);
+            Call(Views["COMPONENTPLOTVIEW"], "drawingSetupView1_ScaleEvent", 400.0, SCALETYPE.MANUAL_SCALE);
+            PointF handle = Plot.GetTransformedPointF(new PointF(500, 0));
+            int x = (int)Math.Round(handle.X) + Drawing.AutoScrollPosition.X;
+            int y = (int)Math.Round(handle.Y) + Drawing.AutoScrollPosition.Y;
 
-            Assert.True(Near(10 * Math.PI / 180, Total(Controller, "START_ANGLE")));
+            Call(Drawing, "Inertia2DRenderControl_MouseDown", Drawing, new MouseEventArgs(MouseButtons.Left, 1, x, y, 0));
+            Call(Drawing, "Inertia2DRenderControl_MouseMove", Drawing, new MouseEventArgs(MouseButtons.Left, 0, x + 20, y, 0));
+            Call(Drawing, "Inertia2DRenderControl_MouseUp", Drawing, new MouseEventArgs(MouseButtons.Left, 1, x + 20, y, 0));
+
+            Assert.True(Math.Abs(1.1 - Value(Controller, 0, "DIAMETER")) < 0.005);
+            Assert.True(Near(0, Value(Controller, 0, "CG_X")));
         }
 
         [Fact]
