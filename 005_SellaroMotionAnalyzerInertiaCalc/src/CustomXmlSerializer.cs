@@ -100,7 +100,9 @@ namespace Sellaro.MotionAnalyzer.InertiaCalculator
 
         /// <summary>
         /// Writes the object to a UTF-8 XML file. An existing file is replaced when overwrite is
-        /// true; otherwise it makes the call fail with an IOException.
+        /// true. A file that cannot be written (an existing one when overwrite is false, a missing
+        /// folder, a read-only file) fails with an InvalidOperationException, as the framework's
+        /// XML serializer reports a failed write.
         /// </summary>
         public void WriteFile(object obj, string path, bool overwrite)
         {
@@ -108,12 +110,19 @@ namespace Sellaro.MotionAnalyzer.InertiaCalculator
             settings.Indent = true;
             settings.Encoding = new UTF8Encoding(false);
 
-            using (FileStream stream = new FileStream(path, overwrite ? FileMode.Create : FileMode.CreateNew))
-            using (XmlWriter writer = XmlWriter.Create(stream, settings))
+            try
             {
-                writer.WriteStartDocument();
-                WriteValue(writer, obj.GetType().Name, obj);
-                writer.WriteEndDocument();
+                using (FileStream stream = new FileStream(path, overwrite ? FileMode.Create : FileMode.CreateNew))
+                using (XmlWriter writer = XmlWriter.Create(stream, settings))
+                {
+                    writer.WriteStartDocument();
+                    WriteValue(writer, obj.GetType().Name, obj);
+                    writer.WriteEndDocument();
+                }
+            }
+            catch (Exception e) when (e is IOException || e is UnauthorizedAccessException)
+            {
+                throw new InvalidOperationException(e.Message, e);
             }
         }
 

@@ -2159,6 +2159,8 @@ namespace Sellaro.MotionAnalyzer.InertiaCalculator
                     serializer.IncludeClassNameAttribute = true;
                     serializer.WriteFile(_inertiaController, strFileName, true);
                     bResult = true;
+                    if (_MAWndHandle == IntPtr.Zero)
+                        _isDataChanged = false;
                 }
 
                 catch (InvalidOperationException )

@@ -2,6 +2,8 @@ using System;
 using System.Collections;
 using System.Collections.Generic;
 using System.Drawing;
+using System.IO;
+using System.Linq;
 using System.Windows.Forms;
 using DevComponents.DotNetBar;
 using Sellaro.MotionAnalyzer.InertiaCalculator.InertiaData;
@@ -67,6 +69,54 @@ namespace InertiaCalculator.Tests
         private int DrawnModelCount
         {
             get { return Field<CollectionBase>(Drawing, "_modelCollection").Count; }
+        }
+
+        /// <summary>
+        /// Runs the action while answering the modal dialogs it opens: a file dialog is given the
+        /// file name and accepted, a message box is closed. Returns the texts of the message boxes.
+        /// </summary>
+        private static List<string> AnswerDialogs(string fileName, Action action)
+        {
+            List<string> messages = new List<string>();
+            Timer timer = new Timer();
+            timer.Interval = 200;
+            timer.Tick += (sender, e) =>
+            {
+                foreach (Form dialog in Application.OpenForms.Cast<Form>().Where(form => form.Modal).ToList())
+                {
+                    Control name = Descendants(dialog).FirstOrDefault(control => control is ComboBox && control.Text.EndsWith(".xml"));
+                    if (name != null)
+                    {
+                        name.Text = fileName;
+                        dialog.AcceptButton.PerformClick();
+                    }
+                    else
+                    {
+                        messages.Add(Field<string>(dialog, "msgbox_text"));
+                        dialog.Close();
+                    }
+                }
+            };
+            timer.Start();
+            try
+            {
+                action();
+            }
+            finally
+            {
+                timer.Dispose();
+            }
+            return messages;
+        }
+
+        private static IEnumerable<Control> Descendants(Control parent)
+        {
+            return parent.Controls.Cast<Control>().SelectMany(child => new[] { child }.Concat(Descendants(child)));
+        }
+
+        private static string Message(string id)
+        {
+            return new System.Resources.ResourceManager("Sellaro.MotionAnalyzer.InertiaCalculator.String_Resources.MessageStrings", typeof(InertiaCalcWindow).Assembly).GetString(id);
         }
 
         [Fact]
@@ -340,6 +390,39 @@ namespace InertiaCalculator.Tests
             DataGridView grid = massColumn.DataGridView;
             Assert.True(Near(6181083.55, double.Parse(grid.Rows[0].Cells[massColumn.Index].Value.ToString())));
             Assert.True(Near(6181083.55, double.Parse(grid.Rows[1].Cells[massColumn.Index].Value.ToString())));
+        }
+
+        [Fact]
+        public void ASaveThatCannotBeWrittenIsReportedAndTheWindowGoesOn()
+        {
+            string path = Path.Combine(Path.GetTempPath(), "no-such-folder", "model.xml");
+
+            List<string> messages = AnswerDialogs(path, () => _window.ViewEventHandler(Views["MENUBAR"], ViewEvents.SAVE, SelectionParameter.param));
+
+            Assert.Equal(new[] { Message("ID1002") }, messages);
+            Element element = Controller.GetSelectedElement();
+            SetSI(element, "DIAMETER", 0.5);
+            RaiseFromProperties(InertiaEvents.UPDATE_ELEMENT, element);
+            Assert.True(Near(1545.27089, Total(Controller, "TOTAL_MASS")));
+        }
+
+        [Fact]
+        public void ASavedModelIsNotCalledUnsaved()
+        {
+            Element element = Controller.GetSelectedElement();
+            SetSI(element, "DIAMETER", 0.5);
+            RaiseFromProperties(InertiaEvents.UPDATE_ELEMENT, element);
+            string path = Path.Combine(Path.GetTempPath(), Path.GetRandomFileName() + ".xml");
+
+            List<string> messages = AnswerDialogs(path, () =>
+            {
+                _window.ViewEventHandler(Views["MENUBAR"], ViewEvents.SAVE, SelectionParameter.param);
+                _window.ViewEventHandler(Views["MENUBAR"], ViewEvents.NEW, SelectionParameter.param);
+            });
+            File.Delete(path);
+
+            Assert.Empty(messages);
+            Assert.True(Near(6181.08355, Total(Controller, "TOTAL_MASS")));
         }
 
         [Fact]
