@@ -280,6 +280,8 @@ namespace InertiaCalculator.Tests
             Call(Views["COMPONENTPLOTVIEW"], "drawingSetupView1_RotateEvent", ROTATE_EVENTS.RESET, 0f);
             Application.DoEvents();
             Assert.Equal(0f, paintedAngle);
+            // The reset notice's timer would outlive this window and tick in a later test.
+            Field<Timer>(Drawing, "_timerNotify").Dispose();
         }
 
         [Fact]
