@@ -114,11 +114,6 @@ namespace InertiaCalculator.Tests
             return parent.Controls.Cast<Control>().SelectMany(child => new[] { child }.Concat(Descendants(child)));
         }
 
-        private static string Message(string id)
-        {
-            return new System.Resources.ResourceManager("Sellaro.MotionAnalyzer.InertiaCalculator.String_Resources.MessageStrings", typeof(InertiaCalcWindow).Assembly).GetString(id);
-        }
-
         [Fact]
         public void StartShowsTheDefaultCylinderAndItsResults()
         {
@@ -401,7 +396,7 @@ namespace InertiaCalculator.Tests
 
             List<string> messages = AnswerDialogs(path, () => _window.ViewEventHandler(Views["MENUBAR"], ViewEvents.SAVE, SelectionParameter.param));
 
-            Assert.Equal(new[] { Message("ID1002") }, messages);
+            Assert.Equal(new[] { new Sellaro.MotionAnalyzer.InertiaCalculator.Views.MsgStringResManager().GetString("ID1002") }, messages);
             Element element = Controller.GetSelectedElement();
             SetSI(element, "DIAMETER", 0.5);
             RaiseFromProperties(InertiaEvents.UPDATE_ELEMENT, element);
