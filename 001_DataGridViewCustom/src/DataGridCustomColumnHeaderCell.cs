@@ -288,13 +288,19 @@ namespace DataGridViewCustom
         } 
 
         /// <summary>
-        /// Clearing the bounds is enough; the next paint or ComboBounds access rebuilds them.
+        /// Clears the bounds and rebuilds them at once, hiding the combo while the header is off screen.
         /// </summary>
         private void InvalidateDropDownButtonBounds()
         {
             // Reset the drop-down button bounds.
             if (!(_comboBounds.IsEmpty))
                 _comboBounds = Rectangle.Empty;
+            if (this.DataGridView != null && this.DataGridView.Controls.Contains(_comboControl))
+            {
+                _comboControl.Visible = SetComboBounds();
+                if (_comboControl.Visible)
+                    _comboControl.Bounds = _comboBounds;
+            }
         } 
 
         private void ShowDropDownList()
