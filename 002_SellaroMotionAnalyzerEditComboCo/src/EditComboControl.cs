@@ -306,15 +306,13 @@ namespace Sellaro.MotionAnalyzer.EditComboControl
                 bool bRetValue = double.TryParse(_textBoxValue.Text, NumberStyles.AllowLeadingSign | NumberStyles.AllowDecimalPoint | NumberStyles.AllowExponent, Thread.CurrentThread.CurrentCulture.NumberFormat, out dVal); 
                 // The parse must also succeed: a failed TryParse sets dVal to 0, which would
                 // otherwise match a value of 0.
-                if (_param.NumericValue == dVal)
+                if (_param.NumericValue != dVal || !bRetValue)
                 {
-                    if (bRetValue)
-                        return;
+                    // A focused text box shows the full-precision value, as in textBoxValue_Enter, not
+                    // the compact out-of-focus format.
+                    _textBoxValue.Text = _param.NumericValue.ToString();
+                    _textLabel.Text = _textBoxValue.Text;
                 }
-                // A focused text box shows the full-precision value, as in textBoxValue_Enter, not
-                // the compact out-of-focus format.
-                _textBoxValue.Text = _param.NumericValue.ToString();
-                _textLabel.Text = _textBoxValue.Text;
             }
             else
             {
@@ -345,13 +343,11 @@ namespace Sellaro.MotionAnalyzer.EditComboControl
             {
                 double dVal = -1;
                 bool bRetValue = double.TryParse(_textBoxValue.Text, NumberStyles.AllowLeadingSign | NumberStyles.AllowDecimalPoint | NumberStyles.AllowExponent, Thread.CurrentThread.CurrentCulture.NumberFormat, out dVal);
-                if (_param.NumericValue == dVal)
+                if (_param.NumericValue != dVal || !bRetValue)
                 {
-                    if (bRetValue)
-                        return;
+                    _textBoxValue.Text = _param.NumericValue.ToString();
+                    _textLabel.Text = _textBoxValue.Text;
                 }
-                _textBoxValue.Text = _param.NumericValue.ToString();
-                _textLabel.Text = _textBoxValue.Text;
             }
             else
             {
@@ -459,6 +455,11 @@ namespace Sellaro.MotionAnalyzer.EditComboControl
                 SetPreviousText();
                 _previousUnitID = UnitNumber;  // Store previous Unit ID As a local member
             }
+            else if (_previousUnitID != UnitNumber)
+            {
+                _param.NumericValue = _unitConverter.ConvertUnit(_param.NumericValue, _param.EntityID, _previousUnitID, UnitNumber);
+                _previousUnitID = UnitNumber;
+            }
         }
         #endregion 
         #region "Event Handlers"
@@ -502,10 +503,11 @@ namespace Sellaro.MotionAnalyzer.EditComboControl
                 EventInformation.param._parameter.UnitID = _previousUnitID;
                 // The value comes from the shown text, so it carries display rounding: 123456
                 // shown as 1.23E+005 is passed as 123000.
+                double shownValue;
                 if (_textBoxValue.Text == "")
                     EventInformation.param._parameter.NumericValue = 0;
-                else
-                    EventInformation.param._parameter.NumericValue = double.Parse(_textBoxValue.Text, Thread.CurrentThread.CurrentCulture.NumberFormat);
+                else if (double.TryParse(_textBoxValue.Text, NumberStyles.Float | NumberStyles.AllowThousands, Thread.CurrentThread.CurrentCulture.NumberFormat, out shownValue))
+                    EventInformation.param._parameter.NumericValue = shownValue;
                 OnEditCombo_ComboBoxSelectionChange(sender, EventInformation.param);
             }
             boolComboBoxSelChange = false;

@@ -64,6 +64,21 @@ namespace InertiaCalculator.Tests
         }
 
         [Fact]
+        public void ReselectingTheUnitWhileTheValueIsUnfinishedReportsTheLastValue()
+        {
+            EditComboControl box = new EditComboControl();
+            box.InitializeParameter(2.5, UnitConst.MASS, UnitData.GetEntity(UnitConst.MASS).GetDefaultUnitID(UnitConst.SI_SYSTEM));
+            List<double> reported = new List<double>();
+            box.OnEditCombo_ComboBoxSelectionChange += (sender, information) => reported.Add(information._parameter.NumericValue);
+
+            box.TextBox.Text = "-";
+            box.SetComboBoxUnit(box.GetParameter().UnitID);
+
+            Assert.Equal(new[] { 2.5 }, reported);
+            box.Dispose();
+        }
+
+        [Fact]
         public void TheCadImportReadsTheOpenedPart()
         {
             Assert.True(new SolidWorksProcessManager().isSolidWorksInstalled());
