@@ -486,7 +486,9 @@ namespace Sellaro.MotionAnalyzer.InertiaCalculator.ImageScaleWizard
                     {
                         using (myStream)
                         {
-                            var image = new Bitmap(myStream);
+                            Bitmap image;
+                            using (var loaded = new Bitmap(myStream))
+                                image = new Bitmap(loaded);
                             _panelPictureBox.AutoScrollMinSize = image.Size;
                             _pictureBox.Image = image;
 
