@@ -261,7 +261,7 @@ namespace Sellaro.MotionAnalyzer.InertiaCalculator.Inertia2DRenderControl
                 switch (modelData.TYPE)
                 {
                     case MODELTYPE.SOLIDCYLINDER:
-                        if (modelData is SolidCylinderData)
+                        if (model is SolidCylinderModel)
                         {
                             ((SolidCylinderModel)model).UpdateModel(modelData.IsValid, modelData.IsAdditive, ((SolidCylinderData)modelData).Center, ((SolidCylinderData)modelData).Radius);
                             result = true;
@@ -273,7 +273,7 @@ namespace Sellaro.MotionAnalyzer.InertiaCalculator.Inertia2DRenderControl
                         break;
 
                     case MODELTYPE.HOLLOWCYLINDER:
-                        if (modelData is HollowCylinderData)
+                        if (model is HollowCylinderModel)
                         {
                             ((HollowCylinderModel)model).UpdateModel(modelData.IsValid, modelData.IsAdditive, ((HollowCylinderData)modelData).Center, ((HollowCylinderData)modelData).InnerRadius, ((HollowCylinderData)modelData).OuterRadius);
                             result = true;
@@ -285,7 +285,7 @@ namespace Sellaro.MotionAnalyzer.InertiaCalculator.Inertia2DRenderControl
                         break;
 
                     case MODELTYPE.CUBOID:
-                        if (modelData is CuboidData)
+                        if (model is CuboidModel)
                         {
                             ((CuboidModel)model).UpdateModel(modelData.IsValid, modelData.IsAdditive, ((CuboidData)modelData).Center, ((CuboidData)modelData).Width, ((CuboidData)modelData).Height);
                             result = true;
@@ -297,7 +297,7 @@ namespace Sellaro.MotionAnalyzer.InertiaCalculator.Inertia2DRenderControl
                         break;
 
                     case MODELTYPE.PRISM:
-                        if (modelData is PrismData)
+                        if (model is PrismModel)
                         {
                             ((PrismModel)model).UpdateModel(modelData.IsValid, modelData.IsAdditive, ((PrismData)modelData).Point1, ((PrismData)modelData).Point2, ((PrismData)modelData).Point3);
                             result = true;
@@ -1557,9 +1557,9 @@ namespace Sellaro.MotionAnalyzer.InertiaCalculator.Inertia2DRenderControl
                         break;
                 }
             }
-            else
+            else if (this._selModel != null)
             {
-                // With ShowAll off, a part must be selected.
+                // With ShowAll off, only the selected part is drawn.
                 this._selModel.Render(g);
             }
 
