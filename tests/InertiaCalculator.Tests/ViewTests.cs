@@ -6,6 +6,7 @@ using System.Windows.Forms;
 using DevComponents.DotNetBar;
 using Sellaro.MotionAnalyzer.EditComboControl;
 using Sellaro.MotionAnalyzer.InertiaCalculator;
+using Sellaro.MotionAnalyzer.InertiaCalculator.ElementPropertiesViews;
 using Sellaro.MotionAnalyzer.InertiaCalculator.ImageScaleWizard;
 using Sellaro.MotionAnalyzer.InertiaCalculator.Views;
 using Sellaro.MotionAnalyzer.InertiaCalculator.Views.Events;
@@ -61,6 +62,26 @@ namespace InertiaCalculator.Tests
             massBox.TextBox.Text = "";
             Call(view, "_editComboMass_OnInvalidValue");
             Assert.Equal("ID1010", view.GetExceptionList()[0].GetExceptionList()[0]._exceptionID);
+        }
+
+        [Fact]
+        public void AMaterialMissingFromTheListShowsAsOtherAfterAListedOne()
+        {
+            InertiaController model = NewModel("CUBOID_ELEMENT");
+            CuboidView view = new CuboidView();
+            EventParameter.param._objSelectedElement = model.GetSelectedElement();
+            EventParameter.param._dataManager = model.InertiaDataManagerObject;
+            EventParameter.param._selectedElementNo = 0;
+            view.Update(InertiaEvents.INITIALIZED, EventParameter.param);
+            ComboBox materials = Field<ComboBox>(view, "_comboBoxMaterial");
+            Assert.Equal("Steel (AISI 1020)", materials.Text);
+
+            Edit(model, "MATERIAL", "Alloy from another table");
+            EventParameter.param._objSelectedElement = model.GetSelectedElement();
+            view.Update(InertiaEvents.INITIALIZED, EventParameter.param);
+
+            Assert.Equal("Other", materials.Text);
+            view.Dispose();
         }
 
         [Fact]

@@ -383,6 +383,9 @@ namespace Sellaro.MotionAnalyzer.InertiaCalculator.ElementPropertiesViews
 
             // Set Material.
             string material = (string)_selElement.GetParam("MATERIAL").StringValue;
+            _isUpdatingCode = true;
+            _comboBoxMaterial.SelectedIndex = -1;
+            _isUpdatingCode = false;
             for (int i = 0; i < _comboBoxMaterial.Items.Count; i++)
             {
                 if (((DevComponents.Editors.ComboItem)_comboBoxMaterial.Items[i]).Text == material)
