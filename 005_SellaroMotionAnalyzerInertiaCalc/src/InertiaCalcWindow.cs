@@ -1404,12 +1404,13 @@ namespace Sellaro.MotionAnalyzer.InertiaCalculator
                 IntPtr MakedXMLStrPtr = Marshal.StringToCoTaskMemAnsi(strinertiaData);
 
                 IntPtr fileHeandle;
+                uint xmlByteCount = (uint)Encoding.Default.GetByteCount(strinertiaData);
                 // The mapping is backed by the paging file because the handle is
                 // INVALID_HANDLE_VALUE. It is named after the decimal value of this process's main
                 // window handle, and that same name is sent to the parent below so the parent can
                 // open the mapping.
                 fileHeandle = InertiaCalcWindow.CreateFileMapping(InertiaCalcWindow.InvalidHandleValue,
-                    System.IntPtr.Zero, InertiaCalcWindow.PAGE_READWRITE, 0, (uint)strinertiaData.Length,
+                    System.IntPtr.Zero, InertiaCalcWindow.PAGE_READWRITE, 0, xmlByteCount,
                     Process.GetCurrentProcess().MainWindowHandle.ToString());
                 IntPtr MapView = System.IntPtr.Zero;
                 if (fileHeandle != System.IntPtr.Zero)
@@ -1428,7 +1429,7 @@ namespace Sellaro.MotionAnalyzer.InertiaCalculator
                     }
                     else
                     {
-                        InertiaCalcWindow.CopyMemory(MapView, MakedXMLStrPtr, (uint)(strinertiaData.Length));
+                        InertiaCalcWindow.CopyMemory(MapView, MakedXMLStrPtr, xmlByteCount);
                         InertiaCalcWindow.SendMessageWithData(Process.GetCurrentProcess().MainWindowHandle,
                             Process.GetCurrentProcess().MainWindowHandle.ToString(), _MAWndHandle);
                         // SendMessage blocks until the parent has handled WM_COPYDATA, so the
