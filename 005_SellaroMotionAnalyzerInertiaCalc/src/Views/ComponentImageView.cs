@@ -174,6 +174,7 @@ namespace Sellaro.MotionAnalyzer.InertiaCalculator.Views
                         var memStream = new MemoryStream();
                         tempImage.Save(memStream, ImageFormat.Bmp);
                         tempImage.Dispose();
+                        memStream.Position = 0;
 
                         // GDI+ needs the stream to stay open for as long as the image is in use,
                         // so memStream is not disposed here.
