@@ -220,7 +220,7 @@ namespace Sellaro.MotionAnalyzer.InertiaCalculator.Views
 
         private void ComponentPlotView_Load(object sender, EventArgs e)
         {
-            inertia2DRenderControl1.Scale = Convert.ToSingle(drawingSetupView1.Scale);
+            inertia2DRenderControl1.Scale = Convert.ToSingle(drawingSetupView1.Scale) / 1000f;
             // Maps the setup panel's scale type onto the render control's enum before the first
             // draw.
             switch (drawingSetupView1.ScaleType)
