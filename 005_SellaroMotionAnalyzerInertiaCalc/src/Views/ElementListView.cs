@@ -84,7 +84,10 @@ namespace Sellaro.MotionAnalyzer.InertiaCalculator.Views
             int nSelIndex = eventParameter._selectedElementNo;
             // A selected number equal to or above the element count leaves the grid as it was.
             if (nSelIndex >= eventParameter._dataManager.GetElementCount())
+            {
+                _isUpdate = false;
                 return;
+            }
 
             UpdateRows(eventParameter, nSelIndex);
             _isUpdate = false;
