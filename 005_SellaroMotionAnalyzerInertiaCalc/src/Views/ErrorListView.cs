@@ -147,7 +147,7 @@ namespace Sellaro.MotionAnalyzer.InertiaCalculator.Views
         {
             // Both the list and the grid are cleared first because PopulateErrorList only appends
             // rows. Without this, a second call would repeat the earlier rows.
-            _exceptionList.Clear();
+            _exceptionList = new List<InertiaException>();
             ClearErrorViewExceptionList();
             // A null argument throws here. Only the references are copied, so later changes to the
             // caller's list do not reach this view.
