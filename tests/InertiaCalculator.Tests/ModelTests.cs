@@ -99,6 +99,17 @@ namespace InertiaCalculator.Tests
         }
 
         [Fact]
+        public void CuboidRejectsEqualCornersInCoordinateEntry()
+        {
+            InertiaController model = NewModel("CUBOID_ELEMENT");
+            Edit(model, "ENTRY_MODE_TYPE", "ENTRY_MODE_COORDINATE", "X1", 0.03, "Y1", -0.03, "X2", 0.03, "Y2", 0.03, "LENGTH", 0.1, "DENSITY", 7850);
+
+            Assert.Equal(MARESULT.MARESULT_EXCEPTIONRETURNED, model.ValidateElements());
+            Assert.Contains(model.GetExceptionList(), e => e.GetExceptionList()[0]._exceptionID == "ID1008");
+            Assert.False(model.GetSelectedElement().IsValid);
+        }
+
+        [Fact]
         public void PrismWithARightAngleAtTheFirstPoint()
         {
             InertiaController model = NewModel("PRISM_ELEMENT");

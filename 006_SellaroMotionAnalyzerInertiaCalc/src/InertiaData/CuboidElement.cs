@@ -372,7 +372,7 @@ namespace Sellaro.MotionAnalyzer.InertiaCalculator.InertiaData
         #region Public Methods
         /// <summary>
         /// Returns null when there are no errors and sets IsValid to true. Otherwise it returns the
-        /// list and sets IsValid to false. Width and height are checked only in parametric mode.
+        /// list and sets IsValid to false. In coordinate mode, width and height are checked from the corners.
         /// </summary>
         public override List<InertiaException> Validate(int elementIndex)
         {
@@ -386,6 +386,17 @@ namespace Sellaro.MotionAnalyzer.InertiaCalculator.InertiaData
                     resultList.Add(new InertiaException(ExceptionType.ERROR, "", "Cuboid Element View", "ID1008", vIndex));
                 }
                 if (((Parameter)_paramCollection[HEIGHT]).NumericValue <= 0)
+                {
+                    resultList.Add(new InertiaException(ExceptionType.ERROR, "", "Cuboid Element View", "ID1009", vIndex));
+                }
+            }
+            else
+            {
+                if (((Parameter)_paramCollection[X1]).SIValue == ((Parameter)_paramCollection[X2]).SIValue)
+                {
+                    resultList.Add(new InertiaException(ExceptionType.ERROR, "", "Cuboid Element View", "ID1008", vIndex));
+                }
+                if (((Parameter)_paramCollection[Y1]).SIValue == ((Parameter)_paramCollection[Y2]).SIValue)
                 {
                     resultList.Add(new InertiaException(ExceptionType.ERROR, "", "Cuboid Element View", "ID1009", vIndex));
                 }
