@@ -266,6 +266,10 @@ namespace Sellaro.MotionAnalyzer.Parameters
             if (_unitsCollection.ContainsKey(UserUnitID))
             {
                 _unitsCollection.Remove(UserUnitID);
+                if (_defaultUnitID == UserUnitID)
+                {
+                    _defaultUnitID = GetDefaultUnitID(UnitConst.SI_SYSTEM);
+                }
             }
         }
 
