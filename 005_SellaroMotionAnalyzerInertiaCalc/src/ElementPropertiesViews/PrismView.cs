@@ -487,6 +487,9 @@ namespace Sellaro.MotionAnalyzer.InertiaCalculator.ElementPropertiesViews
             _editComboY3.SetSIValue(_selElement.GetParam(PrismElement.Y3).SIValue);
 
             string strMaterial = _selElement.GetParam(PrismElement.MATERIAL).StringValue;
+            _isUpdatingCode = true;
+            _comboBoxMaterial.SelectedIndex = -1;
+            _isUpdatingCode = false;
             for (int nIndex = 0; nIndex < _comboBoxMaterial.Items.Count; nIndex++)
             {
                 if (((ComboItem)_comboBoxMaterial.Items[nIndex]).Text == strMaterial)

@@ -289,6 +289,9 @@ namespace Sellaro.MotionAnalyzer.InertiaCalculator.Views
             _editComboDensity.SetSIValue(_selElement.GetParam("DENSITY").SIValue);
 
             string material = _selElement.GetParam("MATERIAL").StringValue;
+            _isUpdatingCode = true;
+            _comboBoxMaterial.SelectedIndex = -1;
+            _isUpdatingCode = false;
             for (int indx = 0; indx < _comboBoxMaterial.Items.Count; indx++)
             {
                 if (((ComboItem)_comboBoxMaterial.Items[indx]).Text == material)

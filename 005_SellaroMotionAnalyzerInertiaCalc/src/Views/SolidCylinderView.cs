@@ -257,6 +257,9 @@ namespace Sellaro.MotionAnalyzer.InertiaCalculator.Views
             this._editComboMass.SetSIValue(_selElement.GetParam("UNIT_MASS").SIValue);
 
             string strMaterial = _selElement.GetParam("MATERIAL").StringValue;
+            _isUpdatingCode = true;
+            _comboBoxMaterial.SelectedIndex = -1;
+            _isUpdatingCode = false;
             for (int i = 0; i < _comboBoxMaterial.Items.Count; i++)
             {
                 if (((ComboItem)_comboBoxMaterial.Items[i]).Text == strMaterial)
