@@ -2508,6 +2508,7 @@ namespace Sellaro.MotionAnalyzer.InertiaCalculator.Inertia2DRenderControl
                 copyOfOriginal.Dispose();
                 processed.Dispose();
                 graphicHandle.Dispose();
+                ms.Position = 0;
 
                 return Image.FromStream(ms);
             }

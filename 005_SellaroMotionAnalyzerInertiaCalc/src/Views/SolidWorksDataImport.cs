@@ -1570,6 +1570,7 @@ namespace Sellaro.MotionAnalyzer.InertiaCalculator.Views
                 MemoryStream memoryStream = new MemoryStream();
                 image.Save(memoryStream, System.Drawing.Imaging.ImageFormat.Bmp);
                 image.Dispose();
+                memoryStream.Position = 0;
                 this._panelImagePreview.BackgroundImage = Image.FromStream(memoryStream);
                 // Deleted and rewritten on every read. It is not removed on close, unlike the temp
                 // bitmap.
