@@ -99,17 +99,17 @@ namespace Sellaro.MotionAnalyzer.InertiaCalculator.Views
             // offering a close box. The dialog ends through OK or Cancel.
             CloseVisible = false;
             // All fields start at zero until a model is read. The three centre-of-mass fields
-            // share unit id 0, and the three principal moments share id 10.
-            _editComboCOMx.InitializeParameter(0.0, 0, UnitData.GetEntity(0).GetDefaultUnitID(5));
-            _editComboCOMy.InitializeParameter(0.0, 0, UnitData.GetEntity(0).GetDefaultUnitID(5));
-            _editComboCOMz.InitializeParameter(0.0, 0, UnitData.GetEntity(0).GetDefaultUnitID(5));
-            _editComboDensity.InitializeParameter(0.0, 22, UnitData.GetEntity(22).GetDefaultUnitID(5));
-            _editComboMass.InitializeParameter(0.0, 7, UnitData.GetEntity(7).GetDefaultUnitID(5));
-            _editComboVolume.InitializeParameter(0.0, 35, UnitData.GetEntity(35).GetDefaultUnitID(5));
-            _editComboSurfaceArea.InitializeParameter(0.0, 36, UnitData.GetEntity(36).GetDefaultUnitID(5));
-            _editComboPx.InitializeParameter(0.0, 10, UnitData.GetEntity(10).GetDefaultUnitID(5));
-            _editComboPy.InitializeParameter(0.0, 10, UnitData.GetEntity(10).GetDefaultUnitID(5));
-            _editComboPz.InitializeParameter(0.0, 10, UnitData.GetEntity(10).GetDefaultUnitID(5));
+            // share the LINEAR_DISTANCE unit type, and the three principal moments share INERTIA.
+            _editComboCOMx.InitializeParameter(0.0, UnitConst.LINEAR_DISTANCE, UnitData.GetEntity(UnitConst.LINEAR_DISTANCE).GetDefaultUnitID(UnitConst.USER_DEFAULT));
+            _editComboCOMy.InitializeParameter(0.0, UnitConst.LINEAR_DISTANCE, UnitData.GetEntity(UnitConst.LINEAR_DISTANCE).GetDefaultUnitID(UnitConst.USER_DEFAULT));
+            _editComboCOMz.InitializeParameter(0.0, UnitConst.LINEAR_DISTANCE, UnitData.GetEntity(UnitConst.LINEAR_DISTANCE).GetDefaultUnitID(UnitConst.USER_DEFAULT));
+            _editComboDensity.InitializeParameter(0.0, UnitConst.DENSITY, UnitData.GetEntity(UnitConst.DENSITY).GetDefaultUnitID(UnitConst.USER_DEFAULT));
+            _editComboMass.InitializeParameter(0.0, UnitConst.MASS, UnitData.GetEntity(UnitConst.MASS).GetDefaultUnitID(UnitConst.USER_DEFAULT));
+            _editComboVolume.InitializeParameter(0.0, UnitConst.VOLUME, UnitData.GetEntity(UnitConst.VOLUME).GetDefaultUnitID(UnitConst.USER_DEFAULT));
+            _editComboSurfaceArea.InitializeParameter(0.0, UnitConst.AREA, UnitData.GetEntity(UnitConst.AREA).GetDefaultUnitID(UnitConst.USER_DEFAULT));
+            _editComboPx.InitializeParameter(0.0, UnitConst.INERTIA, UnitData.GetEntity(UnitConst.INERTIA).GetDefaultUnitID(UnitConst.USER_DEFAULT));
+            _editComboPy.InitializeParameter(0.0, UnitConst.INERTIA, UnitData.GetEntity(UnitConst.INERTIA).GetDefaultUnitID(UnitConst.USER_DEFAULT));
+            _editComboPz.InitializeParameter(0.0, UnitConst.INERTIA, UnitData.GetEntity(UnitConst.INERTIA).GetDefaultUnitID(UnitConst.USER_DEFAULT));
             // Runs after the editors are initialised, so it replaces the designer's English
             // captions with the localised strings.
             this.SetUIText();
@@ -1171,10 +1171,9 @@ namespace Sellaro.MotionAnalyzer.InertiaCalculator.Views
                     }
                     else if (this.GetActiveDocument())
                     {
-                        object objectValue = this._activeDocObject.GetType().InvokeMember("GetTitle", BindingFlags.InvokeMethod, null, this._activeDocObject, null);
-                        string text = (string)objectValue;
-                        string text2 = string.Format(new MsgStringResManager().GetString("ID1006"), text);
-                        if (MessageBoxEx.Show(text2, "Inertia Calculator", MessageBoxButtons.YesNo, MessageBoxIcon.Asterisk) == DialogResult.Yes)
+                        string title = (string)this._activeDocObject.GetType().InvokeMember("GetTitle", BindingFlags.InvokeMethod, null, this._activeDocObject, null);
+                        string message = string.Format(new MsgStringResManager().GetString("ID1006"), title);
+                        if (MessageBoxEx.Show(message, "Inertia Calculator", MessageBoxButtons.YesNo, MessageBoxIcon.Asterisk) == DialogResult.Yes)
                         {
                             this.GetModelProperties();
                         }
@@ -1207,23 +1206,23 @@ namespace Sellaro.MotionAnalyzer.InertiaCalculator.Views
         {
             try
             {
-                string text = this._filePath;
-                string str = string.Empty;
+                string filePath = this._filePath;
+                string fileName = string.Empty;
                 // Keeps only the part after the last backslash. A path with no backslash leaves
                 // the name empty in the message.
-                if (text.Contains("\\"))
+                if (filePath.Contains("\\"))
                 {
-                    str = text.Remove(0, text.LastIndexOf("\\") + 1);
+                    fileName = filePath.Remove(0, filePath.LastIndexOf("\\") + 1);
                 }
-                string text2 = string.Format(new MsgStringResManager().GetString("ID1023"), str);
+                string message = string.Format(new MsgStringResManager().GetString("ID1023"), fileName);
                 // This notice appears before the existence check, so it is shown even when the
                 // file turns out to be missing.
-                MessageBoxEx.Show(text2, "Inertia Calculator", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
-                if (File.Exists(text))
+                MessageBoxEx.Show(message, "Inertia Calculator", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                if (File.Exists(filePath))
                 {
-                    Process obj = new Process();
-                    obj.StartInfo.FileName = text;
-                    obj.Start();
+                    Process process = new Process();
+                    process.StartInfo.FileName = filePath;
+                    process.Start();
                     // Blocks the UI thread for 3 s to give the application time to open the file
                     // before the connection is attempted.
                     Thread.Sleep(3000);
@@ -1254,8 +1253,8 @@ namespace Sellaro.MotionAnalyzer.InertiaCalculator.Views
                 }
                 else
                 {
-                    string text3 = string.Format(new MsgStringResManager().GetString("ID1024"), text);
-                    MessageBoxEx.Show(text3, "Inertia Calculator", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                    string notFoundMessage = string.Format(new MsgStringResManager().GetString("ID1024"), filePath);
+                    MessageBoxEx.Show(notFoundMessage, "Inertia Calculator", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
                 }
             }
             catch (Exception)
@@ -1323,8 +1322,7 @@ namespace Sellaro.MotionAnalyzer.InertiaCalculator.Views
             {
                 // Everything after this is late bound. Each call on the returned object goes
                 // through InvokeMember by name.
-                Type typeFromProgID = SolidWorksProcessManager.GetTypeFromProgID("SldWorks.Application");
-                this._solidWorksObject = Activator.CreateInstance(typeFromProgID);
+                this._solidWorksObject = Activator.CreateInstance(SolidWorksProcessManager.GetTypeFromProgID("SldWorks.Application"));
                 if (this._solidWorksObject == null)
                 {
                     return false;
@@ -1352,8 +1350,8 @@ namespace Sellaro.MotionAnalyzer.InertiaCalculator.Views
                 {
                     // Polls once a second, up to 30 tries. This all runs on the UI thread, so the
                     // dialog does not respond while it waits.
-                    int num = 0;
-                    while (num < 30)
+                    int attempt = 0;
+                    while (attempt < 30)
                     {
                         Thread.Sleep(1000);
                         this._activeDocObject = this._solidWorksObject.GetType().InvokeMember("ActiveDoc", BindingFlags.InvokeMethod, null, this._solidWorksObject, null);
@@ -1361,7 +1359,7 @@ namespace Sellaro.MotionAnalyzer.InertiaCalculator.Views
                         {
                             break;
                         }
-                        num++;
+                        attempt++;
                     }
                 }
                 if (this._activeDocObject == null)
@@ -1394,19 +1392,19 @@ namespace Sellaro.MotionAnalyzer.InertiaCalculator.Views
             {
                 try
                 {
-                    string fileName = openFileDialog.FileName;
-                    Process obj = new Process();
-                    obj.StartInfo.FileName = fileName;
-                    string str = "";
-                    if (fileName.Contains("\\"))
+                    string filePath = openFileDialog.FileName;
+                    Process process = new Process();
+                    process.StartInfo.FileName = filePath;
+                    string fileName = "";
+                    if (filePath.Contains("\\"))
                     {
-                        str = fileName.Remove(0, fileName.LastIndexOf("\\") + 1);
+                        fileName = filePath.Remove(0, filePath.LastIndexOf("\\") + 1);
                     }
-                    string text = string.Format(new MsgStringResManager().GetString("ID1008"), str);
-                    MessageBoxEx.Show(text, "Inertia Calculator", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                    string message = string.Format(new MsgStringResManager().GetString("ID1008"), fileName);
+                    MessageBoxEx.Show(message, "Inertia Calculator", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
                     // Started only after the user dismisses the notice, so the 3 s wait below
                     // begins from the launch.
-                    obj.Start();
+                    process.Start();
                     Thread.Sleep(3000);
                     if (this._solidWorksObject == null)
                     {
@@ -1447,33 +1445,33 @@ namespace Sellaro.MotionAnalyzer.InertiaCalculator.Views
         {
             try
             {
-                string text = (string)this._activeDocObject.GetType().InvokeMember("GetTitle", BindingFlags.InvokeMethod, null, this._activeDocObject, null);
+                string title = (string)this._activeDocObject.GetType().InvokeMember("GetTitle", BindingFlags.InvokeMethod, null, this._activeDocObject, null);
                 // Drops only the text after the last dot. For example, "Bracket.v2.SLDPRT" shows
                 // as "Bracket.v2".
-                if (text.Contains("."))
+                if (title.Contains("."))
                 {
-                    text = text.Remove(text.LastIndexOf("."));
+                    title = title.Remove(title.LastIndexOf("."));
                 }
-                _labelModelName.Text = text;
+                _labelModelName.Text = title;
                 // This is the document's own GetType method invoked by name, not Object.GetType.
                 // Values other than 1 or 2 leave the previous type text in place.
-                object obj = this._activeDocObject.GetType().InvokeMember("GetType", BindingFlags.InvokeMethod, null, this._activeDocObject, null);
-                if ((int)obj == 1)
+                object documentType = this._activeDocObject.GetType().InvokeMember("GetType", BindingFlags.InvokeMethod, null, this._activeDocObject, null);
+                if ((int)documentType == (int)swDocumentTypes_e.swDocPART)
                 {
                     _labelModelType.Text = "Part";
                 }
-                else if ((int)obj == 2)
+                else if ((int)documentType == (int)swDocumentTypes_e.swDocASSEMBLY)
                 {
                     _labelModelType.Text = "Assembly";
                 }
                 _labelFileLocation.Text = (string)this._activeDocObject.GetType().InvokeMember("GetPathName", BindingFlags.InvokeMethod, null, this._activeDocObject, null);
                 this._filePath = this._labelFileLocation.Text;
-                object arg2 = this._activeDocObject.GetType().InvokeMember("Extension", BindingFlags.InvokeMethod, null, this._activeDocObject, null);
+                object extensionObject = this._activeDocObject.GetType().InvokeMember("Extension", BindingFlags.InvokeMethod, null, this._activeDocObject, null);
                 // Marks the second argument as by reference, so the late-bound call can write a
                 // value back into the argument array.
                 ParameterModifier massModifier = new ParameterModifier(2);
                 massModifier[1] = true;
-                object obj2 = arg2.GetType().InvokeMember("Getmassproperties", BindingFlags.InvokeMethod, null, arg2, new object[]
+                object massProperties = extensionObject.GetType().InvokeMember("Getmassproperties", BindingFlags.InvokeMethod, null, extensionObject, new object[]
                 {
                 1,
                 -1
@@ -1481,7 +1479,7 @@ namespace Sellaro.MotionAnalyzer.InertiaCalculator.Views
                 {
                 massModifier
                 }, null, null);
-                if (obj2 == null)
+                if (massProperties == null)
                 {
                     ICMessageBox.Show("ID1010", "Inertia Calculator", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
                 }
@@ -1489,24 +1487,24 @@ namespace Sellaro.MotionAnalyzer.InertiaCalculator.Views
                 {
                     // Layout as read here: 0 to 2 are the centre of mass, 3 is volume, 4 is
                     // surface area and 5 is mass. All are passed on as SI values.
-                    double[] array = (double[])obj2;
-                    this._editComboCOMx.SetSIValue(array[0]);
-                    this._editComboCOMy.SetSIValue(array[1]);
-                    this._editComboCOMz.SetSIValue(array[2]);
+                    double[] massValues = (double[])massProperties;
+                    this._editComboCOMx.SetSIValue(massValues[0]);
+                    this._editComboCOMy.SetSIValue(massValues[1]);
+                    this._editComboCOMz.SetSIValue(massValues[2]);
                     // Density is derived as mass divided by volume. For example, 7.85 / 0.001
                     // gives 7850. A zero volume yields infinity or NaN under double division
                     // instead of throwing.
-                    this._editComboDensity.SetSIValue(array[5] / array[3]);
-                    this._editComboMass.SetSIValue(array[5]);
-                    this._editComboVolume.SetSIValue(array[3]);
-                    this._editComboSurfaceArea.SetSIValue(array[4]);
-                    object arg3 = arg2.GetType().InvokeMember("CreateMassProperty", BindingFlags.InvokeMethod, null, arg2, null);
+                    this._editComboDensity.SetSIValue(massValues[5] / massValues[3]);
+                    this._editComboMass.SetSIValue(massValues[5]);
+                    this._editComboVolume.SetSIValue(massValues[3]);
+                    this._editComboSurfaceArea.SetSIValue(massValues[4]);
+                    object massPropertyObject = extensionObject.GetType().InvokeMember("CreateMassProperty", BindingFlags.InvokeMethod, null, extensionObject, null);
                     // Indices 0, 1 and 2 feed Px, Py and Pz in that order.
                     // PrincipleMomentOfInertia later returns whichever one the axis radio selects.
-                    double[] array2 = (double[])arg3.GetType().InvokeMember("PrincipleMomentsOfInertia", BindingFlags.InvokeMethod, null, arg3, null);
-                    this._editComboPx.SetSIValue(array2[0]);
-                    this._editComboPy.SetSIValue(array2[1]);
-                    this._editComboPz.SetSIValue(array2[2]);
+                    double[] principalMoments = (double[])massPropertyObject.GetType().InvokeMember("PrincipleMomentsOfInertia", BindingFlags.InvokeMethod, null, massPropertyObject, null);
+                    this._editComboPx.SetSIValue(principalMoments[0]);
+                    this._editComboPy.SetSIValue(principalMoments[1]);
+                    this._editComboPz.SetSIValue(principalMoments[2]);
                     // One argument array is reused for all three calls. Only the axis index, 0, 1
                     // or 2, changes between them.
                     object[] axisArgs = new object[1];
@@ -1515,16 +1513,16 @@ namespace Sellaro.MotionAnalyzer.InertiaCalculator.Views
                     new ParameterModifier(1)
                     };
                     axisArgs[0] = 0;
-                    double[] array3 = (double[])arg3.GetType().InvokeMember("PrincipleAxesOfInertia", BindingFlags.InvokeMethod, null, arg3, axisArgs, axisModifiers, null, null);
+                    double[] principalAxis = (double[])massPropertyObject.GetType().InvokeMember("PrincipleAxesOfInertia", BindingFlags.InvokeMethod, null, massPropertyObject, axisArgs, axisModifiers, null, null);
                     // Each axis shows three components rounded to three decimals. For example,
                     // 0.70710 displays as 0.707.
-                    this._labelIx.Text = string.Format("( {0:0.000} , {1:0.000} , {2:0.000} )", array3[0], array3[1], array3[2]);
+                    this._labelIx.Text = string.Format("( {0:0.000} , {1:0.000} , {2:0.000} )", principalAxis[0], principalAxis[1], principalAxis[2]);
                     axisArgs[0] = 1;
-                    array3 = (double[])arg3.GetType().InvokeMember("PrincipleAxesOfInertia", BindingFlags.InvokeMethod, null, arg3, axisArgs, axisModifiers, null, null);
-                    this._labelIy.Text = string.Format("( {0:0.000} , {1:0.000} , {2:0.000} )", array3[0], array3[1], array3[2]);
+                    principalAxis = (double[])massPropertyObject.GetType().InvokeMember("PrincipleAxesOfInertia", BindingFlags.InvokeMethod, null, massPropertyObject, axisArgs, axisModifiers, null, null);
+                    this._labelIy.Text = string.Format("( {0:0.000} , {1:0.000} , {2:0.000} )", principalAxis[0], principalAxis[1], principalAxis[2]);
                     axisArgs[0] = 2;
-                    array3 = (double[])arg3.GetType().InvokeMember("PrincipleAxesOfInertia", BindingFlags.InvokeMethod, null, arg3, axisArgs, axisModifiers, null, null);
-                    this._labelIz.Text = string.Format("( {0:0.000} , {1:0.000} , {2:0.000} )", array3[0], array3[1], array3[2]);
+                    principalAxis = (double[])massPropertyObject.GetType().InvokeMember("PrincipleAxesOfInertia", BindingFlags.InvokeMethod, null, massPropertyObject, axisArgs, axisModifiers, null, null);
+                    this._labelIz.Text = string.Format("( {0:0.000} , {1:0.000} , {2:0.000} )", principalAxis[0], principalAxis[1], principalAxis[2]);
                     this.ExtractModelImage();
                 }
             }
@@ -1543,22 +1541,22 @@ namespace Sellaro.MotionAnalyzer.InertiaCalculator.Views
         {
             try
             {
-                string text = Environment.GetEnvironmentVariable("TEMP") + "/InertiaCalculatorTemp/";
-                if (!Directory.Exists(text))
+                string tempFolderPath = Environment.GetEnvironmentVariable("TEMP") + "/InertiaCalculatorTemp/";
+                if (!Directory.Exists(tempFolderPath))
                 {
-                    Directory.CreateDirectory(text);
+                    Directory.CreateDirectory(tempFolderPath);
                 }
                 // Removed first so a failed save cannot leave the previous model's bitmap to be
                 // shown.
-                if (File.Exists(text + "/SolidWorksBitmap.bmp"))
+                if (File.Exists(tempFolderPath + "/SolidWorksBitmap.bmp"))
                 {
-                    File.Delete(text + "/SolidWorksBitmap.bmp");
+                    File.Delete(tempFolderPath + "/SolidWorksBitmap.bmp");
                 }
-                object[] array = new object[3];
-                array[0] = text + "/SolidWorksBitmap.bmp";
-                array[1] = 259;
-                array[2] = 179;
-                this._activeDocObject.GetType().InvokeMember("SaveBMP", BindingFlags.InvokeMethod, null, this._activeDocObject, array, new ParameterModifier[]
+                object[] saveBmpArgs = new object[3];
+                saveBmpArgs[0] = tempFolderPath + "/SolidWorksBitmap.bmp";
+                saveBmpArgs[1] = 259;
+                saveBmpArgs[2] = 179;
+                this._activeDocObject.GetType().InvokeMember("SaveBMP", BindingFlags.InvokeMethod, null, this._activeDocObject, saveBmpArgs, new ParameterModifier[]
                 {
                 new ParameterModifier(3)
                 }, null, null);
@@ -1566,7 +1564,7 @@ namespace Sellaro.MotionAnalyzer.InertiaCalculator.Views
                 // which releases the file lock so OnFormClosing can delete it. GDI+ needs the
                 // stream kept open for as long as the panel's image lives, so it is not disposed
                 // here.
-                Image image = Image.FromFile(text + "/SolidWorksBitmap.bmp");
+                Image image = Image.FromFile(tempFolderPath + "/SolidWorksBitmap.bmp");
                 MemoryStream memoryStream = new MemoryStream();
                 image.Save(memoryStream, System.Drawing.Imaging.ImageFormat.Bmp);
                 image.Dispose();
@@ -1574,15 +1572,15 @@ namespace Sellaro.MotionAnalyzer.InertiaCalculator.Views
                 this._panelImagePreview.BackgroundImage = Image.FromStream(memoryStream);
                 // Deleted and rewritten on every read. It is not removed on close, unlike the temp
                 // bitmap.
-                text = Application.StartupPath + "/Resources/Images/ImportedSolidWorksImage.PNG";
-                if (File.Exists(text))
+                string imagePath = Application.StartupPath + "/Resources/Images/ImportedSolidWorksImage.PNG";
+                if (File.Exists(imagePath))
                 {
-                    File.Delete(text);
+                    File.Delete(imagePath);
                 }
-                array[0] = text;
-                array[1] = 478;
-                array[2] = 295;
-                this._activeDocObject.GetType().InvokeMember("SaveBMP", BindingFlags.InvokeMethod, null, this._activeDocObject, array, new ParameterModifier[]
+                saveBmpArgs[0] = imagePath;
+                saveBmpArgs[1] = 478;
+                saveBmpArgs[2] = 295;
+                this._activeDocObject.GetType().InvokeMember("SaveBMP", BindingFlags.InvokeMethod, null, this._activeDocObject, saveBmpArgs, new ParameterModifier[]
                 {
                 new ParameterModifier(3)
                 }, null, null);
@@ -1609,10 +1607,10 @@ namespace Sellaro.MotionAnalyzer.InertiaCalculator.Views
         {
             // Only the temporary preview bitmap is removed. The image under Resources\Images is
             // left for other users of that file.
-            string text = Environment.GetEnvironmentVariable("TEMP") + "\\InertiaCalculatorTemp\\";
-            if (File.Exists(text + "\\SolidWorksBitmap.bmp"))
+            string tempFolderPath = Environment.GetEnvironmentVariable("TEMP") + "\\InertiaCalculatorTemp\\";
+            if (File.Exists(tempFolderPath + "\\SolidWorksBitmap.bmp"))
             {
-                File.Delete(text + "\\SolidWorksBitmap.bmp");
+                File.Delete(tempFolderPath + "\\SolidWorksBitmap.bmp");
             }
         }
 
@@ -1719,18 +1717,18 @@ namespace Sellaro.MotionAnalyzer.InertiaCalculator.Views
             {
                 if (value != null)
                 {
-                    string text = value;
-                    if (text == "SELECTED_AXIS_X")
+                    string selectedAxis = value;
+                    if (selectedAxis == "SELECTED_AXIS_X")
                     {
                         this._radioButtonAxisX.Checked = true;
                         return;
                     }
-                    if (text == "SELECTED_AXIS_Y")
+                    if (selectedAxis == "SELECTED_AXIS_Y")
                     {
                         this._radioButtonAxisY.Checked = true;
                         return;
                     }
-                    if (text == "SELECTED_AXIS_Z")
+                    if (selectedAxis == "SELECTED_AXIS_Z")
                     {
                         this._radioButtonAxisZ.Checked = true;
                         return;

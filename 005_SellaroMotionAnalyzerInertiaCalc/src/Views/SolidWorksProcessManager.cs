@@ -39,15 +39,15 @@ namespace Sellaro.MotionAnalyzer.InertiaCalculator.Views
         public bool isSolidWorksRunning()
         {
             int retVal;
-            Process[] p = Process.GetProcesses();
+            Process[] processes = Process.GetProcesses();
 
-            for (int i = 0; i < p.Length; i++)
+            for (int i = 0; i < processes.Length; i++)
             {
                 retVal = -1;
                 // Case-insensitive compare against the bare process name, which carries no ".exe"
                 // suffix; the first match ends the scan, so several instances count the same as
                 // one.
-                retVal = String.Compare(p[i].ProcessName, "sldworks", true);
+                retVal = String.Compare(processes[i].ProcessName, "sldworks", true);
                 if (retVal == 0)
                 {
                     return true;

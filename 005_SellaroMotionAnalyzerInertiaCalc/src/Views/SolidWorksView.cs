@@ -27,9 +27,9 @@ namespace Sellaro.MotionAnalyzer.InertiaCalculator.Views
         public SolidWorksView()
         {
             InitializeComponent();
-            _editComboDensity.InitializeParameter(0.0, 22, UnitData.GetEntity(22).GetDefaultUnitID(5));
-            _editComboSurfaceArea.InitializeParameter(0.0, 36, UnitData.GetEntity(36).GetDefaultUnitID(5));
-            _editComboVolume.InitializeParameter(0.0, 35, UnitData.GetEntity(35).GetDefaultUnitID(5));
+            _editComboDensity.InitializeParameter(0.0, UnitConst.DENSITY, UnitData.GetEntity(UnitConst.DENSITY).GetDefaultUnitID(UnitConst.USER_DEFAULT));
+            _editComboSurfaceArea.InitializeParameter(0.0, UnitConst.AREA, UnitData.GetEntity(UnitConst.AREA).GetDefaultUnitID(UnitConst.USER_DEFAULT));
+            _editComboVolume.InitializeParameter(0.0, UnitConst.VOLUME, UnitData.GetEntity(UnitConst.VOLUME).GetDefaultUnitID(UnitConst.USER_DEFAULT));
             // Whether import is enabled is decided once, here; if the CAD program is missing, the
             // tooltip gives the reason.
             CheckSolidWorksInstallation();
