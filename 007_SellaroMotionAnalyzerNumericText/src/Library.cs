@@ -177,12 +177,12 @@ namespace Sellaro.MotionAnalyzer.NumericTextBoxLibrary
         /// </summary>
         bool IsValid()
         {
-            bool isTrue = false;
+            bool isValid = false;
             // Empty text is invalid in the numeric modes and also in text mode, so clearing the
             // box raises the invalid event.
             if (Text == "")
             {
-                isTrue = false;
+                isValid = false;
             }
             else if (_OperationMode == Sellaro.MotionAnalyzer.NumericTextBoxLibrary.OperationMode.DoubleValue)
             {
@@ -207,16 +207,16 @@ namespace Sellaro.MotionAnalyzer.NumericTextBoxLibrary
                         double.Parse(Text, NumberStyles.AllowDecimalPoint | NumberStyles.AllowExponent |
                         NumberStyles.AllowLeadingSign, Thread.CurrentThread.CurrentCulture.NumberFormat) > _dblMaxValue)
                     {
-                        isTrue = false;
+                        isValid = false;
                     }
                     else
                     {
-                        isTrue = true;
+                        isValid = true;
                     }
                 }
                 catch (System.Exception)
                 {
-                    isTrue = false;
+                    isValid = false;
                 }
             }
             else if (_OperationMode == Sellaro.MotionAnalyzer.NumericTextBoxLibrary.OperationMode.IntegerValue)
@@ -242,24 +242,24 @@ namespace Sellaro.MotionAnalyzer.NumericTextBoxLibrary
                         int.Parse(Text, NumberStyles.AllowDecimalPoint | NumberStyles.AllowExponent |
                         NumberStyles.AllowLeadingSign, Thread.CurrentThread.CurrentCulture.NumberFormat) > _intMaxValue)
                     {
-                        isTrue = false;
+                        isValid = false;
                     }
                     else
                     {
-                        isTrue = true;
+                        isValid = true;
                     }
                 }
                 catch (System.Exception)
                 {
-                    isTrue = false;
+                    isValid = false;
                 }
             }
             else if (_OperationMode == Sellaro.MotionAnalyzer.NumericTextBoxLibrary.OperationMode.TextValue)
             {
                 // Text mode accepts any non-empty text without checking limits.
-                isTrue = true;
+                isValid = true;
             }
-            return isTrue;
+            return isValid;
         }
 
 

@@ -50,9 +50,9 @@ namespace Sellaro.MotionAnalyzer.Parameters
         {
             // Values longer than 254 characters are cut off, and a missing key returns an empty
             // string.
-            System.Text.StringBuilder temp = new System.Text.StringBuilder(255);
-            GetPrivateProfileString(Section, Key, "", temp, 255, this.path);
-            return temp.ToString();
+            System.Text.StringBuilder valueBuffer = new System.Text.StringBuilder(255);
+            GetPrivateProfileString(Section, Key, "", valueBuffer, 255, this.path);
+            return valueBuffer.ToString();
         }
  
     }

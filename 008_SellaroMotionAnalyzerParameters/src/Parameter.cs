@@ -285,8 +285,8 @@ namespace Sellaro.MotionAnalyzer.Parameters
                 {
                     // IDs of -1 and 999 (NO_UNIT) mean there is no unit, so the value is left
                     // unconverted.
-                    if (this._type == NUMERIC && _unitID != -1 && _unitID != 999 &&
-                        this._entityID != 999 && this._entityID != -1)
+                    if (this._type == NUMERIC && _unitID != -1 && _unitID != UnitConst.NO_UNIT &&
+                        this._entityID != UnitConst.NO_UNIT && this._entityID != -1)
                     {
                         // Example: a value of 2 in a unit with factor 1, moved to a default unit
                         // with factor 1000, becomes 2000.
@@ -330,7 +330,7 @@ namespace Sellaro.MotionAnalyzer.Parameters
             get
             {
                 // Values with no unit, or with no entity, are returned as they are.
-                if(_unitID == -1 || _unitID == 999 || _entityID == -1)
+                if(_unitID == -1 || _unitID == UnitConst.NO_UNIT || _entityID == -1)
                 {
                     return _numericValue;
                 }
@@ -343,7 +343,7 @@ namespace Sellaro.MotionAnalyzer.Parameters
             /// </summary>
             set
             {
-                if(_unitID == -1 || _unitID == 999 || _entityID == -1)
+                if(_unitID == -1 || _unitID == UnitConst.NO_UNIT || _entityID == -1)
                 {
                     _numericValue = value;
                     return;

@@ -52,8 +52,7 @@ namespace Sellaro.MotionAnalyzer.Parameters
             // 0.
             int defaultUnitID = UnitData.GetEntity(iEntityID).GetDefaultUnitID(iUnitSystem);
 
-            double finalValue = ConvertUnit(dValue, iEntityID, iFromUnitID, defaultUnitID);
-            return finalValue;
+            return ConvertUnit(dValue, iEntityID, iFromUnitID, defaultUnitID);
         }
 
         ///<summary>
@@ -69,8 +68,7 @@ namespace Sellaro.MotionAnalyzer.Parameters
         {
             int defaultUnitID = UnitData.GetEntity(iEntityID).GetDefaultUnitID(iUnitSystem);
 
-            double finalValue = ConvertUnit(dValue, iEntityID, defaultUnitID, iToUnitID);
-            return finalValue;
+            return ConvertUnit(dValue, iEntityID, defaultUnitID, iToUnitID);
         }
 
 

@@ -60,7 +60,7 @@ namespace Sellaro.MotionAnalyzer.Parameters
             _mediaPath = "";
 
             maxUserUnitID = -1;
-            _userUnitID = 100;
+            _userUnitID = UnitConst.USER_UNIT_ID;
 
             //Local DB for now
             _mediaType = UnitConst.MS_ACCESS;
@@ -350,8 +350,8 @@ namespace Sellaro.MotionAnalyzer.Parameters
                         int baseExponent = myReader.GetInt16(2);
                         int secExponent = myReader.GetInt16(4);
 
-                        string second = expr.Replace("UU", UserUnitName);
-                        second = second.Replace("BU", paramBaseUserUnit);
+                        string derivedUnitName = expr.Replace("UU", UserUnitName);
+                        derivedUnitName = derivedUnitName.Replace("BU", paramBaseUserUnit);
 
                         UnitID = UnitData.GetEntity(entityId).GetDefaultUnitID(UnitConst.SI_SYSTEM);
                         conversionToDefUnits = UnitData.GetEntity(entityId).GetUnit(UnitID).Conversion;
@@ -360,7 +360,7 @@ namespace Sellaro.MotionAnalyzer.Parameters
                         conversion = conversionToDefUnits / (Math.Pow(def2User, baseExponent) * Math.Pow(def2Base, secExponent));
 
                         //now add to the corresponding entity
-                        UnitData.GetEntity(entityId).AddUserUnit(second, conversion);
+                        UnitData.GetEntity(entityId).AddUserUnit(derivedUnitName, conversion);
                     }
                     //newMethod end
 
@@ -502,15 +502,15 @@ namespace Sellaro.MotionAnalyzer.Parameters
                         int baseExponent = myReader.GetInt16(2);
                         int secExponent = myReader.GetInt16(4);
 
-                        string second = expr.Replace("UU", UserUnitName);
-                        second = second.Replace("BU", paramBaseUserUnit);
+                        string derivedUnitName = expr.Replace("UU", UserUnitName);
+                        derivedUnitName = derivedUnitName.Replace("BU", paramBaseUserUnit);
 
                         UnitID = UnitData.GetEntity(entityId).GetDefaultUnitID(UnitConst.SI_SYSTEM);
                         conversionToDefUnits = UnitData.GetEntity(entityId).GetUnit(UnitID).Conversion;
                         conversion = conversionToDefUnits / (Math.Pow(def2User, baseExponent) * Math.Pow(def2Base, secExponent));
 
                         //now add to the corresponding entity
-                        UnitData.GetEntity(entityId).AddUserUnit(second, conversion, currentUserUnitID);
+                        UnitData.GetEntity(entityId).AddUserUnit(derivedUnitName, conversion, currentUserUnitID);
                     }
                     //newMethod end
                     currentUserUnitID++;
@@ -658,8 +658,8 @@ namespace Sellaro.MotionAnalyzer.Parameters
                     int baseExponent = myReader.GetInt16(2);
                     int secExponent = myReader.GetInt16(4);
 
-                    string second = expr.Replace("UU", UserUnitName);
-                    second = second.Replace("BU", paramBaseUserUnit);
+                    string derivedUnitName = expr.Replace("UU", UserUnitName);
+                    derivedUnitName = derivedUnitName.Replace("BU", paramBaseUserUnit);
 
                     UnitID = UnitData.GetEntity(entityId).GetDefaultUnitID(UnitConst.SI_SYSTEM);
                     conversionToDefUnits = UnitData.GetEntity(entityId).GetUnit(UnitID).Conversion;
@@ -669,7 +669,7 @@ namespace Sellaro.MotionAnalyzer.Parameters
 
                     //now add to the corresponding entity
 
-                    UnitData.GetEntity(entityId).GetUnit(UserUnitID).UnitName = second;
+                    UnitData.GetEntity(entityId).GetUnit(UserUnitID).UnitName = derivedUnitName;
                     UnitData.GetEntity(entityId).GetUnit(UserUnitID).Conversion = conversion;
 
                 }
@@ -716,7 +716,7 @@ namespace Sellaro.MotionAnalyzer.Parameters
         /// </summary>
         public static void RemoveAllUserUnits()
         {
-            for (int i = 100; i <= maxUserUnitID; i++)
+            for (int i = UnitConst.USER_UNIT_ID; i <= maxUserUnitID; i++)
             {
                 foreach (KeyValuePair<int, UnitEntity> entry in _entityCollection)
                 {
@@ -724,7 +724,7 @@ namespace Sellaro.MotionAnalyzer.Parameters
                 }
             }
 
-            _userUnitID = 100;
+            _userUnitID = UnitConst.USER_UNIT_ID;
         }
 
         /// <summary>

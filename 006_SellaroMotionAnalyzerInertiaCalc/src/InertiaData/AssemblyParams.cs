@@ -60,36 +60,36 @@ namespace Sellaro.MotionAnalyzer.InertiaCalculator.InertiaData
 			Int32 unitID = 0;
 
 
-			unitID = UnitData.GetEntity(10).GetDefaultUnitID((Int32)(UnitSystem.IPS_MASS));
-			_assemblyParamCollection.Add(PRIMARY_INERTIA, new Parameter(0, 10, unitID));
+			unitID = UnitData.GetEntity(UnitConst.INERTIA).GetDefaultUnitID((Int32)(UnitSystem.IPS_MASS));
+			_assemblyParamCollection.Add(PRIMARY_INERTIA, new Parameter(0, UnitConst.INERTIA, unitID));
 
-			unitID = UnitData.GetEntity(7).GetDefaultUnitID((Int32)(UnitSystem.IPS_MASS));
-			_assemblyParamCollection.Add(TOTAL_MASS, new Parameter(0, 7, unitID));
+			unitID = UnitData.GetEntity(UnitConst.MASS).GetDefaultUnitID((Int32)(UnitSystem.IPS_MASS));
+			_assemblyParamCollection.Add(TOTAL_MASS, new Parameter(0, UnitConst.MASS, unitID));
 
-			unitID = UnitData.GetEntity(10).GetDefaultUnitID((Int32)(UnitSystem.IPS_MASS));
-			_assemblyParamCollection.Add(SECONDARY_INERTIA, new Parameter(0, 10, unitID));
+			unitID = UnitData.GetEntity(UnitConst.INERTIA).GetDefaultUnitID((Int32)(UnitSystem.IPS_MASS));
+			_assemblyParamCollection.Add(SECONDARY_INERTIA, new Parameter(0, UnitConst.INERTIA, unitID));
 
-			unitID = UnitData.GetEntity(7).GetDefaultUnitID((Int32)(UnitSystem.IPS_MASS));
-			_assemblyParamCollection.Add(SECONDARY_MASS, new Parameter(0, 7, unitID));
+			unitID = UnitData.GetEntity(UnitConst.MASS).GetDefaultUnitID((Int32)(UnitSystem.IPS_MASS));
+			_assemblyParamCollection.Add(SECONDARY_MASS, new Parameter(0, UnitConst.MASS, unitID));
 
-			unitID = UnitData.GetEntity(0).GetDefaultUnitID((Int32)(UnitSystem.IPS_MASS));
-			_assemblyParamCollection.Add(AXIS_SEPARATION, new Parameter(0, 0, unitID));
+			unitID = UnitData.GetEntity(UnitConst.LINEAR_DISTANCE).GetDefaultUnitID((Int32)(UnitSystem.IPS_MASS));
+			_assemblyParamCollection.Add(AXIS_SEPARATION, new Parameter(0, UnitConst.LINEAR_DISTANCE, unitID));
 
-			unitID = UnitData.GetEntity(1).GetDefaultUnitID((Int32)(UnitSystem.IPS_MASS));
-			_assemblyParamCollection.Add(START_ANGLE, new Parameter(0, 1, unitID));
+			unitID = UnitData.GetEntity(UnitConst.ANGULAR_DISTANCE).GetDefaultUnitID((Int32)(UnitSystem.IPS_MASS));
+			_assemblyParamCollection.Add(START_ANGLE, new Parameter(0, UnitConst.ANGULAR_DISTANCE, unitID));
 
 			_assemblyParamCollection.Add(INERTIA_MODE, new Parameter(PRIMAY_INERTIA_MODE));
 
 			_assemblyParamCollection.Add(VIEW_MODE_TYPE, new Parameter(SIMPLE_MODE_SINGLE_ELEMENT));
 
-			unitID = UnitData.GetEntity(0).GetDefaultUnitID((Int32)(UnitSystem.IPS_MASS));
-			_assemblyParamCollection.Add(ASSEMBLY_CG_X, new Parameter(0, 0, unitID));
+			unitID = UnitData.GetEntity(UnitConst.LINEAR_DISTANCE).GetDefaultUnitID((Int32)(UnitSystem.IPS_MASS));
+			_assemblyParamCollection.Add(ASSEMBLY_CG_X, new Parameter(0, UnitConst.LINEAR_DISTANCE, unitID));
 
-			unitID = UnitData.GetEntity(0).GetDefaultUnitID((Int32)(UnitSystem.IPS_MASS));
-			_assemblyParamCollection.Add(ASSEMBLY_CG_Y, new Parameter(0, 0, unitID));
+			unitID = UnitData.GetEntity(UnitConst.LINEAR_DISTANCE).GetDefaultUnitID((Int32)(UnitSystem.IPS_MASS));
+			_assemblyParamCollection.Add(ASSEMBLY_CG_Y, new Parameter(0, UnitConst.LINEAR_DISTANCE, unitID));
 
-			unitID = UnitData.GetEntity(1).GetDefaultUnitID((Int32)(UnitSystem.IPS_MASS));
-			_assemblyParamCollection.Add(COG_ANGLE, new Parameter(0, 1, unitID));
+			unitID = UnitData.GetEntity(UnitConst.ANGULAR_DISTANCE).GetDefaultUnitID((Int32)(UnitSystem.IPS_MASS));
+			_assemblyParamCollection.Add(COG_ANGLE, new Parameter(0, UnitConst.ANGULAR_DISTANCE, unitID));
 
 			_modelAxisInfoCollection.Add(AXIS_NAME, new Parameter("NA"));
 			_modelAxisInfoCollection.Add(COMPONENT_NAME, new Parameter("NA"));

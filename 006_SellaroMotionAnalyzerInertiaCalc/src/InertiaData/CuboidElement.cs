@@ -107,7 +107,7 @@ namespace Sellaro.MotionAnalyzer.InertiaCalculator.InertiaData
             int vIntUnitID = -1;
             // Quantity is dimensionless. ComputeInertia and Validate truncate it to an int, so 2.7
             // counts as 2 and 0.5 counts as 0, which is invalid.
-            _paramCollection.Add(QUANTITY, new Parameter(1.0, 999,vIntUnitID));
+            _paramCollection.Add(QUANTITY, new Parameter(1.0, UnitConst.NO_UNIT,vIntUnitID));
 
             //-------------------------------------------------------------------
             //-- EntryModeType
@@ -326,7 +326,7 @@ namespace Sellaro.MotionAnalyzer.InertiaCalculator.InertiaData
         /// inertia is recomputed so the derived values match the added keys.
         /// </summary>
         public CuboidElement(CuboidElement v)
-            : base((Element)v)
+            : base(v)
         {
             bool vComputeFlag = false;
             _paramCollection.Add(QUANTITY, new Parameter((Parameter)v._paramCollection[QUANTITY]));
@@ -364,8 +364,7 @@ namespace Sellaro.MotionAnalyzer.InertiaCalculator.InertiaData
         }
         public override Element GetClone()
         {
-            Element vElem = new CuboidElement(this);
-            return vElem;
+            return new CuboidElement(this);
         }
         #endregion
 

@@ -42,14 +42,14 @@ namespace Sellaro.MotionAnalyzer.InertiaCalculator.InertiaData
             int nID = 0; 
        
             nID = UnitData.GetEntity(Sellaro.MotionAnalyzer.Parameters.UNIT_ENTITY.MASS).GetDefaultUnitID((int)Sellaro.MotionAnalyzer.Parameters.SI_UNIT.KILOGRAM);
-            _paramCollection.Add(MASS, new Parameter(0.0, (int)UNIT_ENTITY.MASS, nID));
+            _paramCollection.Add(MASS, new Parameter(0.0, UNIT_ENTITY.MASS, nID));
 
             nID = UnitData.GetEntity(Sellaro.MotionAnalyzer.Parameters.UNIT_ENTITY.LENGTH).GetDefaultUnitID((int)Sellaro.MotionAnalyzer.Parameters.SI_UNIT.METER);
-            _paramCollection.Add(CG_X, new Parameter(0.0, (int)UNIT_ENTITY.LENGTH, nID));
+            _paramCollection.Add(CG_X, new Parameter(0.0, UNIT_ENTITY.LENGTH, nID));
             nID = UnitData.GetEntity(Sellaro.MotionAnalyzer.Parameters.UNIT_ENTITY.LENGTH).GetDefaultUnitID((int)Sellaro.MotionAnalyzer.Parameters.SI_UNIT.METER);
-            _paramCollection.Add(CG_Y, new Parameter(0.0,(int)UNIT_ENTITY.LENGTH, nID));
+            _paramCollection.Add(CG_Y, new Parameter(0.0,UNIT_ENTITY.LENGTH, nID));
             nID = UnitData.GetEntity(Sellaro.MotionAnalyzer.Parameters.UNIT_ENTITY.LENGTH).GetDefaultUnitID((int)Sellaro.MotionAnalyzer.Parameters.SI_UNIT.METER);
-            _paramCollection.Add(CG_Z, new Parameter(0.0,(int)UNIT_ENTITY.LENGTH, nID));
+            _paramCollection.Add(CG_Z, new Parameter(0.0,UNIT_ENTITY.LENGTH, nID));
 
             // Density starts from the named material when the table has it; otherwise the material
             // becomes "Other" and density stays 0, which fails validation until the user enters
@@ -64,7 +64,7 @@ namespace Sellaro.MotionAnalyzer.InertiaCalculator.InertiaData
                 selectedMat = "Other";
             _paramCollection.Add(MATERIAL, new Parameter(selectedMat));
             nID = UnitData.GetEntity(Sellaro.MotionAnalyzer.Parameters.UNIT_ENTITY.DENSITY).GetDefaultUnitID((int)Sellaro.MotionAnalyzer.Parameters.SI_UNIT.KILOGRAM_PER_CUBIC_METER);
-            _paramCollection.Add(DENSITY, new Parameter(0.0, (int)UNIT_ENTITY.DENSITY, nID));
+            _paramCollection.Add(DENSITY, new Parameter(0.0, UNIT_ENTITY.DENSITY, nID));
             // The density parameter is copied into a temporary so its SI value can be set to the
             // looked-up density while keeping the unit settings given just above.
             Parameter paramTemp = new Parameter("Dummy Parameter");
@@ -73,25 +73,25 @@ namespace Sellaro.MotionAnalyzer.InertiaCalculator.InertiaData
             _paramCollection[DENSITY] = paramTemp;
 
             nID = UnitData.GetEntity(Sellaro.MotionAnalyzer.Parameters.UNIT_ENTITY.INERTIA).GetDefaultUnitID((int)Sellaro.MotionAnalyzer.Parameters.SI_UNIT.KG_METER_SQUARED);        
-            _paramCollection.Add(ELEMENT_PRIMARY_INERTIA, new Parameter(0.0, (int)UNIT_ENTITY.INERTIA, nID));
-            _paramCollection.Add(ELEMENT_SECONDARY_INERTIA, new Parameter(0.0, (int)UNIT_ENTITY.INERTIA, nID));
+            _paramCollection.Add(ELEMENT_PRIMARY_INERTIA, new Parameter(0.0, UNIT_ENTITY.INERTIA, nID));
+            _paramCollection.Add(ELEMENT_SECONDARY_INERTIA, new Parameter(0.0, UNIT_ENTITY.INERTIA, nID));
             _paramCollection.Add(ELEMENT_TYPE, new Parameter(HOLLOW_CYLINDER_ELEMENT));
             _paramCollection.Add(ELEMENT_NAME, new Parameter("HollowCylinderElement"));
 
             // Quantity is a plain count with no unit, so no default unit ID is looked up.
             nID = -1;
-            _paramCollection.Add(QUANTITY, new Parameter(1.0, (int)UNIT_ENTITY.COUNT, nID));
+            _paramCollection.Add(QUANTITY, new Parameter(1.0, UNIT_ENTITY.COUNT, nID));
             _paramCollection.Add(ENTRY_MODE_TYPE, new Parameter(ENTRY_MODE_PARAMETRIC));
             nID = UnitData.GetEntity(Sellaro.MotionAnalyzer.Parameters.UNIT_ENTITY.MASS).GetDefaultUnitID((int)Sellaro.MotionAnalyzer.Parameters.SI_UNIT.KILOGRAM);
-            _paramCollection.Add(UNIT_MASS, new Parameter(0.0, (int)UNIT_ENTITY.MASS, nID));
+            _paramCollection.Add(UNIT_MASS, new Parameter(0.0, UNIT_ENTITY.MASS, nID));
             _paramCollection.Add(CALCULATION_MODE, new Parameter(CALCULATION_MODE_DENSITY));
 
             nID = UnitData.GetEntity(Sellaro.MotionAnalyzer.Parameters.UNIT_ENTITY.LENGTH).GetDefaultUnitID((int)Sellaro.MotionAnalyzer.Parameters.SI_UNIT.METER);
-            _paramCollection.Add(LENGTH, new Parameter(1.0, (int)UNIT_ENTITY.LENGTH, nID));
+            _paramCollection.Add(LENGTH, new Parameter(1.0, UNIT_ENTITY.LENGTH, nID));
             nID = UnitData.GetEntity(Sellaro.MotionAnalyzer.Parameters.UNIT_ENTITY.LINEAR).GetDefaultUnitID((int)Sellaro.MotionAnalyzer.Parameters.SI_UNIT.METER);
-            _paramCollection.Add(INTERNAL_DIA, new Parameter(0.5, (int)UNIT_ENTITY.LINEAR, nID));
+            _paramCollection.Add(INTERNAL_DIA, new Parameter(0.5, UNIT_ENTITY.LINEAR, nID));
             nID = UnitData.GetEntity(Sellaro.MotionAnalyzer.Parameters.UNIT_ENTITY.LINEAR).GetDefaultUnitID((int)Sellaro.MotionAnalyzer.Parameters.SI_UNIT.METER);
-            _paramCollection.Add(OUTER_DIA, new Parameter(1.0, (int)UNIT_ENTITY.LINEAR, nID));
+            _paramCollection.Add(OUTER_DIA, new Parameter(1.0, UNIT_ENTITY.LINEAR, nID));
         }
 
         /// <summary>
@@ -201,7 +201,7 @@ namespace Sellaro.MotionAnalyzer.InertiaCalculator.InertiaData
             else
             {
                 int id = UnitData.GetEntity(Sellaro.MotionAnalyzer.Parameters.UNIT_ENTITY.MASS).GetDefaultUnitID((int)Sellaro.MotionAnalyzer.Parameters.SI_UNIT.KILOGRAM);
-                _paramCollection.Add(UNIT_MASS, new Parameter(0.0, (int)UNIT_ENTITY.MASS, id));
+                _paramCollection.Add(UNIT_MASS, new Parameter(0.0, UNIT_ENTITY.MASS, id));
                 ContinueComputation = true;
             }
             if (v._paramCollection.ContainsKey(CALCULATION_MODE))
@@ -222,8 +222,7 @@ namespace Sellaro.MotionAnalyzer.InertiaCalculator.InertiaData
 
         public override Element GetClone()
         {
-            Element cloneElement = new HollowCylinderElement(this);
-            return cloneElement;
+            return new HollowCylinderElement(this);
         }
 
         /// <summary>
@@ -232,35 +231,35 @@ namespace Sellaro.MotionAnalyzer.InertiaCalculator.InertiaData
         /// </summary>
         public override List<InertiaException> Validate(int elementIndex)
         {
-            string str = elementIndex.ToString();
+            string indexText = elementIndex.ToString();
             List<InertiaException> exceptionList = new List<InertiaException>();
 
             // Sign checks use the value as entered, while the diameter comparison uses SI values
             // so that mixed units compare correctly.
             if (((Parameter)_paramCollection[INTERNAL_DIA]).NumericValue <= 0)
-                exceptionList.Add(new InertiaException(ExceptionType.ERROR, "", "Hollow Cylinder Element View", "ID1006", str, new object[0]));
+                exceptionList.Add(new InertiaException(ExceptionType.ERROR, "", "Hollow Cylinder Element View", "ID1006", indexText, new object[0]));
 
             if (((Parameter)_paramCollection[OUTER_DIA]).NumericValue <= 0)
-                exceptionList.Add(new InertiaException(ExceptionType.ERROR, "", "Hollow Cylinder Element View", "ID1005", str, new object[0]));
+                exceptionList.Add(new InertiaException(ExceptionType.ERROR, "", "Hollow Cylinder Element View", "ID1005", indexText, new object[0]));
 
             if (((Parameter)_paramCollection[OUTER_DIA]).SIValue <= ((Parameter)_paramCollection[INTERNAL_DIA]).SIValue)
-                exceptionList.Add(new InertiaException(ExceptionType.ERROR, "", "Hollow Cylinder Element View", "ID1007", str, new object[0]));
+                exceptionList.Add(new InertiaException(ExceptionType.ERROR, "", "Hollow Cylinder Element View", "ID1007", indexText, new object[0]));
 
             if (((Parameter)_paramCollection[LENGTH]).NumericValue <= 0)
-                exceptionList.Add(new InertiaException(ExceptionType.ERROR, "", "Hollow Cylinder Element View", "ID1001", str, new object[0]));
+                exceptionList.Add(new InertiaException(ExceptionType.ERROR, "", "Hollow Cylinder Element View", "ID1001", indexText, new object[0]));
 
 
             if (((Parameter)_paramCollection[CALCULATION_MODE]).StringValue == CALCULATION_MODE_DENSITY)
             {
                 if (((Parameter)_paramCollection[DENSITY]).NumericValue <= 0)
-                    exceptionList.Add(new InertiaException(ExceptionType.ERROR, "", "Hollow Cylinder Element View", "ID1003", str, new object[0]));
+                    exceptionList.Add(new InertiaException(ExceptionType.ERROR, "", "Hollow Cylinder Element View", "ID1003", indexText, new object[0]));
             }
             else if (((Parameter)_paramCollection[UNIT_MASS]).NumericValue <= 0)
-                exceptionList.Add(new InertiaException(ExceptionType.ERROR, "", "Hollow Cylinder Element View", "ID1015", str, new object[0]));
+                exceptionList.Add(new InertiaException(ExceptionType.ERROR, "", "Hollow Cylinder Element View", "ID1015", indexText, new object[0]));
 
             // Quantity is truncated as in ComputeInertia, so a fraction below 1 reports an error.
             if ((int)((Parameter)_paramCollection[QUANTITY]).SIValue <= 0)
-                exceptionList.Add(new InertiaException(ExceptionType.ERROR, "", "Hollow Cylinder Element View", "ID1002", str, new object[0]));
+                exceptionList.Add(new InertiaException(ExceptionType.ERROR, "", "Hollow Cylinder Element View", "ID1002", indexText, new object[0]));
 
 
             if (exceptionList.Count == 0)

@@ -35,7 +35,7 @@ namespace Sellaro.MotionAnalyzer.InertiaCalculator.InertiaData
 
 			for (int i = 0; i < v._elementList.Count; ++i)
 			{
-				_elementList.Add(((Element)v._elementList[i]).GetClone());
+				_elementList.Add(v._elementList[i].GetClone());
 			}
 		}
 
@@ -79,7 +79,7 @@ namespace Sellaro.MotionAnalyzer.InertiaCalculator.InertiaData
 			// Inertia is recomputed before the element is stored, so the list holds up-to-date
 			// element values; the assembly totals are not recomputed here.
 			element.ComputeInertia();
-			Element elementReplica = ((Element)_elementList[elementIndex]).GetClone();
+			Element elementReplica = _elementList[elementIndex].GetClone();
 			_elementList.RemoveAt(elementIndex);
 			_elementList.Insert(elementIndex, element);
 			return null;
@@ -93,7 +93,7 @@ namespace Sellaro.MotionAnalyzer.InertiaCalculator.InertiaData
 		/// <returns></returns>
 		public InertiaException EditElementType(int elementIndex, string elementType)
 		{
-			Element elementReplica = ((Element)_elementList[elementIndex]).GetClone();
+			Element elementReplica = _elementList[elementIndex].GetClone();
 			Element newElement = CreateElement(elementType);
 			_elementList.RemoveAt(elementIndex);
 			//check if elementIndex is last 
@@ -120,7 +120,7 @@ namespace Sellaro.MotionAnalyzer.InertiaCalculator.InertiaData
 			// Both bounds are inclusive: deleting 2..4 removes three elements.
 			for (int i = startElement; i <= endElement; ++i)
 			{
-				elementReplicaSet.Add(((Element)_elementList[i]).GetClone());
+				elementReplicaSet.Add(_elementList[i].GetClone());
 			}
 
 			_elementList.RemoveRange(startElement, endElement - startElement + 1);
@@ -138,7 +138,7 @@ namespace Sellaro.MotionAnalyzer.InertiaCalculator.InertiaData
 
 				for (int i = startElement; i <= endElement; ++i)
 				{
-					elementReplicaSet.Add(((Element)_elementList[i]).GetClone());
+					elementReplicaSet.Add(_elementList[i].GetClone());
 				}
 
 				_elementList.RemoveRange(startElement, endElement - startElement + 1);
@@ -251,50 +251,50 @@ namespace Sellaro.MotionAnalyzer.InertiaCalculator.InertiaData
 
 		/// <summary>
 		/// Returns the CG angle in degrees and stores it in radians. A CG at the origin gives 0.
-		/// Example: CG (1, 1) gives |sin| = 0.707, num3 = 45, and since both are non-negative the
+		/// Example: CG (1, 1) gives |sin| = 0.707, angleDegrees = 45, and since both are non-negative the
 		/// result is 225.
 		/// </summary>
 		public Double ComputeCOGAngle()
 		{
-			Double cog0 = _assemblyParams.GetParam(AssemblyParams.ASSEMBLY_CG_X).SIValue;
-			Double cg1 = _assemblyParams.GetParam(AssemblyParams.ASSEMBLY_CG_Y).SIValue;
-			Double a0;
-			if (cog0 != 0 || cg1 != 0)
+			Double cgX = _assemblyParams.GetParam(AssemblyParams.ASSEMBLY_CG_X).SIValue;
+			Double cgY = _assemblyParams.GetParam(AssemblyParams.ASSEMBLY_CG_Y).SIValue;
+			Double cogAngle;
+			if (cgX != 0 || cgY != 0)
 			{
-				Double d0 = Math.Sqrt(Math.Pow(cog0, 2) + Math.Pow(cg1, 2));
-				Double num1 = Math.Abs(cg1 / d0);
-				// This is arccos(num1) written through arctan; 2*atan(1) is pi/2. num1 is at most
-				// 1, so num1 = 1 divides by zero, which gives an infinite argument and an arctan
+				Double axisDistance = Math.Sqrt(Math.Pow(cgX, 2) + Math.Pow(cgY, 2));
+				Double absSine = Math.Abs(cgY / axisDistance);
+				// This is arccos(absSine) written through arctan; 2*atan(1) is pi/2. absSine is at most
+				// 1, so absSine = 1 divides by zero, which gives an infinite argument and an arctan
 				// of -pi/2, so the result is 0.
-				Double num2 = Math.Atan(-num1 / Math.Sqrt(-num1 * num1 + 1)) + 2 * Math.Atan(1);
-				Double num3 = num2 * 180 / Math.PI;
-				// Quadrant mapping; when x < 0 and y < 0 no branch matches and num3 keeps its
+				Double angleRadians = Math.Atan(-absSine / Math.Sqrt(-absSine * absSine + 1)) + 2 * Math.Atan(1);
+				Double angleDegrees = angleRadians * 180 / Math.PI;
+				// Quadrant mapping; when x < 0 and y < 0 no branch matches and angleDegrees keeps its
 				// first-quadrant value.
-				if (cog0 >= 0 && cg1 >= 0)
+				if (cgX >= 0 && cgY >= 0)
 				{
-					num3 = 180 + num3;
+					angleDegrees = 180 + angleDegrees;
 				}
-				else if (cog0 > 0 && cg1 < 0)
+				else if (cgX > 0 && cgY < 0)
 				{
-					num3 = 360 - num3;
+					angleDegrees = 360 - angleDegrees;
 				}
-				else if (cog0 < 0 && cg1 >= 0)
+				else if (cgX < 0 && cgY >= 0)
 				{
-					num3 = 180 - num3;
+					angleDegrees = 180 - angleDegrees;
 				}
-				a0 = num3;
+				cogAngle = angleDegrees;
 			}
 			else
 			{
-				a0 = 0;
+				cogAngle = 0;
 			}
 			Parameter parameter = new Parameter("Dummy Varaible");
 
 			parameter.EqualTo(_assemblyParams.GetParam(AssemblyParams.COG_ANGLE));
-			parameter.SIValue = a0 * (Math.PI / 180);
+			parameter.SIValue = cogAngle * (Math.PI / 180);
 			_assemblyParams.SetParam(AssemblyParams.COG_ANGLE, parameter);
 
-			return a0;
+			return cogAngle;
 		}
 
 		public void ComputeElementInertia(string elementType)
@@ -360,17 +360,17 @@ namespace Sellaro.MotionAnalyzer.InertiaCalculator.InertiaData
 			// Recomputes the CG angle from the stored CG, then adds the rotation in degrees. C# %
 			// keeps the sign of the dividend, so negative sums are moved into [0, 360): -30
 			// becomes 330.
-			Double a0 = (ComputeCOGAngle() + rotationAngle) % 360;
+			Double startAngle = (ComputeCOGAngle() + rotationAngle) % 360;
 
 
-			if (a0 < 0)
+			if (startAngle < 0)
 			{
-				a0 = 360.0 + a0;
+				startAngle = 360.0 + startAngle;
 			}
 			Parameter parameter = new Parameter("Dummy Varaible");
 
 			parameter.EqualTo(_assemblyParams.GetParam(AssemblyParams.START_ANGLE));
-			parameter.SIValue = a0 * (Math.PI / 180);
+			parameter.SIValue = startAngle * (Math.PI / 180);
 			_assemblyParams.SetParam(AssemblyParams.START_ANGLE, parameter);
 		}
 
@@ -379,11 +379,11 @@ namespace Sellaro.MotionAnalyzer.InertiaCalculator.InertiaData
 		/// </summary>
 		public void SetBDC()
 		{
-			Double a0 = 0;
+			Double startAngle = 0;
 			Parameter parameter = new Parameter("Dummy Varaible");
 
 			parameter.EqualTo(_assemblyParams.GetParam(AssemblyParams.START_ANGLE));
-			parameter.SIValue = a0 * (Math.PI / 180);
+			parameter.SIValue = startAngle * (Math.PI / 180);
 			_assemblyParams.SetParam(AssemblyParams.START_ANGLE, parameter);
 		}
 
@@ -407,7 +407,7 @@ namespace Sellaro.MotionAnalyzer.InertiaCalculator.InertiaData
 				{
 					for (int i = 0; i < exceptions.Count; ++i)
 					{
-						exceptionList.Add(exceptions[i] as InertiaException);
+						exceptionList.Add(exceptions[i]);
 					}
 				}
 
@@ -420,7 +420,7 @@ namespace Sellaro.MotionAnalyzer.InertiaCalculator.InertiaData
 
 			if (exception != null)
 			{
-				exceptionList.Add(exception as InertiaException);
+				exceptionList.Add(exception);
 			}
 
 			// Null, not an empty list, means no errors.

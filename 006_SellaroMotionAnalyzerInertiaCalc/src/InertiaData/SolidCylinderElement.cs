@@ -204,7 +204,7 @@ namespace Sellaro.MotionAnalyzer.InertiaCalculator.InertiaData
         /// cylinder-specific ones. Sources saved before UNIT_MASS or CALCULATION_MODE existed get
         /// defaults, followed by a recompute so the derived values are filled in.
         /// </summary>
-        public SolidCylinderElement(SolidCylinderElement v) : base ((Element)v)
+        public SolidCylinderElement(SolidCylinderElement v) : base (v)
         {
             bool computeValues = false;
 
@@ -244,8 +244,7 @@ namespace Sellaro.MotionAnalyzer.InertiaCalculator.InertiaData
         /// </summary>
         public override Element GetClone()
         {
-            Element element = (Element)new SolidCylinderElement(this);
-            return element;
+            return new SolidCylinderElement(this);
         }
 
         /// <summary>

@@ -29,29 +29,29 @@ namespace Sellaro.MotionAnalyzer.InertiaCalculator.InertiaData
 			// Each quantity gets its default unit from the IPS mass unit system; the value starts
 			// at zero and is converted through SIValue when summed.
 			Int32 unitID;
-			unitID = UnitData.GetEntity(7).GetDefaultUnitID((Int32)(UnitSystem.IPS_MASS));
-			_paramCollection.Add(MASS,              new Parameter(0, 7, unitID));               // 1
+			unitID = UnitData.GetEntity(UnitConst.MASS).GetDefaultUnitID((Int32)(UnitSystem.IPS_MASS));
+			_paramCollection.Add(MASS,              new Parameter(0, UnitConst.MASS, unitID));               // 1
 
-			unitID = UnitData.GetEntity(22).GetDefaultUnitID((Int32)(UnitSystem.IPS_MASS));
-			_paramCollection.Add(DENSITY,           new Parameter(0, 22, unitID));              // 2
+			unitID = UnitData.GetEntity(UnitConst.DENSITY).GetDefaultUnitID((Int32)(UnitSystem.IPS_MASS));
+			_paramCollection.Add(DENSITY,           new Parameter(0, UnitConst.DENSITY, unitID));              // 2
 
-			unitID = UnitData.GetEntity(0).GetDefaultUnitID((Int32)(UnitSystem.IPS_MASS));
-			_paramCollection.Add(CG_X,              new Parameter(0, 0, unitID));               // 3
+			unitID = UnitData.GetEntity(UnitConst.LINEAR_DISTANCE).GetDefaultUnitID((Int32)(UnitSystem.IPS_MASS));
+			_paramCollection.Add(CG_X,              new Parameter(0, UnitConst.LINEAR_DISTANCE, unitID));               // 3
 
-			unitID = UnitData.GetEntity(0).GetDefaultUnitID((Int32)(UnitSystem.IPS_MASS));
-			_paramCollection.Add(CG_Y,              new Parameter(0, 0, unitID));               // 4
+			unitID = UnitData.GetEntity(UnitConst.LINEAR_DISTANCE).GetDefaultUnitID((Int32)(UnitSystem.IPS_MASS));
+			_paramCollection.Add(CG_Y,              new Parameter(0, UnitConst.LINEAR_DISTANCE, unitID));               // 4
 
-			unitID = UnitData.GetEntity(0).GetDefaultUnitID((Int32)(UnitSystem.IPS_MASS));
-			_paramCollection.Add(CG_Z,              new Parameter(0, 0, unitID));               // 5
+			unitID = UnitData.GetEntity(UnitConst.LINEAR_DISTANCE).GetDefaultUnitID((Int32)(UnitSystem.IPS_MASS));
+			_paramCollection.Add(CG_Z,              new Parameter(0, UnitConst.LINEAR_DISTANCE, unitID));               // 5
 
 			_paramCollection.Add(MATERIAL,          new Parameter("Material"));                 // 6
 
-			unitID = UnitData.GetEntity(10).GetDefaultUnitID((Int32)(UnitSystem.IPS_MASS));
-			_paramCollection.Add(ELEMENT_PRIMARY_INERTIA,        new Parameter(0, 10, unitID));     // 7
+			unitID = UnitData.GetEntity(UnitConst.INERTIA).GetDefaultUnitID((Int32)(UnitSystem.IPS_MASS));
+			_paramCollection.Add(ELEMENT_PRIMARY_INERTIA,        new Parameter(0, UnitConst.INERTIA, unitID));     // 7
 
 			// Reuses the unit ID fetched for the primary inertia, so both inertias share the same
 			// entity and unit.
-			_paramCollection.Add(ELEMENT_SECONDARY_INERTIA,        new Parameter(0, 10, unitID));     // 7
+			_paramCollection.Add(ELEMENT_SECONDARY_INERTIA,        new Parameter(0, UnitConst.INERTIA, unitID));     // 7
 			
 			_paramCollection.Add(ELEMENT_TYPE,                   new Parameter(SOLIDWORKS_ELEMENT));               // 8
 
@@ -60,14 +60,14 @@ namespace Sellaro.MotionAnalyzer.InertiaCalculator.InertiaData
 			// One imported part; a count has no unit.
 			_paramCollection.Add(QUANTITY,                       new Parameter(1.0, UnitConst.NO_UNIT, -1));
 
-			unitID = UnitData.GetEntity(0).GetDefaultUnitID((Int32)(UnitSystem.IPS_MASS));
-			_paramCollection.Add(LENGTH,		new Parameter(0.0, 0, unitID));
+			unitID = UnitData.GetEntity(UnitConst.LINEAR_DISTANCE).GetDefaultUnitID((Int32)(UnitSystem.IPS_MASS));
+			_paramCollection.Add(LENGTH,		new Parameter(0.0, UnitConst.LINEAR_DISTANCE, unitID));
 
-			unitID = UnitData.GetEntity(35).GetDefaultUnitID((Int32)(UnitSystem.IPS_MASS));
-			_paramCollection.Add(VOLUME,		new Parameter(0.0, 35, unitID));
+			unitID = UnitData.GetEntity(UnitConst.VOLUME).GetDefaultUnitID((Int32)(UnitSystem.IPS_MASS));
+			_paramCollection.Add(VOLUME,		new Parameter(0.0, UnitConst.VOLUME, unitID));
 
-			unitID = UnitData.GetEntity(36).GetDefaultUnitID((Int32)(UnitSystem.IPS_MASS));
-			_paramCollection.Add(SURFACE_AREA,	new Parameter(0.0, 36, unitID));
+			unitID = UnitData.GetEntity(UnitConst.AREA).GetDefaultUnitID((Int32)(UnitSystem.IPS_MASS));
+			_paramCollection.Add(SURFACE_AREA,	new Parameter(0.0, UnitConst.AREA, unitID));
 
 			// An empty path means no file is linked yet.
 			_paramCollection.Add(SOLIDWORKS_FILE_PATH, new Parameter(""));
@@ -132,8 +132,7 @@ namespace Sellaro.MotionAnalyzer.InertiaCalculator.InertiaData
 
 		public override Element GetClone()
 		{
-			Element replicateElement = new SolidWorksElement(this);
-			return replicateElement;
+			return new SolidWorksElement(this);
 		}
 	}
 }
