@@ -33,9 +33,9 @@ namespace DataGridViewCustom
         private void InitializeComboControl()
         {
             _comboControl = new EditComboControl();
-            // Starts with value 1 for entity 10, in that entity's unit reported by
-            // GetDefaultUnitID(1); SetUnitParameter replaces this.
-            _comboControl.InitializeParameter(1, 10, UnitData.GetEntity(10).GetDefaultUnitID(1));
+            // Starts with value 1 for the inertia entity, in that entity's unit reported by
+            // GetDefaultUnitID(UnitConst.SI_SYSTEM); SetUnitParameter replaces this.
+            _comboControl.InitializeParameter(1, UnitConst.INERTIA, UnitData.GetEntity(UnitConst.INERTIA).GetDefaultUnitID(UnitConst.SI_SYSTEM));
             // A width percentage of zero for the text box leaves the whole 65-pixel control to the
             // unit picker.
             _comboControl.WidthPercentageTextBox = 0;
@@ -80,7 +80,7 @@ namespace DataGridViewCustom
         private double GetSItoCurrentConvFactor(int entityId, int unitId)
         {
             UnitConverter converter = new UnitConverter();
-            double siConvFactor = converter.GetConversionFactor(entityId, UnitData.GetEntity(entityId).GetDefaultUnitID(1));
+            double siConvFactor = converter.GetConversionFactor(entityId, UnitData.GetEntity(entityId).GetDefaultUnitID(UnitConst.SI_SYSTEM));
             double currentConvFactor = converter.GetConversionFactor(entityId, unitId);
             double singleConvFactor = currentConvFactor / siConvFactor;
             return singleConvFactor;

@@ -249,8 +249,7 @@ namespace Sellaro.MotionAnalyzer.EditComboControl
             _comboBoxUnit.SelectedItem = UnitData.GetEntity(_param.EntityID).GetUnit(_param.UnitID).UnitName;
             // The text is formatted before SetPreviousText so the text box records the formatted
             // text as its previous value.
-            double dTextValue = _param.NumericValue;
-            TextFormatOutOfFocus(dTextValue);
+            TextFormatOutOfFocus(_param.NumericValue);
             SetPreviousText();
 
             // unit ID
@@ -276,8 +275,7 @@ namespace Sellaro.MotionAnalyzer.EditComboControl
         {
             // The value is taken as being in the entity's default unit and converted into the unit
             // currently shown.
-            double rettemp = _unitConverter.ConvertUnit(value, _param.EntityID, UnitData.GetEntity(_param.EntityID).GetDefaultUnitID(1), _previousUnitID);
-            _param.NumericValue = rettemp;
+            _param.NumericValue = _unitConverter.ConvertUnit(value, _param.EntityID, UnitData.GetEntity(_param.EntityID).GetDefaultUnitID(UnitConst.SI_SYSTEM), _previousUnitID);
             TextFormatOutOfFocus(_param.NumericValue);
         }
         /// <summary>

@@ -73,10 +73,10 @@ namespace Sellaro.MotionAnalyzer.InertiaCalculator.ImageScaleWizard
             _instructionList.Add("Click Finish to load the image");
             _stepNo = (int)STEP.STEP1BROWSEIMAGE;
 
-            _editComboDistance.InitializeParameter(0, 0, UnitData.GetEntity(0).GetDefaultUnitID(5));
-            _editComboXZero.InitializeParameter(0, 0, UnitData.GetEntity(0).GetDefaultUnitID(5));
-            _editComboYZero.InitializeParameter(0, 0, UnitData.GetEntity(0).GetDefaultUnitID(5));
-            _editComboScale.InitializeParameter(0, 0, UnitData.GetEntity(0).GetDefaultUnitID(5));
+            _editComboDistance.InitializeParameter(0, UnitConst.LINEAR_DISTANCE, UnitData.GetEntity(UnitConst.LINEAR_DISTANCE).GetDefaultUnitID(UnitConst.USER_DEFAULT));
+            _editComboXZero.InitializeParameter(0, UnitConst.LINEAR_DISTANCE, UnitData.GetEntity(UnitConst.LINEAR_DISTANCE).GetDefaultUnitID(UnitConst.USER_DEFAULT));
+            _editComboYZero.InitializeParameter(0, UnitConst.LINEAR_DISTANCE, UnitData.GetEntity(UnitConst.LINEAR_DISTANCE).GetDefaultUnitID(UnitConst.USER_DEFAULT));
+            _editComboScale.InitializeParameter(0, UnitConst.LINEAR_DISTANCE, UnitData.GetEntity(UnitConst.LINEAR_DISTANCE).GetDefaultUnitID(UnitConst.USER_DEFAULT));
 
             // Step 6 clears the Next button's image. This copy lets steps 1 to 5 put it back when
             // the user goes back from Finish.
@@ -85,7 +85,7 @@ namespace Sellaro.MotionAnalyzer.InertiaCalculator.ImageScaleWizard
             UpdateLayout();
             SetButtonNextState();
 
-            string unitName = UnitData.GetEntity(0).GetUnit(UnitData.GetEntity(0).DefaultUnitID).UnitName;
+            string unitName = UnitData.GetEntity(UnitConst.LINEAR_DISTANCE).GetUnit(UnitData.GetEntity(UnitConst.LINEAR_DISTANCE).DefaultUnitID).UnitName;
 
             _labelScaleUnit.Text = "pixel/" + unitName;
         }
@@ -394,7 +394,7 @@ namespace Sellaro.MotionAnalyzer.InertiaCalculator.ImageScaleWizard
             double pixelDistance = Math.Sqrt(Math.Pow(_pointFirst.X - _pointSecond.X, 2) +
                                              Math.Pow(_pointFirst.Y - _pointSecond.Y, 2));
 
-            double userUnitFactor = GetSItoUserDefConvFactor(0);
+            double userUnitFactor = GetSItoUserDefConvFactor(UnitConst.LINEAR_DISTANCE);
 
             // Scale is in pixels per SI length unit, from the on-screen distance between the two
             // marked points. For example, points (100,100) and (400,500) are 500 px apart; with
@@ -419,7 +419,7 @@ namespace Sellaro.MotionAnalyzer.InertiaCalculator.ImageScaleWizard
         {
             UnitConverter uc = new UnitConverter();
             double primaryConv = uc.GetConversionFactor(UnitData.GetEntity(entityID).GetEntityID(), UnitData.GetEntity(entityID).DefaultUnitID);
-            double secondaryConv = uc.GetConversionFactor(UnitData.GetEntity(entityID).GetEntityID(), UnitData.GetEntity(entityID).GetDefaultUnitID(1));
+            double secondaryConv = uc.GetConversionFactor(UnitData.GetEntity(entityID).GetEntityID(), UnitData.GetEntity(entityID).GetDefaultUnitID(UnitConst.SI_SYSTEM));
 
             double factor = primaryConv / secondaryConv;
 
@@ -549,7 +549,7 @@ namespace Sellaro.MotionAnalyzer.InertiaCalculator.ImageScaleWizard
                 case 5:
                     _pointCentre = new Point(e.X, e.Y);
 
-                    double userUnitFactor = GetSItoUserDefConvFactor(0);
+                    double userUnitFactor = GetSItoUserDefConvFactor(UnitConst.LINEAR_DISTANCE);
 
                     // Dividing a pixel coordinate by the pixels-per-SI scale gives the origin as
                     // an SI length. For example, a click at x = 1000 with a scale of 2000 gives
@@ -629,8 +629,8 @@ namespace Sellaro.MotionAnalyzer.InertiaCalculator.ImageScaleWizard
                 // Text width is estimated at 0.6 of the font size per character. For example, a 12
                 // px font gives 7.2 px per character, so "First Point" (11 characters) gets about
                 // 79 px.
-                float charWidth = (float)drawFont.Size * (float)0.6;
-                float width = charWidth * (int)toolTip.Length;
+                float charWidth = drawFont.Size * (float)0.6;
+                float width = charWidth * toolTip.Length;
 
 
                 RectangleF rect = Rectangle.Empty;
@@ -688,32 +688,32 @@ namespace Sellaro.MotionAnalyzer.InertiaCalculator.ImageScaleWizard
 
         private void PictureBox_MouseMove(object sender, MouseEventArgs e)
         {
-            Rectangle r1 = Rectangle.Empty, r2 = Rectangle.Empty, r3 = Rectangle.Empty;
-            r1 = r2 = r3 = Rectangle.Empty;
+            Rectangle firstPointHitBox = Rectangle.Empty, secondPointHitBox = Rectangle.Empty, centreHitBox = Rectangle.Empty;
+            firstPointHitBox = secondPointHitBox = centreHitBox = Rectangle.Empty;
 
             // Hit boxes match the drawn markers: 6x6 around each known point and 16x16 around the
             // centre ring.
             if (_stepNo >= (int)STEP.STEP2FIRSTPOINT)
-                r1 = new Rectangle(_pointFirst.X - 3, _pointFirst.Y - 3, 6, 6);
+                firstPointHitBox = new Rectangle(_pointFirst.X - 3, _pointFirst.Y - 3, 6, 6);
 
             if (_stepNo >= (int)STEP.STEP3SECPOINT)
-                r2 = new Rectangle(_pointSecond.X - 3, _pointSecond.Y - 3, 6, 6);
+                secondPointHitBox = new Rectangle(_pointSecond.X - 3, _pointSecond.Y - 3, 6, 6);
 
             if (_stepNo >= (int)STEP.STEP5CENTRE)
-                r3 = new Rectangle(_pointCentre.X - 8, _pointCentre.Y - 8, 16, 16);
+                centreHitBox = new Rectangle(_pointCentre.X - 8, _pointCentre.Y - 8, 16, 16);
 
             // When markers overlap, the first point wins over the second, and the second over the
             // centre.
-            if ((_stepNo >= (int)STEP.STEP2FIRSTPOINT) && (r1.Contains(_pictureBox.PointToClient(MousePosition))))
+            if ((_stepNo >= (int)STEP.STEP2FIRSTPOINT) && (firstPointHitBox.Contains(_pictureBox.PointToClient(MousePosition))))
             {
                 _toolTip = TOOLTIP.FIRSTPOINT;
             }
-            else if ((_stepNo >= (int)STEP.STEP3SECPOINT) && (r2.Contains(_pictureBox.PointToClient(MousePosition))))
+            else if ((_stepNo >= (int)STEP.STEP3SECPOINT) && (secondPointHitBox.Contains(_pictureBox.PointToClient(MousePosition))))
             {
                 _toolTip = TOOLTIP.SECONDPOINT;
             }
 
-            else if ((_stepNo >= (int)STEP.STEP5CENTRE) && (r3.Contains(_pictureBox.PointToClient(MousePosition))))
+            else if ((_stepNo >= (int)STEP.STEP5CENTRE) && (centreHitBox.Contains(_pictureBox.PointToClient(MousePosition))))
             {
                 _toolTip = TOOLTIP.CENTERPOINT;
             }

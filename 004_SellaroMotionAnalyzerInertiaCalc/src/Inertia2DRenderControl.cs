@@ -797,7 +797,7 @@ namespace Sellaro.MotionAnalyzer.InertiaCalculator.Inertia2DRenderControl
 
                 RectangleF extents = new RectangleF(new PointF(0, 0), new SizeF(2 * leftdist, 2 * topdist));
 
-                float xScale = 1;
+                float fitFactor = 1;
                 // 10 px margin, 5 on each side.
                 int width = this.ClientSize.Width - 10;
                 int height = this.ClientSize.Height - 10;
@@ -809,21 +809,21 @@ namespace Sellaro.MotionAnalyzer.InertiaCalculator.Inertia2DRenderControl
                 // 347/300 = 1.16 gives 1.16.
                 if (xscale < yscale)
                 {
-                    xScale = xscale;
+                    fitFactor = xscale;
                 }
                 else
                 {
-                    xScale = yscale;
+                    fitFactor = yscale;
                 }
 
                 // The scale changes only if the plot overflows (factor below 1) or fills less than
                 // a quarter of the view (factor above 4), unless best fit forces it. A factor of
                 // 2.2 leaves the scale as it is.
-                if (((xScale < 1 || xScale > 4) && xScale > 0) || this._bestFit)
+                if (((fitFactor < 1 || fitFactor > 4) && fitFactor > 0) || this._bestFit)
                 {
                     // The factor is multiplied in because GetPlotRectangle measured the plot at
                     // the current scale.
-                    Plot._scale = Plot._scale * xScale;
+                    Plot._scale = Plot._scale * fitFactor;
 
                     // Probes the bottom-right client corner back into model space. An invalid
                     // scale or corner reverts the scale and shows a notification. This check is
@@ -846,7 +846,7 @@ namespace Sellaro.MotionAnalyzer.InertiaCalculator.Inertia2DRenderControl
                     PointF testPt = new PointF(this.ClientSize.Width, this.ClientSize.Height);
                     testPt = BackTracePointF(testPt);
                     if (!Validation.Check(testPt))
-                        Plot._scale = Plot._scale * xScale;
+                        Plot._scale = Plot._scale * fitFactor;
                 }
             } while (loop);
 
@@ -964,9 +964,7 @@ namespace Sellaro.MotionAnalyzer.InertiaCalculator.Inertia2DRenderControl
                     {
                         text = "Centre of Gravity";
                     }
-                    PointF pt = this._COG;
-                    pt = Plot.GetTransformedPointF(pt);
-                    plotPoint = pt;
+                    plotPoint = Plot.GetTransformedPointF(this._COG);
                     break;
                 case TOOLTIP.NONE:
                     this.Invalidate();
@@ -978,13 +976,12 @@ namespace Sellaro.MotionAnalyzer.InertiaCalculator.Inertia2DRenderControl
             drawFormat.LineAlignment = StringAlignment.Center;
             Font drawFont = new Font(FontFamily.GenericSansSerif, 11, FontStyle.Regular, GraphicsUnit.Pixel);
             float drawStringWidth = 0f;
-            string spaceOut = text;
-            string[] tok = spaceOut.Split(new string[] { "\n" }, StringSplitOptions.RemoveEmptyEntries);
+            string[] tok = text.Split(new string[] { "\n" }, StringSplitOptions.RemoveEmptyEntries);
             foreach (string item in tok)
             {
                 // Width is estimated at 0.6 × font size per character. Example: 17 characters at
                 // 11 px gives about 112 px.
-                float tstringWidth = ((float)drawFont.Size * 0.6f) * item.Length;
+                float tstringWidth = (drawFont.Size * 0.6f) * item.Length;
                 if (drawStringWidth < tstringWidth)
                 {
                     drawStringWidth = tstringWidth;
@@ -1051,11 +1048,10 @@ namespace Sellaro.MotionAnalyzer.InertiaCalculator.Inertia2DRenderControl
             drawFormat.LineAlignment = StringAlignment.Center;
             Font drawFont = new Font(FontFamily.GenericSansSerif, 11, FontStyle.Bold, GraphicsUnit.Pixel);
             float drawStringWidth = 0f;
-            string spaceOut = text;
-            string[] tok = spaceOut.Split(new string[] { "\n" }, StringSplitOptions.RemoveEmptyEntries);
+            string[] tok = text.Split(new string[] { "\n" }, StringSplitOptions.RemoveEmptyEntries);
             foreach (string item in tok)
             {
-                float tstringWidth = ((float)drawFont.Size * 0.6f) * item.Length;
+                float tstringWidth = (drawFont.Size * 0.6f) * item.Length;
                 if (drawStringWidth < tstringWidth)
                 {
                     drawStringWidth = tstringWidth;
@@ -1522,8 +1518,8 @@ namespace Sellaro.MotionAnalyzer.InertiaCalculator.Inertia2DRenderControl
             drawFormat.Alignment = StringAlignment.Center;
             drawFormat.LineAlignment = StringAlignment.Center;
             Font drawFont = new Font(FontFamily.GenericSansSerif, 10, FontStyle.Regular, GraphicsUnit.Pixel);
-            int stringWidth = (int)(((float)drawFont.Size * 0.6f) * text.Length);
-            int posx = (int)this.DisplayRectangle.Width - stringWidth + 6;
+            int stringWidth = (int)((drawFont.Size * 0.6f) * text.Length);
+            int posx = this.DisplayRectangle.Width - stringWidth + 6;
             int posy = 2;
             Rectangle txtRect = new Rectangle(posx, posy, stringWidth, (int)(drawFont.Size + 4.0f));
             g.DrawString(text, drawFont, Brushes.DimGray, txtRect, drawFormat);
@@ -1798,23 +1794,23 @@ namespace Sellaro.MotionAnalyzer.InertiaCalculator.Inertia2DRenderControl
                 {
                     // The hit areas are 15 px circles around the origin and the COG, in the same
                     // content pixels as mouseCoord.
-                    GraphicsPath _origin = new GraphicsPath();
+                    GraphicsPath originHitPath = new GraphicsPath();
                     float originSize = 15;
-                    _origin.AddEllipse(Plot._origin.X - originSize / 2, Plot._origin.Y - originSize / 2, originSize, originSize);
-                    GraphicsPath _COG = new GraphicsPath();
+                    originHitPath.AddEllipse(Plot._origin.X - originSize / 2, Plot._origin.Y - originSize / 2, originSize, originSize);
+                    GraphicsPath COGHitPath = new GraphicsPath();
                     PointF COG = Plot.GetTransformedPointF(this._COG);
-                    _COG.AddEllipse(COG.X - originSize / 2, COG.Y - originSize / 2, originSize, originSize);
+                    COGHitPath.AddEllipse(COG.X - originSize / 2, COG.Y - originSize / 2, originSize, originSize);
 
                     TOOLTIP prevTips = this._tooltip;
 
-                    if (_origin.IsVisible(mouseCoord))
+                    if (originHitPath.IsVisible(mouseCoord))
                     {
                         // Unchanged tooltips return early so they are not redrawn on every move.
                         if (this._tooltip == TOOLTIP.ORIGIN)
                             return;
                         this._tooltip = TOOLTIP.ORIGIN;
                     }
-                    else if (_COG.IsVisible(mouseCoord))
+                    else if (COGHitPath.IsVisible(mouseCoord))
                     {
                         if (this._tooltip == TOOLTIP.COG)
                             return;
@@ -2315,23 +2311,23 @@ namespace Sellaro.MotionAnalyzer.InertiaCalculator.Inertia2DRenderControl
                 {
                     this._bestFit = false;
                 }
-                int value = 0;
-                int original = 0;
+                int newSize = 0;
+                int currentSize = 0;
                 // The longer side of the original is measured, matching the side ResizeImageFile
                 // sets.
                 if (this._imageOriginal.Height > this._imageOriginal.Width)
                 {
-                    original = this._image.Height;
-                    value = (int)Math.Round(this._image.Height * percentage, 0);
+                    currentSize = this._image.Height;
+                    newSize = (int)Math.Round(this._image.Height * percentage, 0);
                 }
                 else
                 {
-                    original = this._image.Width;
-                    value = (int)Math.Round(this._image.Width * percentage, 0);
+                    currentSize = this._image.Width;
+                    newSize = (int)Math.Round(this._image.Width * percentage, 0);
                 }
                 // A result exactly one pixel smaller than the current size is refused with
                 // messages.
-                if (original - value == 1)
+                if (currentSize - newSize == 1)
                 {
                     string errorMessage = new MsgStringResManager().GetString("ID1008");
                     errorMessage = errorMessage + "\n" + new MsgStringResManager().GetString("ID1010");
@@ -2340,19 +2336,19 @@ namespace Sellaro.MotionAnalyzer.InertiaCalculator.Inertia2DRenderControl
                 }
                 try
                 {
-                    Image b = this.ResizeImageFile(this._imageOriginal, value);
+                    Image resizedImage = this.ResizeImageFile(this._imageOriginal, newSize);
 
                     this._image.Dispose();
-                    this._image = b;
+                    this._image = resizedImage;
 
                     // The scale and origin follow the ratio actually achieved after rounding.
                     // Example: 801 at 50% rounds to 400, giving 400/801.
-                    percentage = (float)value / (float)original;
+                    percentage = (float)newSize / (float)currentSize;
 
                     Plot._scale = Plot._scale * percentage;
                     Plot._origin = new PointF(Plot._origin.X * percentage, Plot._origin.Y * percentage);
                     _isUpdatingCode = true;
-                    this.AutoScrollMinSize = b.Size;
+                    this.AutoScrollMinSize = resizedImage.Size;
                     _isUpdatingCode = false;
 
                     if (RenderScaleEvent != null)
@@ -2439,10 +2435,10 @@ namespace Sellaro.MotionAnalyzer.InertiaCalculator.Inertia2DRenderControl
                 }
                 try
                 {
-                    Image b = this.ResizeImageFile(this._imageOriginal, maxValue);
+                    Image resizedImage = this.ResizeImageFile(this._imageOriginal, maxValue);
 
                     this._image.Dispose();
-                    this._image = b;
+                    this._image = resizedImage;
 
                     float percentage = (float)maxValue / (float)valueForScale;
 

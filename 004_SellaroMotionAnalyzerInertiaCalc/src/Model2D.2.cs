@@ -193,13 +193,12 @@ namespace Sellaro.MotionAnalyzer.InertiaCalculator.Inertia2DRenderControl
         }
 
         /// <summary>
-        /// The ellipse's bounding box starts at the LEFT handle's X and the TOP handle's Y; despite
-        /// its name, the local center holds the left edge.
+        /// The ellipse's bounding box starts at the LEFT handle's X and the TOP handle's Y.
         /// </summary>
         public override GraphicsPath GeneratePath()
         {
-            PointF center = _points[(int)COORD.LEFT];
-            RectangleF bounds = new RectangleF( new PointF( center.X, _points[(int)COORD.TOP].Y ),
+            PointF left = _points[(int)COORD.LEFT];
+            RectangleF bounds = new RectangleF( new PointF( left.X, _points[(int)COORD.TOP].Y ),
                                                 new SizeF( _points[(int)COORD.RIGHT].X -
                                                               _points[(int)COORD.LEFT].X,
                                                            _points[(int)COORD.BOTTOM].Y -
@@ -218,8 +217,8 @@ namespace Sellaro.MotionAnalyzer.InertiaCalculator.Inertia2DRenderControl
                 {
                     // TOP and BOTTOM share the center X and LEFT and RIGHT share the center Y, so
                     // the center is read from TOP.X and LEFT.Y.
-                    PointF left = _points[(int)COORD.TOP];
-                    center = new PointF( left.X,
+                    PointF top = _points[(int)COORD.TOP];
+                    center = new PointF( top.X,
                                          _points[(int)COORD.LEFT].Y );
                 }
                 return center;
@@ -349,12 +348,12 @@ namespace Sellaro.MotionAnalyzer.InertiaCalculator.Inertia2DRenderControl
 
             bool result = false;
             float d = 0;
-            PointF inTopPoint = _points[(int)COORD.INTRIGHT];
+            PointF inRight = _points[(int)COORD.INTRIGHT];
             // Radii are taken from the horizontal handles before the switch, so every bound below
             // compares against the shape as it was before this drag.
-            float intRadius = ( inTopPoint.X - _points[(int)COORD.INTLEFT].X ) / 2.0f;
-            PointF topPoint = _points[(int)COORD.RIGHT];
-            float outRadius = ( topPoint.X - _points[(int)COORD.LEFT].X ) / 2.0f;
+            float intRadius = ( inRight.X - _points[(int)COORD.INTLEFT].X ) / 2.0f;
+            PointF right = _points[(int)COORD.RIGHT];
+            float outRadius = ( right.X - _points[(int)COORD.LEFT].X ) / 2.0f;
             List<PointF> prevPoints = new List<PointF>(_points);
             switch ( _resizePointIndex )
             {
@@ -529,8 +528,8 @@ namespace Sellaro.MotionAnalyzer.InertiaCalculator.Inertia2DRenderControl
 
         public override GraphicsPath GeneratePath()
         {
-            PointF center = _points[(int)COORD.LEFT];
-            RectangleF outRect = new RectangleF( new PointF( center.X, _points[(int)COORD.TOP].Y ),
+            PointF left = _points[(int)COORD.LEFT];
+            RectangleF outRect = new RectangleF( new PointF( left.X, _points[(int)COORD.TOP].Y ),
                                                 new SizeF( _points[(int)COORD.RIGHT].X - _points[(int)COORD.LEFT].X,
                                                             _points[(int)COORD.BOTTOM].Y - _points[(int)COORD.TOP].Y ) );
             GraphicsPath path = new GraphicsPath();
@@ -556,8 +555,8 @@ namespace Sellaro.MotionAnalyzer.InertiaCalculator.Inertia2DRenderControl
                 PointF center = PointF.Empty;
                 if ( _points != null )
                 {
-                    PointF left = _points[(int)COORD.TOP];
-                    center = new PointF( left.X,
+                    PointF top = _points[(int)COORD.TOP];
+                    center = new PointF( top.X,
                                          _points[(int)COORD.LEFT].Y );
                 }
                 return center;

@@ -461,40 +461,40 @@ namespace Sellaro.MotionAnalyzer.InertiaCalculator.Inertia2DRenderControl
         /// <returns>Clone of the current object</returns>
         virtual public Model2D Clone()
         {
-            Model2D _tempPoint;
+            Model2D clone;
             // Any subclass not tested here is cloned as a PrismModel. The clone relies on each
             // subclass constructor having created _points, since points are added to it below.
             if (this is SolidCylinderModel)
             {
-                _tempPoint = new SolidCylinderModel();
+                clone = new SolidCylinderModel();
             }
             else if (this is HollowCylinderModel)
             {
-                _tempPoint = new HollowCylinderModel();
+                clone = new HollowCylinderModel();
             }
             else if (this is CuboidModel)
             {
-                _tempPoint = new CuboidModel();
+                clone = new CuboidModel();
             }
             else
             {
-                _tempPoint = new PrismModel();
+                clone = new PrismModel();
             }
             // Colours and hit point width are not copied, so the clone keeps the defaults.
-            _tempPoint._ID = this._ID;
-            _tempPoint._isAdditive = this._isAdditive;
-            _tempPoint._isSelected = this._isSelected;
-            _tempPoint._isValid = this._isValid;
-            _tempPoint._ZOrder = this._ZOrder;
+            clone._ID = this._ID;
+            clone._isAdditive = this._isAdditive;
+            clone._isSelected = this._isSelected;
+            clone._isValid = this._isValid;
+            clone._ZOrder = this._ZOrder;
             //Copy the contents of the list
             foreach (PointF p in this._points)
             {
                 // The points are copied into the clone's own list, so moving the clone does not
                 // move the source.
-                _tempPoint._points.Add(p);
+                clone._points.Add(p);
             }
-            _tempPoint._resizePointIndex = this._resizePointIndex;
-            return _tempPoint;
+            clone._resizePointIndex = this._resizePointIndex;
+            return clone;
         }
         #endregion
 
