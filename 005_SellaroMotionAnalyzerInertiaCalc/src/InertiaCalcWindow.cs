@@ -516,15 +516,15 @@ namespace Sellaro.MotionAnalyzer.InertiaCalculator
             String[] cmdArgs = System.Environment.GetCommandLineArgs();
             string strmapcount = cmdArgs[0];
 
-            if(Int32.TryParse(strmapcount,out int i))
+            if(Int32.TryParse(strmapcount,out int handleValue))
             {
-                IntPtr fHandle;
+                IntPtr mappingHandle;
                 IntPtr MapView;
                 String strXML;
                 // read the data passed by the calling application through file mapping
-                fHandle = new IntPtr(i);
+                mappingHandle = new IntPtr(handleValue);
                 // A zero byte count maps the whole mapping.
-                MapView = InertiaCalcWindow.MapViewOfFile(fHandle, InertiaCalcWindow.FILE_MAP_READ | InertiaCalcWindow.FILE_MAP_WRITE, 0, 0, IntPtr.Zero);
+                MapView = InertiaCalcWindow.MapViewOfFile(mappingHandle, InertiaCalcWindow.FILE_MAP_READ | InertiaCalcWindow.FILE_MAP_WRITE, 0, 0, IntPtr.Zero);
                 if (MapView != (System.IntPtr)0)
                 {
                     strXML = "";
@@ -558,9 +558,9 @@ namespace Sellaro.MotionAnalyzer.InertiaCalculator
 
                 // The handle belongs to this process from here on. It is closed whether or not
                 // mapping succeeded.
-                if (fHandle != System.IntPtr.Zero)
+                if (mappingHandle != System.IntPtr.Zero)
                 {
-                    InertiaCalcWindow.CloseHandle(fHandle);
+                    InertiaCalcWindow.CloseHandle(mappingHandle);
                 }
             }
             else
@@ -654,17 +654,17 @@ namespace Sellaro.MotionAnalyzer.InertiaCalculator
                 // is missing, the templates are copied again and loading is retried.
                 if ((_viewsLayoutPathDictionary.ContainsKey(_inertiaController.InertiaDataManagerObject.
                     GetAssemblyParams("VIEW_MODE_TYPE").StringValue)) &&
-                    (File.Exists((string)_viewsLayoutPathDictionary[_inertiaController.InertiaDataManagerObject.
+                    (File.Exists(_viewsLayoutPathDictionary[_inertiaController.InertiaDataManagerObject.
                     GetAssemblyParams("VIEW_MODE_TYPE").StringValue])))
                 {
-                    this.dotNetBarManagerInertiaCal.LoadLayout((string)_viewsLayoutPathDictionary[_inertiaController.
+                    this.dotNetBarManagerInertiaCal.LoadLayout(_viewsLayoutPathDictionary[_inertiaController.
                     InertiaDataManagerObject.GetAssemblyParams("VIEW_MODE_TYPE").StringValue]);
                 }
                 else
                 {
                     _viewsLayout.ReCopyLayoutsToTempFolder();
                     _viewsLayoutPathDictionary = _viewsLayout.GetLayoutsPathDictionary();
-                    this.dotNetBarManagerInertiaCal.LoadLayout((string)_viewsLayoutPathDictionary[_inertiaController.
+                    this.dotNetBarManagerInertiaCal.LoadLayout(_viewsLayoutPathDictionary[_inertiaController.
                         InertiaDataManagerObject.GetAssemblyParams("VIEW_MODE_TYPE").StringValue]);
                 }
             }
@@ -847,19 +847,19 @@ namespace Sellaro.MotionAnalyzer.InertiaCalculator
                         {
                             if ((_viewsLayoutPathDictionary.ContainsKey(_inertiaController.
                                 InertiaDataManagerObject.GetAssemblyParams("VIEW_MODE_TYPE").StringValue)) &&
-                                (File.Exists((string)_viewsLayoutPathDictionary[_inertiaController.
+                                (File.Exists(_viewsLayoutPathDictionary[_inertiaController.
                                 InertiaDataManagerObject.GetAssemblyParams("VIEW_MODE_TYPE").StringValue])))
                             {
                                 this.dotNetBarManagerInertiaCal
-                                    .SaveLayout((string)(_viewsLayoutPathDictionary[_inertiaController.InertiaDataManagerObject
-                                    .GetAssemblyParams("VIEW_MODE_TYPE").StringValue]));
+                                    .SaveLayout(_viewsLayoutPathDictionary[_inertiaController.InertiaDataManagerObject
+                                    .GetAssemblyParams("VIEW_MODE_TYPE").StringValue]);
                             }
                             else
                             {
                                 _viewsLayout.ReCopyLayoutsToTempFolder();
                                 _viewsLayoutPathDictionary = _viewsLayout.GetLayoutsPathDictionary();
                                 this.dotNetBarManagerInertiaCal
-                                    .SaveLayout((string)_viewsLayoutPathDictionary[_inertiaController.InertiaDataManagerObject
+                                    .SaveLayout(_viewsLayoutPathDictionary[_inertiaController.InertiaDataManagerObject
                                     .GetAssemblyParams("VIEW_MODE_TYPE").StringValue]);
                             }
                         }
@@ -1102,17 +1102,17 @@ namespace Sellaro.MotionAnalyzer.InertiaCalculator
                 {
                     if ((_viewsLayoutPathDictionary.ContainsKey(_inertiaController.
                         InertiaDataManagerObject.GetAssemblyParams("VIEW_MODE_TYPE").StringValue)) &&
-                        (File.Exists((string)_viewsLayoutPathDictionary[_inertiaController.
+                        (File.Exists(_viewsLayoutPathDictionary[_inertiaController.
                         InertiaDataManagerObject.GetAssemblyParams("VIEW_MODE_TYPE").StringValue])))
                     {
-                        this.dotNetBarManagerInertiaCal.LoadLayout((string)_viewsLayoutPathDictionary[_inertiaController.
+                        this.dotNetBarManagerInertiaCal.LoadLayout(_viewsLayoutPathDictionary[_inertiaController.
                             InertiaDataManagerObject.GetAssemblyParams("VIEW_MODE_TYPE").StringValue]);
                     }
                     else
                     {
                         _viewsLayout.ReCopyLayoutsToTempFolder();
                         _viewsLayoutPathDictionary = _viewsLayout.GetLayoutsPathDictionary();
-                        this.dotNetBarManagerInertiaCal.LoadLayout((string)_viewsLayoutPathDictionary[_inertiaController.
+                        this.dotNetBarManagerInertiaCal.LoadLayout(_viewsLayoutPathDictionary[_inertiaController.
                             InertiaDataManagerObject.GetAssemblyParams("VIEW_MODE_TYPE").StringValue]);
                     }
                 }
@@ -1401,46 +1401,46 @@ namespace Sellaro.MotionAnalyzer.InertiaCalculator
 
                 // The ANSI copy is the source for the raw copy into the mapping and is freed after
                 // it.
-                IntPtr MakedXMLStrPtr = Marshal.StringToCoTaskMemAnsi(strinertiaData);
+                IntPtr xmlAnsiPtr = Marshal.StringToCoTaskMemAnsi(strinertiaData);
 
-                IntPtr fileHeandle;
+                IntPtr mappingHandle;
                 uint xmlByteCount = (uint)Encoding.Default.GetByteCount(strinertiaData);
                 // The mapping is backed by the paging file because the handle is
                 // INVALID_HANDLE_VALUE. It is named after the decimal value of this process's main
                 // window handle, and that same name is sent to the parent below so the parent can
                 // open the mapping.
-                fileHeandle = InertiaCalcWindow.CreateFileMapping(InertiaCalcWindow.InvalidHandleValue,
+                mappingHandle = InertiaCalcWindow.CreateFileMapping(InertiaCalcWindow.InvalidHandleValue,
                     System.IntPtr.Zero, InertiaCalcWindow.PAGE_READWRITE, 0, xmlByteCount,
                     Process.GetCurrentProcess().MainWindowHandle.ToString());
                 IntPtr MapView = System.IntPtr.Zero;
-                if (fileHeandle != System.IntPtr.Zero)
+                if (mappingHandle != System.IntPtr.Zero)
                 {
-                    MapView = InertiaCalcWindow.MapViewOfFile(fileHeandle,
+                    MapView = InertiaCalcWindow.MapViewOfFile(mappingHandle,
                                 InertiaCalcWindow.FILE_MAP_WRITE, 0, 0, IntPtr.Zero);
                     // If the view cannot be mapped, the parent gets "Closed", the same message it
                     // gets on Cancel, so no inertia data is returned.
                     if (MapView == (System.IntPtr)0)
                     {
-                        InertiaCalcWindow.CloseHandle(fileHeandle);
-                        fileHeandle = System.IntPtr.Zero;
+                        InertiaCalcWindow.CloseHandle(mappingHandle);
+                        mappingHandle = System.IntPtr.Zero;
                         strinertiaData = "Closed";
                         InertiaCalcWindow.SendMessageWithData(Process.GetCurrentProcess().
                             MainWindowHandle, strinertiaData, _MAWndHandle);
                     }
                     else
                     {
-                        InertiaCalcWindow.CopyMemory(MapView, MakedXMLStrPtr, xmlByteCount);
+                        InertiaCalcWindow.CopyMemory(MapView, xmlAnsiPtr, xmlByteCount);
                         InertiaCalcWindow.SendMessageWithData(Process.GetCurrentProcess().MainWindowHandle,
                             Process.GetCurrentProcess().MainWindowHandle.ToString(), _MAWndHandle);
                         // SendMessage blocks until the parent has handled WM_COPYDATA, so the
                         // parent must open and read the mapping inside that handler. Once the view
                         // is unmapped and this last handle is closed, the data is gone.
                         InertiaCalcWindow.UnmapViewOfFile(MapView);
-                        InertiaCalcWindow.CloseHandle(fileHeandle);
-                        fileHeandle = System.IntPtr.Zero;
+                        InertiaCalcWindow.CloseHandle(mappingHandle);
+                        mappingHandle = System.IntPtr.Zero;
                     }
                 }
-                Marshal.FreeCoTaskMem(MakedXMLStrPtr);
+                Marshal.FreeCoTaskMem(xmlAnsiPtr);
             }          
 
             // Closing raises FormClosed, which sends "Closed" to the parent as well. The parent
@@ -1462,18 +1462,18 @@ namespace Sellaro.MotionAnalyzer.InertiaCalculator
         /// Sends messages to windows(IPC)
         /// </summary>
         /// <param name="sourceHandle">Source of the message to be stored in a global structure</param>
-        /// <param name="str">String to be sent</param>
+        /// <param name="message">String to be sent</param>
         /// <param name="destHandle">Destination of the message</param>
-        static public void SendMessageWithData(IntPtr sourceHandle, string str, IntPtr destHandle)
+        static public void SendMessageWithData(IntPtr sourceHandle, string message, IntPtr destHandle)
         {
             COPYDATASTRUCT cds;
             cds.dwData = sourceHandle;
             // The extra terminator plus the null added by StringToCoTaskMemAnsi make cbData match
             // the buffer size. For example, "Closed" becomes "Closed\0" with length 7, cbData 8,
             // and an 8-byte buffer.
-            str += '\0';
-            cds.cbData = str.Length + 1;
-            cds.lpData = Marshal.StringToCoTaskMemAnsi(str);
+            message += '\0';
+            cds.cbData = message.Length + 1;
+            cds.lpData = Marshal.StringToCoTaskMemAnsi(message);
             IntPtr ptrCopyData = Marshal.AllocCoTaskMem(Marshal.SizeOf(cds));
             Marshal.StructureToPtr(cds, ptrCopyData, true);
             // WM_COPYDATA is synchronous and the receiver gets its own copy during the call, so
@@ -1615,13 +1615,13 @@ namespace Sellaro.MotionAnalyzer.InertiaCalculator
             {
                 if (!_viewsDictionary.ContainsKey(kvp.Key))
                 {
-                    StringBuilder _objString1 = new StringBuilder();
-                    _objString1.Append(_classViewMappings.getAttributeValue(
+                    StringBuilder viewClassName = new StringBuilder();
+                    viewClassName.Append(_classViewMappings.getAttributeValue(
                         _inertiaController.InertiaDataManagerObject.GetAssemblyParams("VIEW_MODE_TYPE").StringValue, kvp.Key));
-                    if (_objString1.ToString() != "")
+                    if (viewClassName.ToString() != "")
                     {
                         //create as many new bar as number of views
-                        StringBuilder _objString = new StringBuilder();
+                        StringBuilder viewTypeName = new StringBuilder();
                         DevComponents.DotNetBar.Bar objBar = new DevComponents.DotNetBar.Bar();
                         objBar.AutoHideChanged += new EventHandler(this.bar_AutoHideChanged);
                         objBar.AutoHideDisplay += new DevComponents.DotNetBar.DotNetBarManager.AutoHideDisplayEventHandler(this.bar_AutoHideDisplay);
@@ -1676,14 +1676,14 @@ namespace Sellaro.MotionAnalyzer.InertiaCalculator
 
                         //Create view instance from dictionary
 
-                        _objString.Append("Sellaro.MotionAnalyzer.InertiaCalculator.Views.");
+                        viewTypeName.Append("Sellaro.MotionAnalyzer.InertiaCalculator.Views.");
 
-                        _objString.Append(_objString1.ToString());
+                        viewTypeName.Append(viewClassName.ToString());
 
                         // With a null assembly name the type is resolved in the executing
                         // assembly, so the mapped class must be in the Views namespace here and
                         // have a public parameterless constructor.
-                        IView objView = (IView)Activator.CreateInstance(null, _objString.ToString()).Unwrap();
+                        IView objView = (IView)Activator.CreateInstance(null, viewTypeName.ToString()).Unwrap();
 
                         objPanelDockContainer.Name = kvp.Key;
                         // This fills the container created in the constructor loop. Views made
@@ -1749,14 +1749,14 @@ namespace Sellaro.MotionAnalyzer.InertiaCalculator
                         strInertiaModeType = _inertiaController.InertiaDataManagerObject.
                             GetAssemblyParams("VIEW_MODE_TYPE").StringValue;
                     }
-                    StringBuilder _objString1 = new StringBuilder();
-                    _objString1.Append(_classViewMappings.getAttributeValue(strInertiaModeType, strViewType));
+                    StringBuilder viewClassName = new StringBuilder();
+                    viewClassName.Append(_classViewMappings.getAttributeValue(strInertiaModeType, strViewType));
                     // An empty class name in the mapping means this mode has no view in this slot.
-                    if (_objString1.ToString() == "")
+                    if (viewClassName.ToString() == "")
                     {
                         return;
                     }
-                    StringBuilder _objString = new StringBuilder();
+                    StringBuilder viewTypeName = new StringBuilder();
                     DevComponents.DotNetBar.Bar objBar = new DevComponents.DotNetBar.Bar();
                     objBar.AutoHideChanged += new EventHandler(this.bar_AutoHideChanged);
                     objBar.AutoHideDisplay += new DevComponents.DotNetBar.DotNetBarManager.AutoHideDisplayEventHandler(this.bar_AutoHideDisplay);
@@ -1813,12 +1813,12 @@ namespace Sellaro.MotionAnalyzer.InertiaCalculator
 
                     //Create view instance from dictionary
 
-                    _objString.Append("Sellaro.MotionAnalyzer.InertiaCalculator.Views.");
+                    viewTypeName.Append("Sellaro.MotionAnalyzer.InertiaCalculator.Views.");
 
-                    _objString.Append(_objString1.ToString());
+                    viewTypeName.Append(viewClassName.ToString());
 
                     IView objView =
-                        (IView)Activator.CreateInstance(null, _objString.ToString()).Unwrap();
+                        (IView)Activator.CreateInstance(null, viewTypeName.ToString()).Unwrap();
 
                     objBar.Text = objView.Title;
                    
@@ -1876,14 +1876,14 @@ namespace Sellaro.MotionAnalyzer.InertiaCalculator
                         strInertiaModeType = _inertiaController.InertiaDataManagerObject.
                             GetAssemblyParams("VIEW_MODE_TYPE").StringValue;
                     }
-                    StringBuilder _objString1 = new StringBuilder();
-                    _objString1.Append(_classViewMappings.getAttributeValue(strInertiaModeType, strViewType));
-                    if (_objString1.ToString() == "")
+                    StringBuilder viewClassName = new StringBuilder();
+                    viewClassName.Append(_classViewMappings.getAttributeValue(strInertiaModeType, strViewType));
+                    if (viewClassName.ToString() == "")
                     {
                         return;
                     }
-                    StringBuilder _objString = new StringBuilder();
-                    bool bContainer = false;
+                    StringBuilder viewTypeName = new StringBuilder();
+                    bool wasAutoHidden = false;
 
                     // A swap needs the old view to be registered; otherwise nothing is done.
                     if (_viewsDictionary.ContainsKey(strViewType) == false)
@@ -1892,20 +1892,20 @@ namespace Sellaro.MotionAnalyzer.InertiaCalculator
                     }
                     // The slot keeps its view when the mapped class name equals the current view's
                     // class name.
-                    if (_viewsDictionary[strViewType].GetType().Name != _objString1.ToString())
+                    if (_viewsDictionary[strViewType].GetType().Name != viewClassName.ToString())
                     {
                         //Create view instance from dictionary
-                        _objString.Append("Sellaro.MotionAnalyzer.InertiaCalculator.Views.");
+                        viewTypeName.Append("Sellaro.MotionAnalyzer.InertiaCalculator.Views.");
 
-                        _objString.Append(_objString1.ToString());
+                        viewTypeName.Append(viewClassName.ToString());
 
                         IView objView =
-                            (IView)Activator.CreateInstance(null, _objString.ToString()).Unwrap();
+                            (IView)Activator.CreateInstance(null, viewTypeName.ToString()).Unwrap();
                         // The auto-hide state is remembered so an auto-hidden bar is not forced
                         // open after the swap.
                         if (((DevComponents.DotNetBar.Bar)_containersDictionary[strViewType].ContainerControl).AutoHide)
                         {
-                            bContainer = true;
+                            wasAutoHidden = true;
                         }
                         ((Control)objView).Visible = false;
                         // The old view is detached from the panel and replaced by the new one
@@ -1939,7 +1939,7 @@ namespace Sellaro.MotionAnalyzer.InertiaCalculator
 
                         _containersDictionary[strViewType].Control.Controls.Add((Control)objView);
 
-                        if (!bContainer)
+                        if (!wasAutoHidden)
                         {
                             ((DevComponents.DotNetBar.Bar)_containersDictionary[strViewType].ContainerControl).Show();
                         }
@@ -2065,24 +2065,24 @@ namespace Sellaro.MotionAnalyzer.InertiaCalculator
                         _inertiaController = new InertiaController(inertiaController);
 
                         //serialize  axis name etc
-                        Parameter objParam = new Parameter("Dummy variable");
+                        Parameter assemblyParam = new Parameter("Dummy variable");
 
                         //assign original axis data
-                        objParam.EqualTo(_inertiaController.InertiaDataManagerObject.GetAssemblyParams("AXIS_NAME"));
-                        objParam.StringValue = strAxisName;
-                        _inertiaController.InertiaDataManagerObject.SetAssemblyParams("AXIS_NAME", objParam);
+                        assemblyParam.EqualTo(_inertiaController.InertiaDataManagerObject.GetAssemblyParams("AXIS_NAME"));
+                        assemblyParam.StringValue = strAxisName;
+                        _inertiaController.InertiaDataManagerObject.SetAssemblyParams("AXIS_NAME", assemblyParam);
 
-                        objParam.EqualTo(_inertiaController.InertiaDataManagerObject.GetAssemblyParams("COMPONENT_NAME"));
-                        objParam.StringValue = strComponentName;
-                        _inertiaController.InertiaDataManagerObject.SetAssemblyParams("COMPONENT_NAME", objParam);
+                        assemblyParam.EqualTo(_inertiaController.InertiaDataManagerObject.GetAssemblyParams("COMPONENT_NAME"));
+                        assemblyParam.StringValue = strComponentName;
+                        _inertiaController.InertiaDataManagerObject.SetAssemblyParams("COMPONENT_NAME", assemblyParam);
 
-                        objParam.EqualTo(_inertiaController.InertiaDataManagerObject.GetAssemblyParams("MECHANISM_NAME"));
-                        objParam.StringValue = strMechanismName;
-                        _inertiaController.InertiaDataManagerObject.SetAssemblyParams("MECHANISM_NAME", objParam);
+                        assemblyParam.EqualTo(_inertiaController.InertiaDataManagerObject.GetAssemblyParams("MECHANISM_NAME"));
+                        assemblyParam.StringValue = strMechanismName;
+                        _inertiaController.InertiaDataManagerObject.SetAssemblyParams("MECHANISM_NAME", assemblyParam);
 
-                        objParam.EqualTo(_inertiaController.InertiaDataManagerObject.GetAssemblyParams("INERTIA_MODE"));
-                        objParam.StringValue = strInertiaMode;
-                        _inertiaController.InertiaDataManagerObject.SetAssemblyParams("INERTIA_MODE", objParam);
+                        assemblyParam.EqualTo(_inertiaController.InertiaDataManagerObject.GetAssemblyParams("INERTIA_MODE"));
+                        assemblyParam.StringValue = strInertiaMode;
+                        _inertiaController.InertiaDataManagerObject.SetAssemblyParams("INERTIA_MODE", assemblyParam);
 
                         // UpdateViews is called directly rather than through InertiaEventHandler,
                         // so the start angle and the change flag are not touched. The mode change
@@ -2397,10 +2397,8 @@ namespace Sellaro.MotionAnalyzer.InertiaCalculator
 
                 if (MADataNode != null)
                 {
-                    string MHandle = MADataNode["MAWinHandle"].InnerText;
                     // The window handle arrives as decimal text of a 32-bit value.
-                    int iVal = Int32.Parse(MHandle);
-                    _MAWndHandle = (IntPtr)iVal;
+                    _MAWndHandle = (IntPtr)Int32.Parse(MADataNode["MAWinHandle"].InnerText);
                 }
 
                 XmlNode SettingsDataNode = root.SelectSingleNode("SettingData");
@@ -2414,7 +2412,7 @@ namespace Sellaro.MotionAnalyzer.InertiaCalculator
                         XmlNodeList UnitList = UnitSetting.ChildNodes;
                         if (UnitList != null)
                         {
-                            Dictionary<int, int> _entityDefaultUnits = new Dictionary<int, int>();
+                            Dictionary<int, int> entityDefaultUnits = new Dictionary<int, int>();
 
                             for (int i = 0; i < UnitList.Count; i++)
                             {
@@ -2424,12 +2422,12 @@ namespace Sellaro.MotionAnalyzer.InertiaCalculator
                                 int iUnitVal = Int32.Parse(UnitNavigator.GetAttribute("DefaultUnit", ""));
 
                                 // If a unit id repeats, the first DefaultUnit wins.
-                                if (!_entityDefaultUnits.ContainsKey(iUnitID))
+                                if (!entityDefaultUnits.ContainsKey(iUnitID))
                                 {
-                                    _entityDefaultUnits.Add(iUnitID, iUnitVal);
+                                    entityDefaultUnits.Add(iUnitID, iUnitVal);
                                 }
                             }
-                            UnitData.SetEntityDefaultUnits(_entityDefaultUnits);
+                            UnitData.SetEntityDefaultUnits(entityDefaultUnits);
                         }
                     }
                     XmlNode UnitInSetting = SettingsDataNode.SelectSingleNode("SetInDefaultUnits");
@@ -2487,33 +2485,33 @@ namespace Sellaro.MotionAnalyzer.InertiaCalculator
                     string ModelComponentName = ModelAxisDataNode["ComponentName"].InnerText;
                     string ModelMechanismName = ModelAxisDataNode["MechanismName"].InnerText;
                     string ModelInertiaMode = ModelAxisDataNode["InertiaMode"].InnerText;
-                    Parameter pValue = new Parameter("Dummy variable");
+                    Parameter assemblyParam = new Parameter("Dummy variable");
 
-                    pValue.EqualTo(_inertiaController.InertiaDataManagerObject.GetAssemblyParams("AXIS_NAME"));
-                    pValue.StringValue = ModelAxisName;
-                    _inertiaController.InertiaDataManagerObject.SetAssemblyParams("AXIS_NAME", pValue);
+                    assemblyParam.EqualTo(_inertiaController.InertiaDataManagerObject.GetAssemblyParams("AXIS_NAME"));
+                    assemblyParam.StringValue = ModelAxisName;
+                    _inertiaController.InertiaDataManagerObject.SetAssemblyParams("AXIS_NAME", assemblyParam);
 
-                    pValue.EqualTo(_inertiaController.InertiaDataManagerObject.GetAssemblyParams("COMPONENT_NAME"));
-                    pValue.StringValue = ModelComponentName;
-                    _inertiaController.InertiaDataManagerObject.SetAssemblyParams("COMPONENT_NAME", pValue);
+                    assemblyParam.EqualTo(_inertiaController.InertiaDataManagerObject.GetAssemblyParams("COMPONENT_NAME"));
+                    assemblyParam.StringValue = ModelComponentName;
+                    _inertiaController.InertiaDataManagerObject.SetAssemblyParams("COMPONENT_NAME", assemblyParam);
 
-                    pValue.EqualTo(_inertiaController.InertiaDataManagerObject.GetAssemblyParams("MECHANISM_NAME"));
-                    pValue.StringValue = ModelMechanismName;
-                    _inertiaController.InertiaDataManagerObject.SetAssemblyParams("MECHANISM_NAME", pValue);
+                    assemblyParam.EqualTo(_inertiaController.InertiaDataManagerObject.GetAssemblyParams("MECHANISM_NAME"));
+                    assemblyParam.StringValue = ModelMechanismName;
+                    _inertiaController.InertiaDataManagerObject.SetAssemblyParams("MECHANISM_NAME", assemblyParam);
 
-                    pValue.EqualTo(_inertiaController.InertiaDataManagerObject.GetAssemblyParams("INERTIA_MODE"));
+                    assemblyParam.EqualTo(_inertiaController.InertiaDataManagerObject.GetAssemblyParams("INERTIA_MODE"));
                     // Only the exact text "Secondary" selects secondary mode; anything else,
                     // including empty text, selects the primary value.
                     if (ModelInertiaMode == "Secondary")
                     {
-                        pValue.StringValue = "SECONDARY_INERTIA_MODE";
+                        assemblyParam.StringValue = "SECONDARY_INERTIA_MODE";
                     }
                     else
                     {
-                        pValue.StringValue = "PRIMAY_INERTIA_MODE";
+                        assemblyParam.StringValue = "PRIMAY_INERTIA_MODE";
                     }
 
-                    _inertiaController.InertiaDataManagerObject.SetAssemblyParams("INERTIA_MODE", pValue);
+                    _inertiaController.InertiaDataManagerObject.SetAssemblyParams("INERTIA_MODE", assemblyParam);
                 }
                 UnitData._setInDefaultUnit = false;
                 return true;

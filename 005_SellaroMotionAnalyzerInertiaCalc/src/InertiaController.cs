@@ -10,7 +10,7 @@ namespace Sellaro.MotionAnalyzer.InertiaCalculator
 {
     /// <summary>
     /// Keeps the selected element index and the cut/copy state on top of the data manager; every
-    /// error is appended to _exceptionList1 and stays there until ClearException.
+    /// error is appended to _exceptionList and stays there until ClearException.
     /// </summary>
     class InertiaController
     {
@@ -20,7 +20,7 @@ namespace Sellaro.MotionAnalyzer.InertiaCalculator
         int _nCurrentElement;
         private InertiaDataManager _inertiaDataManager;
         [XmlIgnore]
-        List<InertiaException> _exceptionList1;
+        List<InertiaException> _exceptionList;
         [XmlIgnore]
         bool _bCutElement;
         [XmlIgnore]
@@ -35,21 +35,21 @@ namespace Sellaro.MotionAnalyzer.InertiaCalculator
             _nCurrentElement = -1;
             _bCutElement = false;
             _nElementToCut = -1;
-            _exceptionList1 = new List<InertiaException>();
+            _exceptionList = new List<InertiaException>();
         }
 
         /// <summary>
         /// Copies the data manager but shares the exception list and the held element with the
         /// source controller.
         /// </summary>
-        public InertiaController(InertiaController v)
+        public InertiaController(InertiaController source)
         {
-            _inertiaDataManager = new InertiaDataManager(v._inertiaDataManager);
-            _nCurrentElement = v._nCurrentElement;
-            _bCutElement = v._bCutElement;
-            _nElementToCut = v._nElementToCut;
-            _exceptionList1 = v._exceptionList1;
-            _elementCopy = v._elementCopy;
+            _inertiaDataManager = new InertiaDataManager(source._inertiaDataManager);
+            _nCurrentElement = source._nCurrentElement;
+            _bCutElement = source._bCutElement;
+            _nElementToCut = source._nElementToCut;
+            _exceptionList = source._exceptionList;
+            _elementCopy = source._elementCopy;
         }
 
         #region Controller Methods
@@ -89,7 +89,7 @@ namespace Sellaro.MotionAnalyzer.InertiaCalculator
         /// </summary>
         private MARESULT GetExceptionStatus()
         {
-            if (_exceptionList1.Count > 0)
+            if (_exceptionList.Count > 0)
             {
                 return MARESULT.ERROR;
             }
@@ -306,11 +306,11 @@ namespace Sellaro.MotionAnalyzer.InertiaCalculator
 
             ElementDataFormat elementContainer = new ElementDataFormat(currentElement);
 
-            IDataObject o = new DataObject();
-            o.SetData(ElementDataFormat.Format.Name, true, elementContainer);
+            IDataObject dataObject = new DataObject();
+            dataObject.SetData(ElementDataFormat.Format.Name, true, elementContainer);
             Clipboard.Clear();
             // The true flag keeps the data on the clipboard after the application exits.
-            Clipboard.SetDataObject(o, true);
+            Clipboard.SetDataObject(dataObject, true);
             return MARESULT.SUCCESS;
 
         }
@@ -319,11 +319,11 @@ namespace Sellaro.MotionAnalyzer.InertiaCalculator
 
             // An empty clipboard gives an empty data object on Windows but null under Mono.
             IDataObject transferObject = Clipboard.GetDataObject() ?? new DataObject();
-            ElementDataFormat treeNode;
+            ElementDataFormat elementInfo;
             if (transferObject.GetDataPresent(ElementDataFormat.Format.Name))
             {
-                treeNode = (ElementDataFormat)transferObject.GetData(ElementDataFormat.Format.Name);
-                if (treeNode != null)
+                elementInfo = (ElementDataFormat)transferObject.GetData(ElementDataFormat.Format.Name);
+                if (elementInfo != null)
                     return true;
             }
             return false;
@@ -382,7 +382,7 @@ namespace Sellaro.MotionAnalyzer.InertiaCalculator
 
                                 InertiaException e = new InertiaException(ExceptionType.CORE, "", "Inertia Controller", "ID1013", "-");
                                 e.AddException(exception);
-                                _exceptionList1.Add(e);
+                                _exceptionList.Add(e);
                                 retVal = MARESULT.ERROR;
                             }
                             else
@@ -437,19 +437,19 @@ namespace Sellaro.MotionAnalyzer.InertiaCalculator
 			
 			if (exception != null)
             {
-                _exceptionList1.Add(exception);
+                _exceptionList.Add(exception);
                 return GetExceptionStatus();
             }
 
-            Element element1 = _inertiaDataManager.GetElements(_nCurrentElement, _nCurrentElement)[0];
+            Element element = _inertiaDataManager.GetElements(_nCurrentElement, _nCurrentElement)[0];
 
             if ((currentElement.GetParam("ELEMENT_TYPE").StringValue != "SOLIDWORKS_ELEMENT") &&
-                (element1.GetParam("ELEMENT_TYPE").StringValue != "SOLIDWORKS_ELEMENT"))
+                (element.GetParam("ELEMENT_TYPE").StringValue != "SOLIDWORKS_ELEMENT"))
             {
-                CopyElementParameters(element1, currentElement);
+                CopyElementParameters(element, currentElement);
             }
             
-            element1.ComputeInertia();
+            element.ComputeInertia();
             return GetExceptionStatus();
         }
         public MARESULT UpdateSelectedElement(Element element)
@@ -469,13 +469,13 @@ namespace Sellaro.MotionAnalyzer.InertiaCalculator
 
         public void UpdateStartAngle(float angle)
         {
-            Parameter temp = new Parameter("Dummy Parameter");
+            Parameter startAngle = new Parameter("Dummy Parameter");
             // The copy keeps the existing parameter's other fields so that only the SI value is
             // replaced.
-            temp.EqualTo(_inertiaDataManager.GetAssemblyParams("START_ANGLE"));
+            startAngle.EqualTo(_inertiaDataManager.GetAssemblyParams("START_ANGLE"));
 
-            temp.SIValue = angle;
-            _inertiaDataManager.SetAssemblyParams("START_ANGLE", temp);
+            startAngle.SIValue = angle;
+            _inertiaDataManager.SetAssemblyParams("START_ANGLE", startAngle);
 
         }
 
@@ -510,8 +510,7 @@ namespace Sellaro.MotionAnalyzer.InertiaCalculator
         }
         public void SetInertiaMode(string inertiaMode)
         {
-            Parameter temp = new Parameter(inertiaMode);
-            _inertiaDataManager.SetAssemblyParams("VIEW_MODE_TYPE", temp);
+            _inertiaDataManager.SetAssemblyParams("VIEW_MODE_TYPE", new Parameter(inertiaMode));
 
         }
 
@@ -522,7 +521,7 @@ namespace Sellaro.MotionAnalyzer.InertiaCalculator
         public void AddException(InertiaException objException)
         {
             if (objException != null)
-                _exceptionList1.Add(objException);
+                _exceptionList.Add(objException);
         }
 
         //To added controller list of exception. This added exception has to be return with all other exception in controller if available.
@@ -532,7 +531,7 @@ namespace Sellaro.MotionAnalyzer.InertiaCalculator
                 return;
             for (int i = 0; i < objExceptionList.Count; i++)
             {
-                _exceptionList1.Add(objExceptionList[i]);
+                _exceptionList.Add(objExceptionList[i]);
             }
         }
 
@@ -540,16 +539,16 @@ namespace Sellaro.MotionAnalyzer.InertiaCalculator
         public List<InertiaException> GetExceptionList()
         {
             // Returns null, not an empty list, when no exception is held.
-            if (_exceptionList1.Count > 0)
-                return _exceptionList1;
+            if (_exceptionList.Count > 0)
+                return _exceptionList;
 
             return null;
         }
 
         public void ClearException()
         {
-            if (_exceptionList1 != null)
-                _exceptionList1.Clear();
+            if (_exceptionList != null)
+                _exceptionList.Clear();
         }
         #endregion
 

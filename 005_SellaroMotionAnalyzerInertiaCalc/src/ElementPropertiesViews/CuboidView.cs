@@ -73,20 +73,20 @@ namespace Sellaro.MotionAnalyzer.InertiaCalculator.ElementPropertiesViews
             InitializeComponent();
             _curElementNo = 0;
 
-            // The nine coordinate and size fields share entity 0 for the parameter and its default
-            // unit; density and mass use entities 22 and 7.
-            _editComboCGX.InitializeParameter(0, 0, UnitData.GetEntity(0).GetDefaultUnitID(5));
-            _editComboCGY.InitializeParameter(0, 0, UnitData.GetEntity(0).GetDefaultUnitID(5));
-            _editComboX1.InitializeParameter(0, 0, UnitData.GetEntity(0).GetDefaultUnitID(5));
-            _editComboY1.InitializeParameter(0, 0, UnitData.GetEntity(0).GetDefaultUnitID(5));
-            _editComboX2.InitializeParameter(0, 0, UnitData.GetEntity(0).GetDefaultUnitID(5));
-            _editComboY2.InitializeParameter(0, 0, UnitData.GetEntity(0).GetDefaultUnitID(5));
-            _editComboWidth.InitializeParameter(0, 0, UnitData.GetEntity(0).GetDefaultUnitID(5));
-            _editComboHeight.InitializeParameter(0, 0, UnitData.GetEntity(0).GetDefaultUnitID(5));
-            _editComboLength.InitializeParameter(0, 0, UnitData.GetEntity(0).GetDefaultUnitID(5));
-            _editComboDensity.InitializeParameter(0, 22, UnitData.GetEntity(22).GetDefaultUnitID(5));
+            // The nine coordinate and size fields share LINEAR_DISTANCE for the parameter and its
+            // default unit; density and mass use DENSITY and MASS.
+            _editComboCGX.InitializeParameter(0, UnitConst.LINEAR_DISTANCE, UnitData.GetEntity(UnitConst.LINEAR_DISTANCE).GetDefaultUnitID(UnitConst.USER_DEFAULT));
+            _editComboCGY.InitializeParameter(0, UnitConst.LINEAR_DISTANCE, UnitData.GetEntity(UnitConst.LINEAR_DISTANCE).GetDefaultUnitID(UnitConst.USER_DEFAULT));
+            _editComboX1.InitializeParameter(0, UnitConst.LINEAR_DISTANCE, UnitData.GetEntity(UnitConst.LINEAR_DISTANCE).GetDefaultUnitID(UnitConst.USER_DEFAULT));
+            _editComboY1.InitializeParameter(0, UnitConst.LINEAR_DISTANCE, UnitData.GetEntity(UnitConst.LINEAR_DISTANCE).GetDefaultUnitID(UnitConst.USER_DEFAULT));
+            _editComboX2.InitializeParameter(0, UnitConst.LINEAR_DISTANCE, UnitData.GetEntity(UnitConst.LINEAR_DISTANCE).GetDefaultUnitID(UnitConst.USER_DEFAULT));
+            _editComboY2.InitializeParameter(0, UnitConst.LINEAR_DISTANCE, UnitData.GetEntity(UnitConst.LINEAR_DISTANCE).GetDefaultUnitID(UnitConst.USER_DEFAULT));
+            _editComboWidth.InitializeParameter(0, UnitConst.LINEAR_DISTANCE, UnitData.GetEntity(UnitConst.LINEAR_DISTANCE).GetDefaultUnitID(UnitConst.USER_DEFAULT));
+            _editComboHeight.InitializeParameter(0, UnitConst.LINEAR_DISTANCE, UnitData.GetEntity(UnitConst.LINEAR_DISTANCE).GetDefaultUnitID(UnitConst.USER_DEFAULT));
+            _editComboLength.InitializeParameter(0, UnitConst.LINEAR_DISTANCE, UnitData.GetEntity(UnitConst.LINEAR_DISTANCE).GetDefaultUnitID(UnitConst.USER_DEFAULT));
+            _editComboDensity.InitializeParameter(0, UnitConst.DENSITY, UnitData.GetEntity(UnitConst.DENSITY).GetDefaultUnitID(UnitConst.USER_DEFAULT));
 
-            _editComboMass.InitializeParameter(0, 7, UnitData.GetEntity(7).GetDefaultUnitID(5));
+            _editComboMass.InitializeParameter(0, UnitConst.MASS, UnitData.GetEntity(UnitConst.MASS).GetDefaultUnitID(UnitConst.USER_DEFAULT));
 
             // Coordinates and sizes are bounded to the float range, about ±3.4e38, instead of the
             // designer's double range. Length, density and mass keep the double range.
@@ -113,24 +113,24 @@ namespace Sellaro.MotionAnalyzer.InertiaCalculator.ElementPropertiesViews
             SetPreviousText();
 
             // add data to material combo
-            var material = new InertiaData.Material();
-            Dictionary<string, double> materialDict = material.GetMaterialDensityCollection();
-            DevComponents.Editors.ComboItem cmb;
+            var materialCatalog = new InertiaData.Material();
+            Dictionary<string, double> materialDict = materialCatalog.GetMaterialDensityCollection();
+            DevComponents.Editors.ComboItem comboItem;
             foreach (var item in materialDict)
             {
-                cmb = new DevComponents.Editors.ComboItem();
-                cmb.Text = item.Key;
-                cmb.TextAlignment = System.Drawing.StringAlignment.Near;
-                cmb.TextLineAlignment = System.Drawing.StringAlignment.Center;
-                _comboBoxMaterial.Items.Add(cmb);
+                comboItem = new DevComponents.Editors.ComboItem();
+                comboItem.Text = item.Key;
+                comboItem.TextAlignment = System.Drawing.StringAlignment.Near;
+                comboItem.TextLineAlignment = System.Drawing.StringAlignment.Center;
+                _comboBoxMaterial.Items.Add(comboItem);
             }
             // "Other" must stay the last item, because UpdateControls and _radioMass_Click select
             // it by index Items.Count - 1.
-            cmb = new DevComponents.Editors.ComboItem();
-            cmb.Text = "Other";
-            cmb.TextAlignment = System.Drawing.StringAlignment.Near;
-            cmb.TextLineAlignment = System.Drawing.StringAlignment.Center;
-            _comboBoxMaterial.Items.Add(cmb);
+            comboItem = new DevComponents.Editors.ComboItem();
+            comboItem.Text = "Other";
+            comboItem.TextAlignment = System.Drawing.StringAlignment.Near;
+            comboItem.TextLineAlignment = System.Drawing.StringAlignment.Center;
+            _comboBoxMaterial.Items.Add(comboItem);
             
             // Gives 260 pixels before any element is shown, the same value UpdateLayout computes
             // later.
@@ -314,14 +314,13 @@ namespace Sellaro.MotionAnalyzer.InertiaCalculator.ElementPropertiesViews
             _selElement.SetParam("LENGTH", _editComboLength.GetParameter());
 
             // quantity
-            double qty;
+            double quantity;
             // Text that does not parse leaves QUANTITY as stored on the element. Parsing as double
             // accepts "2.5", which UpdateControls later shows as "2".
-            var isquantity = Double.TryParse(_textBoxQuantity.Text, out qty);
-            if (isquantity)
+            if (Double.TryParse(_textBoxQuantity.Text, out quantity))
             {
                 parameter.EqualTo(_selElement.GetParam("QUANTITY"));
-                parameter.SIValue = qty;
+                parameter.SIValue = quantity;
                 _selElement.SetParam("QUANTITY", parameter);
             }
 
@@ -382,7 +381,7 @@ namespace Sellaro.MotionAnalyzer.InertiaCalculator.ElementPropertiesViews
             _editComboY2.SetSIValue(_selElement.GetParam("Y2").SIValue);
 
             // Set Material.
-            string material = (string)_selElement.GetParam("MATERIAL").StringValue;
+            string material = _selElement.GetParam("MATERIAL").StringValue;
             _isUpdatingCode = true;
             _comboBoxMaterial.SelectedIndex = -1;
             _isUpdatingCode = false;
@@ -412,8 +411,8 @@ namespace Sellaro.MotionAnalyzer.InertiaCalculator.ElementPropertiesViews
                 _comboBoxMaterial.SelectedIndex = _comboBoxMaterial.Items.Count - 1;
                 _isUpdatingCode = false;
             }
-            var material1 = new InertiaData.Material();
-            Dictionary<string, double> materialDict = material1.GetMaterialDensityCollection();
+            var materialCatalog = new InertiaData.Material();
+            Dictionary<string, double> materialDict = materialCatalog.GetMaterialDensityCollection();
 
             // Density is editable only for "Other"; named materials take their density from the
             // material table. The mass-mode branch below makes it read-only again either way.
@@ -869,22 +868,22 @@ namespace Sellaro.MotionAnalyzer.InertiaCalculator.ElementPropertiesViews
             if (_isUpdatingCode)
                 return;
 
-            string selectedItem;
+            string material;
 
-            selectedItem = ((DevComponents.Editors.ComboItem)_comboBoxMaterial.SelectedItem).Text;
-            var material1 = new InertiaData.Material();
-            Dictionary<string, double> materialDict = material1.GetMaterialDensityCollection();
+            material = ((DevComponents.Editors.ComboItem)_comboBoxMaterial.SelectedItem).Text;
+            var materialCatalog = new InertiaData.Material();
+            Dictionary<string, double> materialDict = materialCatalog.GetMaterialDensityCollection();
 
-            if (materialDict.ContainsKey(selectedItem))
+            if (materialDict.ContainsKey(material))
             {
                 // The table density replaces the shown value and also becomes the previous text.
-                _editComboDensity.SetSIValue(materialDict[selectedItem]);
+                _editComboDensity.SetSIValue(materialDict[material]);
                 _editComboDensity.SetPreviousText();
             }
 
             // Checked after the table lookup, so "Other" always ends with density 0 and editable,
             // even if the table held an "Other" key.
-            if (selectedItem == "Other")
+            if (material == "Other")
             {
                 _editComboDensity.SetSIValue(0);
                 _editComboDensity.ReadOnly = false;

@@ -141,15 +141,15 @@ namespace Sellaro.MotionAnalyzer.InertiaCalculator.ElementPropertiesViews
 
             _curElementNo = 0;
             // Coordinates and length share one unit entity; density and mass each use their own.
-            _editComboX1.InitializeParameter(0, 0, UnitData.GetEntity(0).GetDefaultUnitID(5));
-            _editComboY1.InitializeParameter(0, 0, UnitData.GetEntity(0).GetDefaultUnitID(5));
-            _editComboX2.InitializeParameter(0, 0, UnitData.GetEntity(0).GetDefaultUnitID(5));
-            _editComboY2.InitializeParameter(0, 0, UnitData.GetEntity(0).GetDefaultUnitID(5));
-            _editComboX3.InitializeParameter(0, 0, UnitData.GetEntity(0).GetDefaultUnitID(5));
-            _editComboY3.InitializeParameter(0, 0, UnitData.GetEntity(0).GetDefaultUnitID(5));
-            _editComboLength.InitializeParameter(0, 0, UnitData.GetEntity(0).GetDefaultUnitID(5));
-            _editComboDensity.InitializeParameter(0, 22, UnitData.GetEntity(22).GetDefaultUnitID(5));
-            _editComboMass.InitializeParameter(0, 7, UnitData.GetEntity(7).GetDefaultUnitID(5));
+            _editComboX1.InitializeParameter(0, UnitConst.LINEAR_DISTANCE, UnitData.GetEntity(UnitConst.LINEAR_DISTANCE).GetDefaultUnitID(UnitConst.USER_DEFAULT));
+            _editComboY1.InitializeParameter(0, UnitConst.LINEAR_DISTANCE, UnitData.GetEntity(UnitConst.LINEAR_DISTANCE).GetDefaultUnitID(UnitConst.USER_DEFAULT));
+            _editComboX2.InitializeParameter(0, UnitConst.LINEAR_DISTANCE, UnitData.GetEntity(UnitConst.LINEAR_DISTANCE).GetDefaultUnitID(UnitConst.USER_DEFAULT));
+            _editComboY2.InitializeParameter(0, UnitConst.LINEAR_DISTANCE, UnitData.GetEntity(UnitConst.LINEAR_DISTANCE).GetDefaultUnitID(UnitConst.USER_DEFAULT));
+            _editComboX3.InitializeParameter(0, UnitConst.LINEAR_DISTANCE, UnitData.GetEntity(UnitConst.LINEAR_DISTANCE).GetDefaultUnitID(UnitConst.USER_DEFAULT));
+            _editComboY3.InitializeParameter(0, UnitConst.LINEAR_DISTANCE, UnitData.GetEntity(UnitConst.LINEAR_DISTANCE).GetDefaultUnitID(UnitConst.USER_DEFAULT));
+            _editComboLength.InitializeParameter(0, UnitConst.LINEAR_DISTANCE, UnitData.GetEntity(UnitConst.LINEAR_DISTANCE).GetDefaultUnitID(UnitConst.USER_DEFAULT));
+            _editComboDensity.InitializeParameter(0, UnitConst.DENSITY, UnitData.GetEntity(UnitConst.DENSITY).GetDefaultUnitID(UnitConst.USER_DEFAULT));
+            _editComboMass.InitializeParameter(0, UnitConst.MASS, UnitData.GetEntity(UnitConst.MASS).GetDefaultUnitID(UnitConst.USER_DEFAULT));
 
             // This runs after InitializeComponent, which set the corner fields to the double
             // range. The limits narrow them to the float range. Length, density and mass keep the
@@ -173,26 +173,26 @@ namespace Sellaro.MotionAnalyzer.InertiaCalculator.ElementPropertiesViews
             SetPreviousText();
 
             Material material = new Material();
-            Dictionary<string, double> dic = material.GetMaterialDensityCollection();
+            Dictionary<string, double> materialDensities = material.GetMaterialDensityCollection();
 
             // One item is added per material name, in the collection's order.
-            foreach (KeyValuePair<string, double> kvp in dic)
+            foreach (KeyValuePair<string, double> kvp in materialDensities)
             {
-                ComboItem ci = new ComboItem();
-                ci.Text = kvp.Key;
-                ci.TextAlignment = StringAlignment.Near;
-                ci.TextLineAlignment = StringAlignment.Center;
-                _comboBoxMaterial.Items.Add(ci);
+                ComboItem comboItem = new ComboItem();
+                comboItem.Text = kvp.Key;
+                comboItem.TextAlignment = StringAlignment.Near;
+                comboItem.TextLineAlignment = StringAlignment.Center;
+                _comboBoxMaterial.Items.Add(comboItem);
             }
 
             // "Other" is added after the table materials and must stay last. UpdateControls and
             // _radioMass_Click select it by Items.Count - 1, and the text "Other" is compared
             // literally elsewhere.
-            ComboItem ci1 = new ComboItem();
-            ci1.Text = "Other";
-            ci1.TextAlignment = StringAlignment.Near;
-            ci1.TextLineAlignment = StringAlignment.Center;
-            _comboBoxMaterial.Items.Add(ci1);
+            ComboItem otherItem = new ComboItem();
+            otherItem.Text = "Other";
+            otherItem.TextAlignment = StringAlignment.Near;
+            otherItem.TextLineAlignment = StringAlignment.Center;
+            _comboBoxMaterial.Items.Add(otherItem);
 
             // 13 rows of 24 pixels give a minimum height of 312.
             _minHeight = COORDINATE_MODE_ROWS * ROWHEIGHT;
@@ -430,13 +430,13 @@ namespace Sellaro.MotionAnalyzer.InertiaCalculator.ElementPropertiesViews
             _selElement.SetParam(PrismElement.Y3, _editComboY3.GetParameter());
             _selElement.SetParam(PrismElement.LENGTH, _editComboLength.GetParameter());
 
-            double dblQty;
+            double quantity;
             // Text that does not parse, such as an empty field, leaves the stored quantity
             // unchanged. The other fields are still written.
-            if (double.TryParse(_textBoxQuantity.Text, out dblQty))
+            if (double.TryParse(_textBoxQuantity.Text, out quantity))
             {
                 param.EqualTo(_selElement.GetParam(PrismElement.QUANTITY));
-                param.SIValue = dblQty;
+                param.SIValue = quantity;
                 _selElement.SetParam(PrismElement.QUANTITY, param);
             }
 
@@ -517,7 +517,7 @@ namespace Sellaro.MotionAnalyzer.InertiaCalculator.ElementPropertiesViews
             }
 
             Material material = new Material();
-            Dictionary<string, double> dic = material.GetMaterialDensityCollection();
+            Dictionary<string, double> materialDensities = material.GetMaterialDensityCollection();
 
             // Density is editable only for "Other". A listed material takes its density from the
             // table.
@@ -588,14 +588,14 @@ namespace Sellaro.MotionAnalyzer.InertiaCalculator.ElementPropertiesViews
             // until ClearExceptionList or RemoveException is called.
             if (_textBoxName.Text == "")
             {
-                InertiaException ex1 = new InertiaException();
-                ex1.AddException(ExceptionType.ExceptionInvalidValue,
+                InertiaException exception = new InertiaException();
+                exception.AddException(ExceptionType.ExceptionInvalidValue,
                                 "",
                                 "Prism Element View",
                                 "ID1010",
                                 (_curElementNo + 1).ToString());
 
-                AddToExceptionList(ex1);
+                AddToExceptionList(exception);
                 SelectionParameter.param._selectedElement = _selElement;
                 if (InertiaEvent != null)
                 {
@@ -631,14 +631,14 @@ namespace Sellaro.MotionAnalyzer.InertiaCalculator.ElementPropertiesViews
             // Same rule as the name field: only an empty quantity is reported, numbered one-based.
             if (_textBoxQuantity.Text == "")
             {
-                InertiaException ex1 = new InertiaException();
-                ex1.AddException(ExceptionType.ExceptionInvalidValue,
+                InertiaException exception = new InertiaException();
+                exception.AddException(ExceptionType.ExceptionInvalidValue,
                                 "",
                                 "Prism Element View",
                                 "ID1010",
                                 (_curElementNo + 1).ToString());
 
-                AddToExceptionList(ex1);
+                AddToExceptionList(exception);
                 SelectionParameter.param._selectedElement = _selElement;
                 if (InertiaEvent != null)
                 {
@@ -666,14 +666,14 @@ namespace Sellaro.MotionAnalyzer.InertiaCalculator.ElementPropertiesViews
             // Same empty-only rule, one report per empty coordinate field.
             if (_editComboX1.TextBox.Text == "")
             {
-                InertiaException ex1 = new InertiaException();
-                ex1.AddException(ExceptionType.ExceptionInvalidValue,
+                InertiaException exception = new InertiaException();
+                exception.AddException(ExceptionType.ExceptionInvalidValue,
                                 "",
                                 "Prism Element View",
                                 "ID1010",
                                 (_curElementNo + 1).ToString());
 
-                AddToExceptionList(ex1);
+                AddToExceptionList(exception);
                 SelectionParameter.param._selectedElement = _selElement;
                 if (InertiaEvent != null)
                 {
@@ -690,14 +690,14 @@ namespace Sellaro.MotionAnalyzer.InertiaCalculator.ElementPropertiesViews
         {
             if (_editComboY1.TextBox.Text == "")
             {
-                InertiaException ex1 = new InertiaException();
-                ex1.AddException(ExceptionType.ExceptionInvalidValue,
+                InertiaException exception = new InertiaException();
+                exception.AddException(ExceptionType.ExceptionInvalidValue,
                                 "",
                                 "Prism Element View",
                                 "ID1010",
                                 (_curElementNo + 1).ToString());
 
-                AddToExceptionList(ex1);
+                AddToExceptionList(exception);
                 SelectionParameter.param._selectedElement = _selElement;
                 if (InertiaEvent != null)
                 {
@@ -718,14 +718,14 @@ namespace Sellaro.MotionAnalyzer.InertiaCalculator.ElementPropertiesViews
         {
             if (_editComboX2.TextBox.Text == "")
             {
-                InertiaException ex1 = new InertiaException();
-                ex1.AddException(ExceptionType.ExceptionInvalidValue,
+                InertiaException exception = new InertiaException();
+                exception.AddException(ExceptionType.ExceptionInvalidValue,
                                 "",
                                 "Prism Element View",
                                 "ID1010",
                                 (_curElementNo + 1).ToString());
 
-                AddToExceptionList(ex1);
+                AddToExceptionList(exception);
                 SelectionParameter.param._selectedElement = _selElement;
                 if (InertiaEvent != null)
                 {
@@ -742,14 +742,14 @@ namespace Sellaro.MotionAnalyzer.InertiaCalculator.ElementPropertiesViews
         {
             if (_editComboY2.TextBox.Text == "")
             {
-                InertiaException ex1 = new InertiaException();
-                ex1.AddException(ExceptionType.ExceptionInvalidValue,
+                InertiaException exception = new InertiaException();
+                exception.AddException(ExceptionType.ExceptionInvalidValue,
                                 "",
                                 "Prism Element View",
                                 "ID1010",
                                 (_curElementNo + 1).ToString());
 
-                AddToExceptionList(ex1);
+                AddToExceptionList(exception);
                 SelectionParameter.param._selectedElement = _selElement;
                 if (InertiaEvent != null)
                 {
@@ -770,14 +770,14 @@ namespace Sellaro.MotionAnalyzer.InertiaCalculator.ElementPropertiesViews
         {
             if (_editComboX3.TextBox.Text == "")
             {
-                InertiaException ex1 = new InertiaException();
-                ex1.AddException(ExceptionType.ExceptionInvalidValue,
+                InertiaException exception = new InertiaException();
+                exception.AddException(ExceptionType.ExceptionInvalidValue,
                                 "",
                                 "Prism Element View",
                                 "ID1010",
                                 (_curElementNo + 1).ToString());
 
-                AddToExceptionList(ex1);
+                AddToExceptionList(exception);
                 SelectionParameter.param._selectedElement = _selElement;
                 if (InertiaEvent != null)
                 {
@@ -794,14 +794,14 @@ namespace Sellaro.MotionAnalyzer.InertiaCalculator.ElementPropertiesViews
         {
             if (_editComboY3.TextBox.Text == "")
             {
-                InertiaException ex1 = new InertiaException();
-                ex1.AddException(ExceptionType.ExceptionInvalidValue,
+                InertiaException exception = new InertiaException();
+                exception.AddException(ExceptionType.ExceptionInvalidValue,
                                 "",
                                 "Prism Element View",
                                 "ID1010",
                                 (_curElementNo + 1).ToString());
 
-                AddToExceptionList(ex1);
+                AddToExceptionList(exception);
                 SelectionParameter.param._selectedElement = _selElement;
                 if (InertiaEvent != null)
                 {
@@ -822,14 +822,14 @@ namespace Sellaro.MotionAnalyzer.InertiaCalculator.ElementPropertiesViews
             // Same empty-only rule for length.
             if (_editComboLength.TextBox.Text == "")
             {
-                InertiaException ex1 = new InertiaException();
-                ex1.AddException(ExceptionType.ExceptionInvalidValue,
+                InertiaException exception = new InertiaException();
+                exception.AddException(ExceptionType.ExceptionInvalidValue,
                                 "",
                                 "Prism Element View",
                                 "ID1010",
                                 (_curElementNo + 1).ToString());
 
-                AddToExceptionList(ex1);
+                AddToExceptionList(exception);
                 SelectionParameter.param._selectedElement = _selElement;
                 if (InertiaEvent != null)
                 {
@@ -847,14 +847,14 @@ namespace Sellaro.MotionAnalyzer.InertiaCalculator.ElementPropertiesViews
             // Same empty-only rule for density.
             if (_editComboDensity.TextBox.Text == "")
             {
-                InertiaException ex1 = new InertiaException();
-                ex1.AddException(ExceptionType.ExceptionInvalidValue,
+                InertiaException exception = new InertiaException();
+                exception.AddException(ExceptionType.ExceptionInvalidValue,
                                 "",
                                 "Prism Element View",
                                 "ID1010",
                                 (_curElementNo + 1).ToString());
 
-                AddToExceptionList(ex1);
+                AddToExceptionList(exception);
                 SelectionParameter.param._selectedElement = _selElement;
                 if (InertiaEvent != null)
                 {
@@ -890,14 +890,14 @@ namespace Sellaro.MotionAnalyzer.InertiaCalculator.ElementPropertiesViews
         {
             if (_editComboMass.TextBox.Text == "")
             {
-                InertiaException ex1 = new InertiaException();
-                ex1.AddException(ExceptionType.ExceptionInvalidValue,
+                InertiaException exception = new InertiaException();
+                exception.AddException(ExceptionType.ExceptionInvalidValue,
                                 "",
                                 "Prism Element View",
                                 "ID1010",
                                 (_curElementNo + 1).ToString());
 
-                AddToExceptionList(ex1);
+                AddToExceptionList(exception);
                 SelectionParameter.param._selectedElement = _selElement;
                 if (InertiaEvent != null)
                 {
@@ -920,13 +920,13 @@ namespace Sellaro.MotionAnalyzer.InertiaCalculator.ElementPropertiesViews
 
             string strMaterial = ((ComboItem)_comboBoxMaterial.SelectedItem).Text;
             Material material = new Material();
-            Dictionary<string, double> dic = material.GetMaterialDensityCollection();
+            Dictionary<string, double> materialDensities = material.GetMaterialDensityCollection();
 
             // A listed material's density comes from the table and is recorded as the density
             // field's previous text.
-            if (dic.ContainsKey(strMaterial))
+            if (materialDensities.ContainsKey(strMaterial))
             {
-                _editComboDensity.SetSIValue(dic[strMaterial]);
+                _editComboDensity.SetSIValue(materialDensities[strMaterial]);
                 _editComboDensity.SetPreviousText();
             }
             

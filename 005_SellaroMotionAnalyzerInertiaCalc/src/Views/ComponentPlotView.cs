@@ -310,9 +310,9 @@ namespace Sellaro.MotionAnalyzer.InertiaCalculator.Views
                 if (eventID == InertiaEvents.UPDATE_ELEMENT)
                 {
                     this.UpdateParameters(eventParameter);
-                    ModelData _data = this.ConvertElementDataToModel(this._selElement, eventParameter._selectedElementNo);
-                    _data.IsSelected = true;
-                    inertia2DRenderControl1.UpdateModel(_data);
+                    ModelData updatedModel = this.ConvertElementDataToModel(this._selElement, eventParameter._selectedElementNo);
+                    updatedModel.IsSelected = true;
+                    inertia2DRenderControl1.UpdateModel(updatedModel);
                 }
                 else if (eventID == InertiaEvents.ROTATE_PLOT || eventID==InertiaEvents.RESET_PLOT ||
                     eventID == InertiaEvents.SET_BDC)
@@ -341,40 +341,40 @@ namespace Sellaro.MotionAnalyzer.InertiaCalculator.Views
                         inertia2DRenderControl1.DeleteAll();
 
                         int nElements = eventParameter._dataManager.GetElementCount();
-                        List<Element> _elements = eventParameter._dataManager.GetElements(0, eventParameter._dataManager.GetElementCount() - 1);
-                        ModelData[] _models = new ModelData[nElements];
-                        for (int i = 0; i < _elements.Count; i++)
+                        List<Element> elements = eventParameter._dataManager.GetElements(0, eventParameter._dataManager.GetElementCount() - 1);
+                        ModelData[] models = new ModelData[nElements];
+                        for (int i = 0; i < elements.Count; i++)
                         {
 
                             // The model ID is the element's index in the data manager's list, and
                             // only the element at _selectedElementNo is drawn as selected.
-                            _models[i] = this.ConvertElementDataToModel(_elements[i],i);
+                            models[i] = this.ConvertElementDataToModel(elements[i],i);
                             // An imported CAD part has no shape to draw.
-                            if (i == eventParameter._selectedElementNo && _models[i] != null)
-                                _models[i].IsSelected = true;
-                            inertia2DRenderControl1.AddModel(_models[i]);
+                            if (i == eventParameter._selectedElementNo && models[i] != null)
+                                models[i].IsSelected = true;
+                            inertia2DRenderControl1.AddModel(models[i]);
                             
                         }
                         UpdateParameters(eventParameter);
                         break;
                     case InertiaEvents.ADD_ELEMENT:
-                        ModelData _mdata = this.ConvertElementDataToModel(this._selElement, eventParameter._selectedElementNo);
-                        _mdata.IsSelected = true;
-                        inertia2DRenderControl1.AddModel(_mdata);
+                        ModelData addedModel = this.ConvertElementDataToModel(this._selElement, eventParameter._selectedElementNo);
+                        addedModel.IsSelected = true;
+                        inertia2DRenderControl1.AddModel(addedModel);
                         break;
                     case InertiaEvents.INSERT_ELEMENT:
-                        ModelData _rdata = this.ConvertElementDataToModel(this._selElement, eventParameter._selectedElementNo);
-                        _rdata.IsSelected = true;
-                        inertia2DRenderControl1.InsertModel(_rdata);
+                        ModelData insertedModel = this.ConvertElementDataToModel(this._selElement, eventParameter._selectedElementNo);
+                        insertedModel.IsSelected = true;
+                        inertia2DRenderControl1.InsertModel(insertedModel);
                         break;
                     case InertiaEvents.EDIT_ELEMENT_TYPE:
-                        ModelData _edata = this.ConvertElementDataToModel(this._selElement, eventParameter._selectedElementNo);
+                        ModelData retypedModel = this.ConvertElementDataToModel(this._selElement, eventParameter._selectedElementNo);
                         // An imported CAD part has no shape, so when one comes or goes the
                         // drawing is redrawn whole.
-                        if (_edata == null)
+                        if (retypedModel == null)
                             goto case InertiaEvents.DELETE_ELEMENT;
-                        _edata.IsSelected = true;
-                        if (!inertia2DRenderControl1.EditModelType(_edata))
+                        retypedModel.IsSelected = true;
+                        if (!inertia2DRenderControl1.EditModelType(retypedModel))
                             goto case InertiaEvents.DELETE_ELEMENT;
                         break;
                     case InertiaEvents.CHANGE_SELECTED_ELEMENT:
@@ -396,11 +396,11 @@ namespace Sellaro.MotionAnalyzer.InertiaCalculator.Views
                             inertia2DRenderControl1.DeleteModel(_modelToCut);
                             _isCutEnabled = false;
                         }
-                        ModelData _adata = this.ConvertElementDataToModel(this._selElement, eventParameter._selectedElementNo);
-                        if (_adata == null)
+                        ModelData pastedModel = this.ConvertElementDataToModel(this._selElement, eventParameter._selectedElementNo);
+                        if (pastedModel == null)
                             goto case InertiaEvents.DELETE_ELEMENT;
-                        _adata.IsSelected = true;
-                        if (!inertia2DRenderControl1.EditModelType(_adata))
+                        pastedModel.IsSelected = true;
+                        if (!inertia2DRenderControl1.EditModelType(pastedModel))
                             goto case InertiaEvents.DELETE_ELEMENT;
                         break;
                     case InertiaEvents.DELETE_ELEMENT:
@@ -411,23 +411,23 @@ namespace Sellaro.MotionAnalyzer.InertiaCalculator.Views
                         inertia2DRenderControl1.DeleteAll();
 
                         UpdateParameters(eventParameter);
-                        int _ncount = eventParameter._dataManager.GetElementCount();
-                        List<Element> _xElements = eventParameter._dataManager.GetElements(0, eventParameter._dataManager.GetElementCount() - 1);
-                        ModelData[] _xModels = new ModelData[_ncount];
-                        for (int i = 0; i < _xElements.Count; i++)
+                        int remainingCount = eventParameter._dataManager.GetElementCount();
+                        List<Element> remainingElements = eventParameter._dataManager.GetElements(0, eventParameter._dataManager.GetElementCount() - 1);
+                        ModelData[] remainingModels = new ModelData[remainingCount];
+                        for (int i = 0; i < remainingElements.Count; i++)
                         {
 
-                            _xModels[i] = this.ConvertElementDataToModel(_xElements[i], i);
-                            if (i == eventParameter._selectedElementNo && _xModels[i] != null)
-                                _xModels[i].IsSelected = true;
-                            inertia2DRenderControl1.AddModel(_xModels[i]);
+                            remainingModels[i] = this.ConvertElementDataToModel(remainingElements[i], i);
+                            if (i == eventParameter._selectedElementNo && remainingModels[i] != null)
+                                remainingModels[i].IsSelected = true;
+                            inertia2DRenderControl1.AddModel(remainingModels[i]);
 
                         }
                         break;
                     case InertiaEvents.UPDATE_ELEMENT:
-                        ModelData _ddata = this.ConvertElementDataToModel(this._selElement, eventParameter._selectedElementNo);
-                        _ddata.IsSelected = true;
-                        inertia2DRenderControl1.UpdateModel(_ddata);
+                        ModelData updatedModel = this.ConvertElementDataToModel(this._selElement, eventParameter._selectedElementNo);
+                        updatedModel.IsSelected = true;
+                        inertia2DRenderControl1.UpdateModel(updatedModel);
                         break;
                     case InertiaEvents.CUT_ELEMENT:
                         // Remembers the index of the cut model for the next PASTE_ELEMENT.
@@ -579,46 +579,46 @@ namespace Sellaro.MotionAnalyzer.InertiaCalculator.Views
 
                     // Each key gets its own Parameter, started from the element's current one
                     // through EqualTo, and only SIValue is then overwritten.
-                    Parameter _xVariable = new Parameter("Dummy Varaible");
-                    _xVariable.EqualTo(element.GetParam("CG_X"));
-                    _xVariable.SIValue = (double)(_hollowCylinderModel.Center.X / _inMM);
-                    element.SetParam("CG_X", _xVariable);
+                    Parameter hollowCgX = new Parameter("Dummy Varaible");
+                    hollowCgX.EqualTo(element.GetParam("CG_X"));
+                    hollowCgX.SIValue = (double)(_hollowCylinderModel.Center.X / _inMM);
+                    element.SetParam("CG_X", hollowCgX);
 
-                    Parameter _yVariable = new Parameter("Dummy Varaible");
-                    _yVariable.EqualTo(element.GetParam("CG_Y"));
-                    _yVariable.SIValue = (double)(_hollowCylinderModel.Center.Y / _inMM);
-                    element.SetParam("CG_Y", _yVariable);
+                    Parameter hollowCgY = new Parameter("Dummy Varaible");
+                    hollowCgY.EqualTo(element.GetParam("CG_Y"));
+                    hollowCgY.SIValue = (double)(_hollowCylinderModel.Center.Y / _inMM);
+                    element.SetParam("CG_Y", hollowCgY);
 
-                    Parameter _outerVariable = new Parameter("Dummy Varaible");
-                    _outerVariable.EqualTo(element.GetParam("OUTER_DIA"));
+                    Parameter outerDia = new Parameter("Dummy Varaible");
+                    outerDia.EqualTo(element.GetParam("OUTER_DIA"));
                     // The radius is doubled back into a diameter. For example, 25 / 1000 * 2 gives
                     // 0.05.
-                    _outerVariable.SIValue = (double)(_hollowCylinderModel.OuterRadius / _inMM * 2);
-                    element.SetParam("OUTER_DIA", _outerVariable);
+                    outerDia.SIValue = (double)(_hollowCylinderModel.OuterRadius / _inMM * 2);
+                    element.SetParam("OUTER_DIA", outerDia);
 
-                    Parameter _innerVariable = new Parameter("Dummy Varaible");
-                    _innerVariable.EqualTo(element.GetParam("INTERNAL_DIA"));
-                    _innerVariable.SIValue = (double)(_hollowCylinderModel.InnerRadius / _inMM * 2);
-                    element.SetParam("INTERNAL_DIA", _innerVariable);
+                    Parameter innerDia = new Parameter("Dummy Varaible");
+                    innerDia.EqualTo(element.GetParam("INTERNAL_DIA"));
+                    innerDia.SIValue = (double)(_hollowCylinderModel.InnerRadius / _inMM * 2);
+                    element.SetParam("INTERNAL_DIA", innerDia);
                     break;
 
                 case MODELTYPE.CYLINDER :
                     SolidCylinderData _cylinderModel = model as SolidCylinderData;
 
-                    Parameter _XVariable = new Parameter("Dummy Varaible");
-                    _XVariable.EqualTo(element.GetParam("CG_X"));
-                    _XVariable.SIValue = (double)(_cylinderModel.Center.X / _inMM);
-                    element.SetParam("CG_X", _XVariable);
+                    Parameter cylinderCgX = new Parameter("Dummy Varaible");
+                    cylinderCgX.EqualTo(element.GetParam("CG_X"));
+                    cylinderCgX.SIValue = (double)(_cylinderModel.Center.X / _inMM);
+                    element.SetParam("CG_X", cylinderCgX);
 
-                    Parameter _YVariable = new Parameter("Dummy Varaible");
-                    _YVariable.EqualTo(element.GetParam("CG_Y"));
-                    _YVariable.SIValue = (double)(_cylinderModel.Center.Y / _inMM);
-                    element.SetParam("CG_Y", _YVariable);
+                    Parameter cylinderCgY = new Parameter("Dummy Varaible");
+                    cylinderCgY.EqualTo(element.GetParam("CG_Y"));
+                    cylinderCgY.SIValue = (double)(_cylinderModel.Center.Y / _inMM);
+                    element.SetParam("CG_Y", cylinderCgY);
 
-                    Parameter _dVariable = new Parameter("Dummy Varaible");
-                    _dVariable.EqualTo(element.GetParam("DIAMETER"));
-                    _dVariable.SIValue = (double)(_cylinderModel.Radius / _inMM * 2);
-                    element.SetParam("DIAMETER", _dVariable);
+                    Parameter diameter = new Parameter("Dummy Varaible");
+                    diameter.EqualTo(element.GetParam("DIAMETER"));
+                    diameter.SIValue = (double)(_cylinderModel.Radius / _inMM * 2);
+                    element.SetParam("DIAMETER", diameter);
                     break;
 
                 case MODELTYPE.CUBOID :

@@ -37,8 +37,8 @@ namespace Sellaro.MotionAnalyzer.InertiaCalculator.Views
         {
             InitializeComponent();
 
-            _editComboX.InitializeParameter(0, 0, UnitData.GetEntity(0).GetDefaultUnitID(5)); // 5 - LENGTH
-            _editComboY.InitializeParameter(0, 0, UnitData.GetEntity(0).GetDefaultUnitID(5)); // 5 - LENGTH
+            _editComboX.InitializeParameter(0, UnitConst.LINEAR_DISTANCE, UnitData.GetEntity(UnitConst.LINEAR_DISTANCE).GetDefaultUnitID(UnitConst.USER_DEFAULT));
+            _editComboY.InitializeParameter(0, UnitConst.LINEAR_DISTANCE, UnitData.GetEntity(UnitConst.LINEAR_DISTANCE).GetDefaultUnitID(UnitConst.USER_DEFAULT));
 
             _editComboX.ReadOnly = _editComboY.ReadOnly = true;
             _editComboX.TextBoxBackColor = _editComboY.TextBoxBackColor = Color.Gainsboro;
@@ -59,7 +59,7 @@ namespace Sellaro.MotionAnalyzer.InertiaCalculator.Views
             // _scaleType is AUTO_SCALE here, so zoom starts disabled and best fit unchecked.
             UpdateScaleControls();
 
-            String UnitName = UnitData.GetEntity(0).GetUnit(UnitData.GetEntity(0).DefaultUnitID).UnitName;
+            String UnitName = UnitData.GetEntity(UnitConst.LINEAR_DISTANCE).GetUnit(UnitData.GetEntity(UnitConst.LINEAR_DISTANCE).DefaultUnitID).UnitName;
             // The label reads pixels per default unit, matching the unit the scale text box shows.
             _labelScaleUnit.Text = "pixel/" + UnitName;
 
@@ -166,12 +166,11 @@ namespace Sellaro.MotionAnalyzer.InertiaCalculator.Views
                         _editComboX.SetSIValue(imageScaleWizard.XZero.SIValue);
                         _editComboY.SetSIValue(imageScaleWizard.YZero.SIValue);
 
-                        // This local shadows the Scale property. The wizard value is in SI and is
-                        // divided by the factor for display, the same way the Scale setter does
-                        // it.
-                        double Scale = imageScaleWizard.Scale;
-                        double convFactor = GetSItoUserDefConvFactor(0);
-                        _textBoxScale.Text = (Scale / convFactor).ToString();
+                        // The wizard value is in SI and is divided by the factor for display, the
+                        // same way the Scale setter does it.
+                        double wizardScale = imageScaleWizard.Scale;
+                        double convFactor = GetSItoUserDefConvFactor(UnitConst.LINEAR_DISTANCE);
+                        _textBoxScale.Text = (wizardScale / convFactor).ToString();
                         _textBoxScale.SetPrevText();
 
                         _image = imageScaleWizard.Image;
@@ -275,7 +274,7 @@ namespace Sellaro.MotionAnalyzer.InertiaCalculator.Views
 
         /// <summary>
         /// Returns the default unit's conversion factor divided by the SI unit's factor for the
-        /// given entity. Every caller here passes entity 0, which is also the entity whose unit
+        /// given entity. Every caller here passes LINEAR_DISTANCE, which is also the entity whose unit
         /// name goes into the scale label.
         /// </summary>
         private double GetSItoUserDefConvFactor(int entityID)
@@ -284,10 +283,8 @@ namespace Sellaro.MotionAnalyzer.InertiaCalculator.Views
             double SIConvFactor = converter.GetConversionFactor(UnitData.GetEntity(entityID).GetEntityID(),
                 UnitData.GetEntity(entityID).DefaultUnitID);
             double DefConvFactor = converter.GetConversionFactor(UnitData.GetEntity(entityID).GetEntityID(),
-                UnitData.GetEntity(entityID).GetDefaultUnitID(1)); // 1 is UnitType.SI
-            double factor = SIConvFactor / DefConvFactor;
-
-            return factor;
+                UnitData.GetEntity(entityID).GetDefaultUnitID(UnitConst.SI_SYSTEM));
+            return SIConvFactor / DefConvFactor;
         }
         #endregion
 
@@ -304,7 +301,7 @@ namespace Sellaro.MotionAnalyzer.InertiaCalculator.Views
             get
             {
                 double scale = 0;
-                double convFactor = GetSItoUserDefConvFactor(0);
+                double convFactor = GetSItoUserDefConvFactor(UnitConst.LINEAR_DISTANCE);
 
                 if (Double.TryParse(_textBoxScale.Text, out scale))
                     scale *= convFactor;
@@ -313,7 +310,7 @@ namespace Sellaro.MotionAnalyzer.InertiaCalculator.Views
             }
             set
             {
-                double convFactor = GetSItoUserDefConvFactor(0);
+                double convFactor = GetSItoUserDefConvFactor(UnitConst.LINEAR_DISTANCE);
                 _textBoxScale.Text = (value / convFactor).ToString();
                 _textBoxScale.SetPrevText();
             }

@@ -46,8 +46,8 @@ namespace Sellaro.MotionAnalyzer.InertiaCalculator.Views
             InitializeComponent();
 
             // !!! UNIT !!!
-            ((DataGridViewCustom.DataGridCustomColumnHeaderCell)_columnMass.HeaderCell).SetUnitParameter(1, 7, UnitData.GetEntity(7).GetDefaultUnitID(5));
-            ((DataGridViewCustom.DataGridCustomColumnHeaderCell)_columnElementInertia.HeaderCell).SetUnitParameter(1, 10, UnitData.GetEntity(10).GetDefaultUnitID(5));
+            ((DataGridViewCustom.DataGridCustomColumnHeaderCell)_columnMass.HeaderCell).SetUnitParameter(1, UnitConst.MASS, UnitData.GetEntity(UnitConst.MASS).GetDefaultUnitID(UnitConst.USER_DEFAULT));
+            ((DataGridViewCustom.DataGridCustomColumnHeaderCell)_columnElementInertia.HeaderCell).SetUnitParameter(1, UnitConst.INERTIA, UnitData.GetEntity(UnitConst.INERTIA).GetDefaultUnitID(UnitConst.USER_DEFAULT));
             // !!! ~UNIT !!!
 
             // Set Text for UI control corresponding to string table

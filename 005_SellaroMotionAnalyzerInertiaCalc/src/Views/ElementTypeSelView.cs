@@ -646,23 +646,23 @@ namespace Sellaro.MotionAnalyzer.InertiaCalculator.Views
           
                 msgbox.CheckBoxText = resman.GetString("ID1017");
 
-                string text = null;
+                string warningText = null;
                 if (_radioHollowCylinder.Checked == true)
                 {
-                    text = resman.GetString("ID1019");
+                    warningText = resman.GetString("ID1019");
                 }
                 else if (_radioSolidCylinder.Checked == true)
                 {
 
-                    text = resman.GetString("ID1018");
+                    warningText = resman.GetString("ID1018");
                 }
                 else
                 {
 
-                    text = resman.GetString("ID1020");
+                    warningText = resman.GetString("ID1020");
                 }
 
-                msgbox.DesciptionText = text;
+                msgbox.DesciptionText = warningText;
 
                 // Any answer other than Yes cancels the change. The caller then returns without
                 // changing any Checked state and without raising EDIT_ELEMENT_TYPE.

@@ -66,13 +66,13 @@ namespace Sellaro.MotionAnalyzer.InertiaCalculator.Views
         {
             InitializeComponent();
 
-            _editComboLength.InitializeParameter(0, 0, Parameters.UnitData.GetEntity(0).GetDefaultUnitID(5));
-            _editComboCGX.InitializeParameter(0, 0, Parameters.UnitData.GetEntity(0).GetDefaultUnitID(5));
-            _editComboCGY.InitializeParameter(0, 0, Parameters.UnitData.GetEntity(0).GetDefaultUnitID(5));
-            _editComboInnerDia.InitializeParameter(0, 27, Parameters.UnitData.GetEntity(27).GetDefaultUnitID(5));
-            _editComboOuterDia.InitializeParameter(0, 27, Parameters.UnitData.GetEntity(27).GetDefaultUnitID(5));
-            _editComboDensity.InitializeParameter(0, 22, Parameters.UnitData.GetEntity(22).GetDefaultUnitID(5));
-            _editComboMass.InitializeParameter(0, 7, Parameters.UnitData.GetEntity(7).GetDefaultUnitID(5));
+            _editComboLength.InitializeParameter(0, UnitConst.LINEAR_DISTANCE, Parameters.UnitData.GetEntity(UnitConst.LINEAR_DISTANCE).GetDefaultUnitID(UnitConst.USER_DEFAULT));
+            _editComboCGX.InitializeParameter(0, UnitConst.LINEAR_DISTANCE, Parameters.UnitData.GetEntity(UnitConst.LINEAR_DISTANCE).GetDefaultUnitID(UnitConst.USER_DEFAULT));
+            _editComboCGY.InitializeParameter(0, UnitConst.LINEAR_DISTANCE, Parameters.UnitData.GetEntity(UnitConst.LINEAR_DISTANCE).GetDefaultUnitID(UnitConst.USER_DEFAULT));
+            _editComboInnerDia.InitializeParameter(0, UnitConst.DIAMETER, Parameters.UnitData.GetEntity(UnitConst.DIAMETER).GetDefaultUnitID(UnitConst.USER_DEFAULT));
+            _editComboOuterDia.InitializeParameter(0, UnitConst.DIAMETER, Parameters.UnitData.GetEntity(UnitConst.DIAMETER).GetDefaultUnitID(UnitConst.USER_DEFAULT));
+            _editComboDensity.InitializeParameter(0, UnitConst.DENSITY, Parameters.UnitData.GetEntity(UnitConst.DENSITY).GetDefaultUnitID(UnitConst.USER_DEFAULT));
+            _editComboMass.InitializeParameter(0, UnitConst.MASS, Parameters.UnitData.GetEntity(UnitConst.MASS).GetDefaultUnitID(UnitConst.USER_DEFAULT));
 
             // CG and diameter fields are limited to the float range, which is narrower than the
             // double range the designer sets. Length, density, mass and quantity keep the designer
@@ -90,26 +90,26 @@ namespace Sellaro.MotionAnalyzer.InertiaCalculator.Views
 
             SetPreviousText();
 
-            Material mObj = new Material ();
-            Dictionary<string, double> mMaterialCollection = mObj.GetMaterialDensityCollection();
+            Material materialCatalog = new Material ();
+            Dictionary<string, double> materialDensities = materialCatalog.GetMaterialDensityCollection();
 
-            foreach (KeyValuePair<string, double> KP in mMaterialCollection)
+            foreach (KeyValuePair<string, double> entry in materialDensities)
             {
-                ComboItem cItem = new ComboItem();
-                cItem.Text = KP.Key;
-                cItem.TextAlignment = StringAlignment.Near;
-                cItem.TextLineAlignment = StringAlignment.Center;
+                ComboItem materialItem = new ComboItem();
+                materialItem.Text = entry.Key;
+                materialItem.TextAlignment = StringAlignment.Near;
+                materialItem.TextLineAlignment = StringAlignment.Center;
 
-                _comboBoxMaterial.Items.Add(cItem);
+                _comboBoxMaterial.Items.Add(materialItem);
             }
 
             // "Other" must stay the last item, because UpdateControls and _radioMass_Click select
             // it by Items.Count - 1.
-            ComboItem cItemNew = new ComboItem();
-            cItemNew.Text = "Other";
-            cItemNew.TextAlignment = StringAlignment.Near;
-            cItemNew.TextLineAlignment = StringAlignment.Center;
-            _comboBoxMaterial.Items.Add(cItemNew);
+            ComboItem otherItem = new ComboItem();
+            otherItem.Text = "Other";
+            otherItem.TextAlignment = StringAlignment.Near;
+            otherItem.TextLineAlignment = StringAlignment.Center;
+            _comboBoxMaterial.Items.Add(otherItem);
 
             // Calculate minumum height ( entire content ) of view. 
             _minHeight = SIMPLE_MODE_ROWS * ROWHEIGHT;
@@ -196,18 +196,18 @@ namespace Sellaro.MotionAnalyzer.InertiaCalculator.Views
 
         private void SetUIText()
         {
-            LabelStringManager _labelStringManger = new LabelStringManager();
-            _labelName.Text = _labelStringManger.GetString("lblName");
-            _labelCGX.Text = _labelStringManger.GetString("lblX");
-            _labelCGY.Text = _labelStringManger.GetString("lblY");
-            _labelInnerDia.Text = _labelStringManger.GetString("lblInnerDiameter");
-            _labelOuterDia.Text = _labelStringManger.GetString("lblOuterDiameter");
-            _labelLength.Text = _labelStringManger.GetString("lblLength");
-            _labelQuantity.Text = _labelStringManger.GetString("lblQuantity");
-            _labelMaterial.Text = _labelStringManger.GetString("lblMaterial");
-            _labelDensity.Text = _labelStringManger.GetString("lblDensity");
-            _labelCalMode.Text = _labelStringManger.GetString("lblCalMode");
-            _labelMass.Text = _labelStringManger.GetString("lblMass");
+            LabelStringManager labelStringManager = new LabelStringManager();
+            _labelName.Text = labelStringManager.GetString("lblName");
+            _labelCGX.Text = labelStringManager.GetString("lblX");
+            _labelCGY.Text = labelStringManager.GetString("lblY");
+            _labelInnerDia.Text = labelStringManager.GetString("lblInnerDiameter");
+            _labelOuterDia.Text = labelStringManager.GetString("lblOuterDiameter");
+            _labelLength.Text = labelStringManager.GetString("lblLength");
+            _labelQuantity.Text = labelStringManager.GetString("lblQuantity");
+            _labelMaterial.Text = labelStringManager.GetString("lblMaterial");
+            _labelDensity.Text = labelStringManager.GetString("lblDensity");
+            _labelCalMode.Text = labelStringManager.GetString("lblCalMode");
+            _labelMass.Text = labelStringManager.GetString("lblMass");
         }
 
         /// <summary>
@@ -238,7 +238,7 @@ namespace Sellaro.MotionAnalyzer.InertiaCalculator.Views
 
             // Set Row height for controls to be shown in Tablelayout ( others are given zero height
             // so they will not show)
-            foreach (RowStyle rS in _tableLayoutCylinder.RowStyles)
+            foreach (RowStyle rowStyle in _tableLayoutCylinder.RowStyles)
             {
                 // Hidden rows get zero height because their labels are never made invisible; the
                 // zero-height row hides the label along with its field.
@@ -246,7 +246,7 @@ namespace Sellaro.MotionAnalyzer.InertiaCalculator.Views
                 {
                     if (_inertiaDataManager.GetAssemblyParams("VIEW_MODE_TYPE").StringValue != "ADVANCED_MODE")
                     {
-                        rS.Height = 0;
+                        rowStyle.Height = 0;
                         count++;
                         continue;
                     }
@@ -254,7 +254,7 @@ namespace Sellaro.MotionAnalyzer.InertiaCalculator.Views
                 // Integer division gives 100 / 11 = 9 per row in advanced mode and 100 / 8 = 12 in
                 // simple mode. Percent rows share space relative to each other, so the totals of
                 // 99 and 96 still fill the table.
-                rS.Height = 100 / totalRows;
+                rowStyle.Height = 100 / totalRows;
                 count++;
             }
 
@@ -317,8 +317,8 @@ namespace Sellaro.MotionAnalyzer.InertiaCalculator.Views
                 _isUpdatingCode = false;
             }
 
-            Material mObj = new Material ();
-            mObj.GetMaterialDensityCollection();
+            Material materialCatalog = new Material ();
+            materialCatalog.GetMaterialDensityCollection();
 
             // Density is editable only for "Other"; the mass branch below makes it read-only
             // again.
@@ -587,12 +587,12 @@ namespace Sellaro.MotionAnalyzer.InertiaCalculator.Views
 
             string material = ((ComboItem)_comboBoxMaterial.SelectedItem).Text;
 
-            Material mObj = new Material ();
-            Dictionary<String, double> mMaterialCollection = mObj.GetMaterialDensityCollection();
+            Material materialCatalog = new Material ();
+            Dictionary<String, double> materialDensities = materialCatalog.GetMaterialDensityCollection();
 
-            if (mMaterialCollection.ContainsKey(material))
+            if (materialDensities.ContainsKey(material))
             {
-                _editComboDensity.SetSIValue(mMaterialCollection[material]);
+                _editComboDensity.SetSIValue(materialDensities[material]);
                 _editComboDensity.SetPreviousText();
             }
 

@@ -35,12 +35,12 @@ namespace Sellaro.MotionAnalyzer.InertiaCalculator.Views
             InitializeComponent();
             // The combos hold values in SI and show them in the default unit of their entity. Both
             // inertia combos share one entity, and both mass combos share another.
-            this._editComboInertia.InitializeParameter(0.0, 10, UnitData.GetEntity(10).GetDefaultUnitID(5));
-            this._editComboMass.InitializeParameter(0.0, 7, UnitData.GetEntity(7).GetDefaultUnitID(5));
-            this._editComboSecInertia.InitializeParameter(0.0, 10, UnitData.GetEntity(10).GetDefaultUnitID(5));
-            this._editComboSecMass.InitializeParameter(0.0, 7, UnitData.GetEntity(7).GetDefaultUnitID(5));
-            this._editComboAxisSep.InitializeParameter(0.0, 0, UnitData.GetEntity(0).GetDefaultUnitID(5));
-            this._editComboStartAngle.InitializeParameter(0.0, 1, UnitData.GetEntity(1).GetDefaultUnitID(5));
+            this._editComboInertia.InitializeParameter(0.0, UnitConst.INERTIA, UnitData.GetEntity(UnitConst.INERTIA).GetDefaultUnitID(UnitConst.USER_DEFAULT));
+            this._editComboMass.InitializeParameter(0.0, UnitConst.MASS, UnitData.GetEntity(UnitConst.MASS).GetDefaultUnitID(UnitConst.USER_DEFAULT));
+            this._editComboSecInertia.InitializeParameter(0.0, UnitConst.INERTIA, UnitData.GetEntity(UnitConst.INERTIA).GetDefaultUnitID(UnitConst.USER_DEFAULT));
+            this._editComboSecMass.InitializeParameter(0.0, UnitConst.MASS, UnitData.GetEntity(UnitConst.MASS).GetDefaultUnitID(UnitConst.USER_DEFAULT));
+            this._editComboAxisSep.InitializeParameter(0.0, UnitConst.LINEAR_DISTANCE, UnitData.GetEntity(UnitConst.LINEAR_DISTANCE).GetDefaultUnitID(UnitConst.USER_DEFAULT));
+            this._editComboStartAngle.InitializeParameter(0.0, UnitConst.ANGULAR_DISTANCE, UnitData.GetEntity(UnitConst.ANGULAR_DISTANCE).GetDefaultUnitID(UnitConst.USER_DEFAULT));
 
             // The primary panel is visible until Initialize calls UpdateLayout and picks the panel
             // by mode.

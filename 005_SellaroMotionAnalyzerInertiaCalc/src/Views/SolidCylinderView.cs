@@ -392,49 +392,49 @@ namespace Sellaro.MotionAnalyzer.InertiaCalculator.Views
         /// </summary>
         public void PerformValidation()
         {
-            // dummy carries the single-value parameters. EqualTo takes the stored parameter's
+            // param carries the single-value parameters. EqualTo takes the stored parameter's
             // settings before the new value is put in.
-            Parameter dummy = new Parameter("Dummy Varaible");
+            Parameter param = new Parameter("Dummy Varaible");
 
             //1.PROPERTY
-            dummy.EqualTo(_selElement.GetParam("ELEMENT_NAME"));
-            dummy.StringValue = _textBoxName.Text;
-            _selElement.SetParam("ELEMENT_NAME", dummy);
+            param.EqualTo(_selElement.GetParam("ELEMENT_NAME"));
+            param.StringValue = _textBoxName.Text;
+            _selElement.SetParam("ELEMENT_NAME", param);
             _selElement.SetParam("DIAMETER", _editComboDiameter.GetParameter());
             _selElement.SetParam("LENGTH", _editComboLength.GetParameter());
  
             _selElement.SetParam("CG_X", _editComboCGX.GetParameter());
             _selElement.SetParam("CG_Y", _editComboCGY.GetParameter());
 
-            double dValue;
+            double quantity;
             // Empty or unparsable quantity text leaves the stored QUANTITY unchanged.
-            if (double.TryParse(this._textBoxQuantity.Text, out dValue))
+            if (double.TryParse(this._textBoxQuantity.Text, out quantity))
             {
-                dummy.EqualTo(_selElement.GetParam("QUANTITY"));
-                dummy.SIValue = dValue;
-                _selElement.SetParam("QUANTITY", dummy);
+                param.EqualTo(_selElement.GetParam("QUANTITY"));
+                param.SIValue = quantity;
+                _selElement.SetParam("QUANTITY", param);
             }
 
-            dummy.EqualTo(_selElement.GetParam("MATERIAL"));
+            param.EqualTo(_selElement.GetParam("MATERIAL"));
             // A material must be selected here: with no item selected the cast gives null and
             // reading Text throws.
-            dummy.StringValue = ((ComboItem)this._comboBoxMaterial.SelectedItem).Text;
-            _selElement.SetParam("MATERIAL", dummy);
+            param.StringValue = ((ComboItem)this._comboBoxMaterial.SelectedItem).Text;
+            _selElement.SetParam("MATERIAL", param);
 
-            dummy.EqualTo(_selElement.GetParam("CALCULATION_MODE"));
+            param.EqualTo(_selElement.GetParam("CALCULATION_MODE"));
             // Only the value that drives the chosen mode is written: UNIT_MASS in mass mode,
             // DENSITY in density mode. The other keeps its stored value.
             if (this._radioMass.Checked)
             {
-                dummy.StringValue = "CALCULATION_MODE_MASS";
+                param.StringValue = "CALCULATION_MODE_MASS";
                 _selElement.SetParam("UNIT_MASS", _editComboMass.GetParameter());                
             }
             else
             {
-                dummy.StringValue = "CALCULATION_MODE_DENSITY";
+                param.StringValue = "CALCULATION_MODE_DENSITY";
                 _selElement.SetParam("DENSITY", _editComboDensity.GetParameter());
             }
-            _selElement.SetParam("CALCULATION_MODE", dummy);
+            _selElement.SetParam("CALCULATION_MODE", param);
 
             // SelectionParameter.param is shared, so the selected element is set on it right
             // before each event is raised.
@@ -622,20 +622,20 @@ namespace Sellaro.MotionAnalyzer.InertiaCalculator.Views
             if (_isUpdatingCode)
                 return;
 
-            string strText = ((ComboItem)this._comboBoxMaterial.SelectedItem).Text;
+            string strMaterial = ((ComboItem)this._comboBoxMaterial.SelectedItem).Text;
 
             Material material = new Material();
             Dictionary<string, double> densityList = material.GetMaterialDensityCollection();
             // A listed material sets the density from the table and records it as the density
             // box's previous text.
-            if (densityList.ContainsKey(strText))
+            if (densityList.ContainsKey(strMaterial))
             {
-                this._editComboDensity.SetSIValue(densityList[strText]);
+                this._editComboDensity.SetSIValue(densityList[strMaterial]);
                 this._editComboDensity.SetPreviousText();
             }
 
             // "Other" clears the density to 0 and unlocks it for typing.
-            if (strText == "Other")
+            if (strMaterial == "Other")
             {
                 this._editComboDensity.SetSIValue(0);
                 this._editComboDensity.ReadOnly = false;
